@@ -1,0 +1,6 @@
+namespace CYMENIA
+{
+    partial class SitarSettingsUI
+    {
+    }
+}
