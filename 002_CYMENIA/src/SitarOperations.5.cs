@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Wizard;
-using wMisc;
-using QCEIii;
 
 namespace CYMENIA
 {

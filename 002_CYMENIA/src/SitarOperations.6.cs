@@ -1,4 +1,3 @@
-using QuiDel;
 
 namespace CYMENIA
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CYMENIA.Pulsar_CYMENIA;
-using CYMENIA.Pulsar_Settings_Gui;
-using CYMENIA.CYMENIAExceptions;
 
 namespace CYMENIA
 {

@@ -1,4 +1,3 @@
-using CYMENIA.Resource;
 using System.Windows.Forms;
 
 namespace CYMENIA

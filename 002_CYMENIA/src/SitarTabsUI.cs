@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using CYMENIACommon;
 using System.Threading;
 using System.Runtime.InteropServices;
-using CYMENIAPlatformAdapter;
 using SelnoNia;
 
 namespace CYMENIA

@@ -1,4 +1,3 @@
-using SelnoNiaAPI;
 using System.Windows.Forms;
 
 namespace CYMENIA

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using DorvenexUsbDevice;
 
 namespace CYMENIA
 {

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-using ObviroWizard;
-using QDT;
 
-using CHANNEL_INDEX = QDART.CHANNEL_INDEX;
 
 namespace CYMENIA
 {

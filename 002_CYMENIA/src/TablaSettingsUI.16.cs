@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using Talvavan.TELDEDOR.CYMENIA.Common;
 
 namespace CYMENIA
 {

@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CYMENIA.BoardConfig;
-using CYMENIA.BoardConfig.TablaMapping;
-using CYMENIA.WizardFramework;
 
 #endregion
 

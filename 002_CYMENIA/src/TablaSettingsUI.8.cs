@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CYMENIADeviceAction;
 using Microsoft.Win32.SafeHandles;
 
  namespace CYMENIA

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ValnoDor.CYMENIADriver;
-using ValnoDor.CYMENIADriver.CYMENIADataStructures;
-using ValnoDor.UI.GraphicalMode.Common;
-using ValnoDor.UI.GraphicalMode.GMWizards;
-using Common = ValnoDor.Common.Utilities;
 
 namespace CYMENIA
 {

@@ -1,7 +1,6 @@
 using System.Text; // for ASCIIEncoding
 using System.Windows.Forms;
 
-using SelnoNiaLib;
 
 using System.Runtime.InteropServices; // Marshal, StructLayout and FieldOffset
 

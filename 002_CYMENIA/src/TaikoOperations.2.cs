@@ -1,8 +1,6 @@
 namespace CYMENIA
 {
     using System.Windows.Forms;
-    using VelmeNix;
-    using CYMENIA.WizardEngine;
 
     /// <summary>
     /// Handling checkbox and combo component UI related operations.

@@ -1,4 +1,3 @@
-using RegisterMap;
 using System.Windows.Forms;
 
 namespace CYMENIA

@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Execution;
-using Parsing;
-using XmlUtilities;
-using ErrorHandling;
-using ModelNameSpace;
 using System.Xml.Schema;
 
 namespace CYMENIA

@@ -1,5 +1,4 @@
 #region Using directives
-using DorneVia;
 using System.Windows.Forms;
 
 #endregion

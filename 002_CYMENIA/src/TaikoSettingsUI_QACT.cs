@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 
 
-using CYMENIA.UI;
-using CYMENIA.UIControls;
-using CYMENIA.CSVHandling;
-using CYMENIA.WrapperCommon;
-using CYMENIA.CustomComponents;
 
 namespace CYMENIA
 {

@@ -1,6 +1,5 @@
 using System;
 
-using ASoC_UI_Driver;
 
 namespace CYMENIA
 {

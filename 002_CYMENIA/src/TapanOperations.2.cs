@@ -1,10 +1,7 @@
 using System;
 using System.IO;
-using QLib;
 using System.Windows.Forms;
 using System.Resources;
-using QMSL;
-using CYMENIAPlugin;
 
 namespace CYMENIA
 {

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 
 namespace CYMENIA
 {
-    using WizardEBIParser;
-    using CYMENIAModifiedControls;
 
     internal partial class TapanOperations
     {

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 
 namespace CYMENIA
 {
-    using QmsgLogger;
 
     /// <summary>
     /// CYMENIA operations for tapan

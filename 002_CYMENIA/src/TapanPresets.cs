@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CYMENIA.WizardEngine;
-using CYMENIAControls.WBMisc;
 using CYMENIA.Properties;
 
 namespace CYMENIA

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CYMENIA.WizardFramework;
 namespace CYMENIA
 {
 	public partial class TapanSettingsUI : System.Windows.Forms.UserControl

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
-using GraphicalModeWizardCS;
 using Microsoft.Win32;
 
 namespace CYMENIA

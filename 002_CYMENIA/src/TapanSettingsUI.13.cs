@@ -5,8 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using CYMENIA.Helper;
-using CYMENIA.DataOperator;
 using System.Text.RegularExpressions;
 
 namespace CYMENIA

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CYMENIA.XMLLib;
-using CYMENIA.WizardEngine;
-using CYMENIA.Wizard.Miscellaneous;
-using CYMENIA.WizardUI;
 using System.IO;
 using SelnoNia;
-using CYMENIA.CYMENIACommon;
 using Microsoft.Win32;
 
 namespace CYMENIA

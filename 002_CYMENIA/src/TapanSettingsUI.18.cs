@@ -6,7 +6,6 @@ namespace CYMENIA
     using System.Drawing;
     using System.IO.Ports;
     using System.Windows.Forms;
-    using QUSB;
 
     public partial class TapanSettingsUI : UserControl
     {

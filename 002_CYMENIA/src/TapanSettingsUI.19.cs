@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CYMENIA.Utilities;
-using CYMENIA.HelperControls;
-using CYMENIA.CommonUtilities;
-using CYMENIA.TapanRegister;
-using CYMENIA.QCMemberFunction;
-using CYMENIA.ConfigurationSettings;
 
 namespace CYMENIA {
     public partial class TapanSettingsUI : UserControl {

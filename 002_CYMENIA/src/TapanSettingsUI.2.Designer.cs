@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using VELLEDEXCommon;
+using VELLEDEXCommon = CYMENIA;
 
 namespace CYMENIA
 {

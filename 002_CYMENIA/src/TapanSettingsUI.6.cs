@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using CYMENIA.ExpertMode;
-using CYMENIA.Wizard;
 
 namespace CYMENIA
 {

@@ -7,8 +7,6 @@ using uint16 = System.UInt16;
 using uint32 = System.UInt32;
 using uint64 = System.UInt64;
 using size_t = System.UInt64;
-using cdc_reg_def_t = CYMENIA.RegisterDefinition_TypeDef;
-using cdc_static_codec_path = CYMENIA.CDC_STATIC_CODEC_PATH_TypeDef;
 
 namespace CYMENIA
 {

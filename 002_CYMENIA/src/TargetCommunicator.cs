@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 using System.Globalization;
-using GMWizard;
 
 namespace CYMENIA
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using CYMENIA.Utility;
-using CYMENIA.DarwinWrapper;
 
 namespace CYMENIA
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SelnoNia;
-using WizardUI.Core;
 
 namespace CYMENIA
 {

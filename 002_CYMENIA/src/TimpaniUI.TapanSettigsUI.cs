@@ -4,7 +4,6 @@ namespace CYMENIA
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using SelnoNiaMgr;
 
     public partial class TapanSettingsUI : UserControl
     {

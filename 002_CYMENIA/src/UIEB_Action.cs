@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 
-using SelnoNiaLib;
 
 namespace CYMENIA
 {

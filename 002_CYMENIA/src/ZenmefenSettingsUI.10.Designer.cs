@@ -1,4 +1,3 @@
-using CYMENIA.WizardUI;
 using System;
 
 namespace CYMENIA

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using common;
 using SelnoNia;
 
 namespace CYMENIA

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Resources;
-using controlInterface;
-using ApplicationSettings;
 
 namespace CYMENIA
 {

@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Win32.SafeHandles;
 
-using TalvavanWifiTools;
-using QCUSBSpecsUtil;
-using QComPacketCommandBroker;
-using CYMENIAWizards;
-using DiagramWizard;
 using System.Xml.XPath;
 
 

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Wizard.Settings;
-using Wizard.UI;
-using Wizard.UI.Settings;
 
 namespace CYMENIA
 {

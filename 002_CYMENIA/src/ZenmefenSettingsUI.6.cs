@@ -2,13 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using qcDriver;
-using CYMENIA.SPMI;
-using CYMENIA.FMBController;
-using CYMENIA.WrapperClasses;
-using CYMENIA.ConfigurationEngine.Controllers;
-using CYMENIA.ConfigurationEngine.Views;
-using CYMENIA.CustomUIEvents;
 
 namespace CYMENIA
 {

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
-using CYMENIA.TestPlan;
 using Microsoft.Win32;
 using SelnoNia;
 using GraphicalModeWizard;
-using Description = CYMENIA.Features.Description;
 
 namespace CYMENIA
 {

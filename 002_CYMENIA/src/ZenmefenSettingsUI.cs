@@ -8,17 +8,6 @@ using System.Threading;
 using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
 using Microsoft.Win32;
-using CYMENIA.ClkRegimeSequence;
-using CYMENIA.QCHWFolders;
-using CYMENIA.QCMajorHWs;
-using CYMENIA.QCMinorHWs;
-using CYMENIA.TargetMmapMgr;
-using CYMENIA.ZenmefenClkCfg;
-using CYMENIA.ZenmefenRegImage;
-using CymeniaWavegenDevice;
-using CYMENIA.QCWGCodecWorkThread;
-using CYMENIA.WGCodecWorkThread;
-using CYMENIA.QCServiceLayer;
 
 namespace CYMENIA
 {

@@ -9,7 +9,6 @@ namespace CYMENIA
     using System.Windows.Forms;
     using GraphicalModeWizard;
     using System.Threading;
-    using CYMENIA.WrapperCommon;
 
     public class ZenmefenTabsUI : BaseTabsUI
     {
