@@ -37,6 +37,13 @@ namespace CYMENIA
         public const int ReadFailure       =     3;
         public const int ConnectionError   =     4;
 
+        // The names TargetCommunicator uses for the same codes.
+        public const int ERR_NONE                 = OK;
+        public const int ERR_INVALID_USB_CMD      = InvalidCommand;
+        public const int ERR_WRITE_REG            = WriteFailure;
+        public const int ERR_READ_REG             = ReadFailure;
+        public const int ERR_TARGET_NOT_CONNECTED = ConnectionError;
+
         private static string[] m_strErrorMessages = new string[]
         { "OK", "Invalid Command", "Write Failure", "Read Failure", "Connection Error" };
 
