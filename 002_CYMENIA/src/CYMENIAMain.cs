@@ -163,6 +163,41 @@ namespace CYMENIA
             get { return m_TargetCom; }
         }
 
+        // Used only by the unreached block of ZenmefenSettingsUI.cs (written for another target):
+        // Communicator is TargetCom; this program has no wave generator tab and no linearized log.
+        public TargetCommunicator Communicator
+        {
+            get { return m_TargetCom; }
+        }
+
+        public bool EnableLinearizedLogging { get; set; }
+
+        // QFUSE_STATUS, which that block reads, is in region 0.
+        public byte DefaultSlaveAddr
+        {
+            get { return 0; }
+        }
+
+        public bool IsTargetType(string targetName)
+        {
+            return targetName == strCurVersion;
+        }
+
+        public string ActiveConnName
+        {
+            get { return statusLabel.Text; }
+        }
+
+        public LpeWavegen LpeWavegenTab
+        {
+            get { return m_LpeWavegen; }
+        }
+
+        public void FlushText(OPS_STATE level, string source, string message)
+        {
+            AddLogMessage("\r\n" + source + ": " + message);
+        }
+
         public LogHelper Logger
         {
             get { return m_Logger; }
@@ -501,13 +536,13 @@ namespace CYMENIA
                                 // convert commands[1] to 16-bits
                                 short regAddr = 0;
                                 short regData = 0;
-                                TargetCommunicator.ConvertToInt16(sCommands[1], out regAddr);
-                                TargetCommunicator.ConvertToInt16(sCommands[2], out regData);
+                                TargetCommunicator.ConvertToInt16(sCommands[1], ref regAddr);
+                                TargetCommunicator.ConvertToInt16(sCommands[2], ref regData);
 
                                 if (sCommands.Length == 5)
                                 {
                                     short regMask = 0;
-                                    TargetCommunicator.ConvertToInt16(sCommands[3], out regMask);
+                                    TargetCommunicator.ConvertToInt16(sCommands[3], ref regMask);
                                     // A region token other than id0 to id3 leaves the region at 0.
                                     short region = 0;
                                     if (sCommands[4] == "id0")
@@ -619,8 +654,8 @@ namespace CYMENIA
                                     // convert commands[1] to 16-bits
                                     short regAddr = 0;
                                     short regData = 0;
-                                    TargetCommunicator.ConvertToInt16(sCommands[1], out regAddr);
-                                    TargetCommunicator.ConvertToInt16(sCommands[2], out regData);
+                                    TargetCommunicator.ConvertToInt16(sCommands[1], ref regAddr);
+                                    TargetCommunicator.ConvertToInt16(sCommands[2], ref regData);
 
                                     //write the start of an element and the element attributes 
                                     xmlWriter.WriteStartElement("REGISTER");
@@ -631,7 +666,7 @@ namespace CYMENIA
                                     if (sCommands.Length == 5)
                                     {
                                         short regMask = 0;
-                                        TargetCommunicator.ConvertToInt16(sCommands[3], out regMask);
+                                        TargetCommunicator.ConvertToInt16(sCommands[3], ref regMask);
                                         xmlWriter.WriteAttributeString("mask", string.Format("0x{0:X2}", regMask));
 
                                         short region = 0;
@@ -1239,7 +1274,7 @@ namespace CYMENIA
             {
                 // After a write the register is read back, so the display shows what the device
                 // holds rather than what was sent. Only the low byte reaches the tabs UI.
-                m_TargetCom.ReadRegisterValueOnly(regAddr, out registerValue);
+                m_TargetCom.ReadRegisterValueOnly(regAddr, ref registerValue);
             }
 
             if (m_CurrentTabsUI != null)
@@ -1277,7 +1312,7 @@ namespace CYMENIA
                     /** SoftReset value is the exception here */
                     if (isWrite)
                     {
-                        m_TargetCom.ReadRegisterValueOnly(regAddr, out registerValue);
+                        m_TargetCom.ReadRegisterValueOnly(regAddr, ref registerValue);
                     }
 
                     m_CurrentTabsUI.UpdateRegisterValue(regAddr, (byte)(registerValue & 0xFF));
@@ -1339,7 +1374,7 @@ namespace CYMENIA
             // simulator does not know is reported as 0.
             if (!m_bGUIEnabled && m_TargetCom.OfflineMode)
             {
-                if (!m_Simulator.GetRegisterValue(option.reg_addr, out option.reg_value))
+                if (!m_Simulator.GetRegisterValue(option.reg_addr, ref option.reg_value))
                 {
                     // error case, reg not found
                     option.reg_value = 0;
@@ -2208,5 +2243,19 @@ namespace CYMENIA
 
         #endregion
 
+        private LpeWavegen m_LpeWavegen = new LpeWavegen();
+    }
+
+    public enum OPS_STATE { LEVEL_NORMAL, LEVEL_ERROR }
+
+    /// <summary>
+    /// The wave generator tab the unreached block of ZenmefenSettingsUI.cs asks for. This program
+    /// has none, so there is no setup to reset, read or activate.
+    /// </summary>
+    public class LpeWavegen
+    {
+        public bool IsConnectReset() { return false; }
+        public void GetDefaulSettingFromDevice() { }
+        public void ActivateSetup(bool activate) { }
     }
 }

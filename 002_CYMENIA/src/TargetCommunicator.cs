@@ -149,6 +149,25 @@ namespace CYMENIA
                 return m_iRegValue;
             }
         }
+
+        // QFUSE_STATUS of region 0; read only by the unreached block of ZenmefenSettingsUI.cs.
+        public byte QFUSEStatusRegAddr
+        {
+            get { return ZenmefenSlaveZeroRegs.QFUSE_STATUS; }
+        }
+
+        // Reads count registers of region slaveAddr, from regAddr on.
+        public bool HwLevelGenericRead(byte slaveAddr, uint regAddr, int count, out byte[] data)
+        {
+            bool returnVal = true;
+            data = new byte[count];
+            for (int i = 0; i < count; i++)
+            {
+                returnVal &= ExecuteCommand("r " + string.Format("0x{0:X2}", regAddr + i) + " id" + slaveAddr, false);
+                data[i] = (byte)m_iRegValue;
+            }
+            return returnVal;
+        }
         public IntPtr WndHandle
         {
             get

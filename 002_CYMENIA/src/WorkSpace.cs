@@ -261,7 +261,7 @@ namespace CYMENIA
             if (defaultDir == null)
             {
                 defaultDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                defaultDir += "\\CYMENIA";
+                defaultDir = Path.Combine(defaultDir, "CYMENIA");
             }
             // CreateDirectory does nothing if the folder exists, so it runs on each
             // re-initialisation.
