@@ -500,6 +500,7 @@ namespace GraphicalModeWizard
                 {
                     output2SelLbl.Visible = false;
                     output2SelComboBox.Visible = false;
+                    output1SelComboBox.Items.Clear();
                     //  Add SPKDRV for speaker protection
                     if (_context.modeCore == "Speaker Protection")
                     {

@@ -114,7 +114,7 @@ namespace GraphicalModeWizard
                 modeName = modeName.Replace("Decimator", "DEC");
                 modeName = modeName.Replace("Tx Port", "TX");
             }
-            else if (_context.modeCore == "Codec Rx")
+            else if (_context.modeCore == "Codec Rx" || _context.modeCore == "Speaker Protection")
             {
                 modeName += "CRX_" + _context.modeAvddVoltage + "V_" + _context.modeExtClkFreq;
                 modeName += "_" + _context.digGlobalSampleRate + "K_" + _context.digGlobalChannelBitWidth + "B";

@@ -363,6 +363,10 @@ namespace WizardUI
 			get { return _text; }
 			set
 			{
+				// The pages set the text from their paint code, so an unchanged text must not
+				// resize or repaint, or painting would never settle.
+				if (_text == (value ?? ""))
+					return;
 				_text = value ?? "";
 				Width = Math.Max(_minWidth, TextRenderer.MeasureText(_text.Trim(), Font).Width + TextPadding);
 				Invalidate();
