@@ -5,7 +5,6 @@ namespace CYMENIA
 {
     partial class TablaOperations
     {
-        private CYMENIAMain m_CymeniaMain;    // CYMENIA Main instance
 
         
         #region Reg page 7 UI callback functions

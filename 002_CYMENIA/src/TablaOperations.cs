@@ -10,7 +10,6 @@ namespace CYMENIA
     {
         private List<string> m_tempOps;
         private TargetCommunicator m_TargetCom;
-        private CYMENIAMain m_CymeniaMain;
 
         private TablaOperations()
         {
