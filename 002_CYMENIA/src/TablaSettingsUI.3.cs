@@ -261,7 +261,7 @@ namespace CYMENIA
             {
                 SetRegPage11Components(option.cmd, option);
             }
-            else if (option.cmd >= UICOMPONENT.TABLA_ANC_STATUS_BEGIN && option.cmd <= UICOMPONENT.TABLA_CDCIIR2GAINB8CTLHALFDB4ENBOX) //ANC Page
+            else if (option.cmd >= UICOMPONENT.TABLA_ANC_STATUS_BEGIN && option.cmd <= (UICOMPONENT)0x720) //ANC Page
             {
                 SetAncPageComponents(option.cmd, option);
             }
