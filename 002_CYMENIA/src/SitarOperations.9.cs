@@ -7,13 +7,8 @@ namespace CYMENIA
     /// Loading a logfile and updating the components based on the register settings in the logfile, 
     /// Generating a Batchcommand file,updating Register mask* requests etc.
     /// </summary>
-    class SitarOperations
+    partial class SitarOperations
     {
-        /// <summary>
-        /// Owning main form; used here only to write log messages for commands the page-10
-        /// dispatcher does not recognise.
-        /// </summary>
-        private CYMENIAMain m_CymeniaMain;
         /// <summary>
         /// Maps a page-10 "other clock control" checkbox to one bit of register 0x0a and queues a
         /// masked update. Any component not matched by name falls to the last branch and gets bit

@@ -982,7 +982,7 @@ namespace CYMENIA
             // that follows it.
             int idx = option.selected_index;
             byte newMask = 0;
-            this.mapIndexToGain(ref idx, ref newMask);
+            mapIndexToGain(ref idx, ref newMask);
             val = (byte)idx;
 
             if (uicomp == UICOMPONENT.SITAR_DIGITALTXDIGGAIN1COMBO)

@@ -4,89 +4,6 @@ namespace CYMENIA
 {
     public partial class SitarSettingsUI : System.Windows.Forms.UserControl
     {
-        ComboBox hdriveGenericHdriveCombo;
-        ComboBox hdriveOverrideHdriveDmicClkCombo;
-        CheckBox intrModeIntPolarityBox;
-        ComboBox cdcIntrModeSelCombo;
-        ComboBox cdcTxI2SWsModeSelCombo;
-        ComboBox cdcDmicData0ModeSelCombo;
-        ComboBox cdcDmicClk0ModeSelCombo;
-        ComboBox cdcDmicData1ModeSelCombo;
-        ComboBox cdcDmicClk1ModeSelCombo;
-        ComboBox cdcTxI2SSd0ModeSelCombo;
-        ComboBox cdcTxI2SSckModeSelCombo;
-        ComboBox biasCurrCtl1MicRegCurrCombo;
-        ComboBox biasCurrCtl1MicRefCurrCombo;
-        ComboBox biasCurrCtl2ClkBuffCurrCombo;
-        ComboBox biasOscBgCtlLdoBiasCurrCombo;
-        ComboBox biasOscBgCtlLdoRefCurrCombo;
-        ComboBox biasCurrCtl1EarCurrCombo;
-        CheckBox biasCentralBgCtlOtaBiasCtlBox;
-        CheckBox biasRefCtlVddaBgSwSelBox;
-        CheckBox biasRefCtlVddaRxSwSelBox;
-        CheckBox biasRefCtlVddaTxSwSelBox;
-        ComboBox ldoHMode1VoutFineTuneCombo;
-        CheckBox ldoHMode1PwrdnStateBox;
-        CheckBox ldoHMode1MbhcUsedBox;
-        CheckBox ldoHMode1LdoUsedBox;
-        CheckBox clkBuffEn2ClkBuffResetBox;
-        CheckBox clkBuffEn2AsyncResetBlankCktBox;
-        CheckBox clkBuffEn1ClkBuffEnBox;
-        CheckBox clkBuffEn1PowModeSelBox;
-        CheckBox clkBuffEn1ClkBuffRefSelBox;
-        CheckBox clkBuffEn1ClkPolaritySelBox;
-        CheckBox biasOscBgCtlBgEnBox;
-        CheckBox biasOscBgCtlOtaBiasCurrBox;
-        ComboBox ldoHBias1IbiasOutCombo;
-        ComboBox ldoHBias1IbiasRefCombo;
-        CheckBox micbCfilt1CtlIntPrechrgBypBox;
-        ComboBox micbCfilt1PrechrgCfiltPrechrgTimeCombo;
-        ComboBox micb1CtlOpaStg3TailCurrCombo;
-        CheckBox micb1CtlPulldownEnBox;
-        ComboBox micb1MbhcHsetMbhcSelCombo;
-        CheckBox micb1MbhcPwrSwchOvrdEnBox;
-        CheckBox micb1MbhcOpSwchOvrdEnBox;
-        ComboBox micb1MbhcInsDetIsrcCtlCombo;
-        CheckBox micb1MbhcInsDetIsrcEnBox;
-        CheckBox micb1MbhcSchtTrigEnBox;
-        ComboBox micbCfilt2PrechrgCfiltPrechrgTimeCombo;
-        CheckBox micbCfilt2CtlIntPrechrgBypBox;
-        ComboBox micb2CtlOpaStg3TailCurrCombo;
-        CheckBox micb2MbhcSchtTrigEnBox;
-        CheckBox micb2MbhcInsDetIsrcEnBox;
-        CheckBox micb2MbhcPwrSwchOvrdEnBox;
-        CheckBox micb2MbhcOpSwchOvrdEnBox;
-        CheckBox micb2CtlPulldownEnBox;
-        ComboBox micb2MbhcInsDetIsrcCtlCombo;
-        CheckBox micb2MbhcInsdetDioEnOvrdBox;
-        CheckBox txComBiasClkSourceBox;
-        CheckBox txComBiasAafFiltModeBox;
-        CheckBox txComBiasAdcScBiasEnBox;
-        CheckBox txComBiasTxfeBiasEnBox;
-        CheckBox txComBiasAdcBiasEnBox;
-        ComboBox mbhcScalingMux2MbhcMuxIbiasCtlCombo;
-        CheckBox mbhcScalingMux1HphGndPathEnBox;
-        CheckBox mbhcScalingMux1HphLPathEnBox;
-        CheckBox mbhcScalingMux1ScalingMuxBiasBlockEnBox;
-        CheckBox mbhcScalingMux1MicBiasPathEnBox;
-        CheckBox mbhcScalingMux1VmicPathEnBox;
-        CheckBox mbhcScalingMux1TxInPathEnBox;
-        CheckBox mbhcScalingMux1HphRPathEnBox;
-        CheckBox tx1_2TestEnAdc2EnBox;
-        CheckBox tx1_2TestEnTxfe2EnBox;
-        CheckBox tx1_2TestEnAdc1EnBox;
-        CheckBox tx1_2TestEnTxfe1EnBox;
-        ComboBox tx1_2TxfeClkdivTxfe1ClkdivRatio1Combo;
-        CheckBox tx1_2TxfeClkdivTxfe2ClkdivRatio2Box;
-        ComboBox tx1_2TxfeClkdivTxfe2ClkdivRatio1Combo;
-        ComboBox tx1_2AdcCh2Opamp2CurrCombo;
-        ComboBox tx1_2AdcCh2Opamp1CurrCombo;
-        ComboBox tx1_2AdcCh1Opamp2CurrCombo;
-        ComboBox tx1_2AdcCh1Opamp1CurrCombo;
-        CheckBox tx1_2TxfeClkdivTxfe1ClkdivRatio2Box;
-        CheckBox tx3TestEnTxfe3EnBox;
-        CheckBox tx3TestEnAdc3EnBox;
-
         /// <summary>
         /// Copies one register field's value from an option record into the matching control on
         /// register page 5. Only the member named by cmd is read: is_checked for checkboxes,
@@ -412,13 +329,5 @@ namespace CYMENIA
                     break;
             }
         }
-
-        /// <summary>
-        /// Declared here rather than with the other fields. They are assigned elsewhere in the
-        /// partial class, and they are used by the bias current control 2 cases in SetRegPage5UI.
-        /// </summary>
-        ComboBox biasCurrCtl20P975VVbgRefCombo;
-        ComboBox biasCurrCtl20P85VVbgRefCombo;
-        ComboBox biasCurrCtl21P05VVbgRefCombo;
     }
 }
