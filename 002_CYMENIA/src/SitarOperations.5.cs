@@ -8,8 +8,6 @@ namespace CYMENIA
 {
     partial class SitarOperations
     {
-        private CYMENIAMain m_CymeniaMain;
-
         /// <summary>
         /// covers:SITAR_IIR1ENABLEBOX |SITAR_IIR2ENABLEBOX |SITAR_SRC1ENABLEBOX |SITAR_SRC2ENABLEBOX
         /// </summary>
