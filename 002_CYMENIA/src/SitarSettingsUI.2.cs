@@ -813,5 +813,28 @@ namespace CYMENIA
             // Cleared last, so only changes made by the user after construction get through.
             m_bIgnoreEvent = false;
         }
+
+        /// <summary>
+        /// Loads the starting control values while events are ignored: fills the CFILT voltage
+        /// lists for the current LDO_H choice, then reads every register of the four regions back,
+        /// so the register-to-UI path (SitarUIOperations.UpdateUI) sets the controls.
+        /// </summary>
+        public void InitializeUIState()
+        {
+            bool previousBoolValue = m_bIgnoreEvent;
+            m_bIgnoreEvent = true;
+
+            updateMicBiasLdoHVoltValue(micBiasLdoHVoltCombo.SelectedIndex, true);
+
+            for (int region = 0; region < 4; region++)
+            {
+                for (int addr = 0; addr <= 0xFF; addr++)
+                {
+                    m_TargetCom.ExecuteCommand("r " + string.Format("0x{0:X2}", addr) + " id" + region, false);
+                }
+            }
+
+            m_bIgnoreEvent = previousBoolValue;
+        }
     }
 }
