@@ -9,8 +9,6 @@ namespace CYMENIA
 {
     internal partial class TaikoOperations
     {
-        static readonly TaikoOperations m_Instance = new TaikoOperations();
-
         /// <summary>
         /// Display prefixes for IIR coefficients, five per stage in the order B0, B1, B2, A1, A2
         /// across stages 0 to 4. Entry n belongs to stage n / 5 and coefficient n % 5, so index 7

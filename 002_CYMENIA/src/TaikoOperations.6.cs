@@ -6,8 +6,6 @@ namespace CYMENIA
 {
     partial class TaikoOperations
     {
-        private CYMENIAMain m_CymeniaMain;
-
         /// <summary>
         /// Route each filter or rate-converter control to the handler for its group. A control not
         /// listed here reaches the default branch and is only logged, so nothing is written to the
