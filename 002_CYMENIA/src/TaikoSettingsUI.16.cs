@@ -606,7 +606,7 @@ namespace CYMENIA
         /// Writes value under mask to a register at a 16-bit address whose high byte is the page.
         /// In local mode it only appends a script line and sends nothing to the device.
         /// </summary>
-        private void AddRegisterWrite(short regAddr, byte regValue, byte regMask)
+        private void AddRegisterWrite(int regAddr, int regValue, int regMask)
         {
             if (m_bSaveToLocal)
             {
@@ -627,9 +627,9 @@ namespace CYMENIA
             else
             {
                 UIEBCMDOption option = new UIEBCMDOption();
-                option.reg_addr = regAddr;
-                option.reg_mask = regMask;
-                option.reg_value = regValue;
+                option.reg_addr = (short)regAddr;
+                option.reg_mask = (byte)regMask;
+                option.reg_value = (byte)regValue;
                 option.cmd = UICOMPONENT.TAIKO_SPECIALOP_WRITEREG;
                 this.m_DeviceAction.UIEB_Ioctl(option);
             }

@@ -369,7 +369,7 @@ namespace CYMENIA
                     opt.action = UIOperType.GetRegister;
                     // "221" parsed as hex is 0x0221 (545). That is the same kind of full address
                     // that case 0x21 writes as a literal.
-                    opt.reg_addr = UInt16.Parse("221", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("221", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN1COMBO;
@@ -396,7 +396,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("229", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("229", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN2COMBO;
@@ -418,7 +418,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("231", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("231", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN3COMBO;
@@ -440,7 +440,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("239", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("239", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN4COMBO;
@@ -462,7 +462,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("241", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("241", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN5COMBO;
@@ -484,7 +484,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("249", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("249", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN6COMBO;
@@ -506,7 +506,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("251", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("251", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN7COMBO;
@@ -528,7 +528,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("259", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("259", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN8COMBO;
@@ -550,7 +550,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("261", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("261", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN9COMBO;
@@ -572,7 +572,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("269", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("269", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXDIGGAIN10COMBO;
@@ -1036,7 +1036,7 @@ namespace CYMENIA
                     // Gain register 0x02B7, handled as case 0xB7, is read so the RX1 gain combo is
                     // re-mapped under the new half-dB setting.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2B7", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2B7", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN1COMBO;
@@ -1068,7 +1068,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2BF", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2BF", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN2COMBO;
@@ -1098,7 +1098,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2C7", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2C7", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN3COMBO;
@@ -1130,7 +1130,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2CF", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2CF", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN4COMBO;
@@ -1160,7 +1160,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2D7", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2D7", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN5COMBO;
@@ -1192,7 +1192,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2DF", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2DF", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN6COMBO;
@@ -1222,7 +1222,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x02) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2E7", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2E7", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.action = UIOperType.SetSetting;
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALRXDIGGAIN7COMBO;
@@ -1240,7 +1240,7 @@ namespace CYMENIA
                     // Reads the RX1 config register at 0x02B5, handled as case 0xB5, for its
                     // half-dB bit (bit 1) before this gain byte is mapped.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2B5", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2B5", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1253,7 +1253,7 @@ namespace CYMENIA
                 case 0xBF:
                     // RX2 takes its half-dB flag from 0x02BD, handled as case 0xBD.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2BD", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2BD", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1266,7 +1266,7 @@ namespace CYMENIA
                 case 0xC7:
                     // RX3 takes its half-dB flag from 0x02C5, handled as case 0xC5.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2C5", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2C5", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1279,7 +1279,7 @@ namespace CYMENIA
                 case 0xCF:
                     // RX4 takes its half-dB flag from 0x02CD, handled as case 0xCD.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2CD", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2CD", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1292,7 +1292,7 @@ namespace CYMENIA
                 case 0xD7:
                     // RX5 takes its half-dB flag from 0x02D5, handled as case 0xD5.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2D5", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2D5", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1305,7 +1305,7 @@ namespace CYMENIA
                 case 0xDF:
                     // RX6 takes its half-dB flag from 0x02DD, handled as case 0xDD.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2DD", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2DD", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
@@ -1318,7 +1318,7 @@ namespace CYMENIA
                 case 0xE7:
                     // RX7 takes its half-dB flag from 0x02E5, handled as case 0xE5.
                     opt.action = UIOperType.GetRegister;
-                    opt.reg_addr = UInt16.Parse("2E5", System.Globalization.NumberStyles.HexNumber);
+                    opt.reg_addr = Int16.Parse("2E5", System.Globalization.NumberStyles.HexNumber);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     is_half_db_gain_enabled = (opt.reg_value & 0x02) != 0;
                     opt.action = UIOperType.SetSetting;
