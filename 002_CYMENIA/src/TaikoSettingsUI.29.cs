@@ -16,9 +16,9 @@ namespace CYMENIA
             if (modeArray[2].Contains("EAR"))
             {
                 AddRegisterWrite(450, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(444, 0x40, 0x40);
+                AddRegisterWrite(444, 0x40, 0x40);
                 AddRegisterWrite(446, 0x01, 0x01);
-                ExecuteSettingsUIUpdateLogic(444, 0x10, 0x10);
+                AddRegisterWrite(444, 0x10, 0x10);
                 AddRegisterWrite(693, 0x00, 0x01);
             }
 
@@ -27,21 +27,21 @@ namespace CYMENIA
             if (modeArray[2].Contains("HPL & HPR"))
             {
                 AddRegisterWrite(450, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(433, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(439, 0x80, 0x80);
+                AddRegisterWrite(433, 0x80, 0x80);
+                AddRegisterWrite(439, 0x80, 0x80);
                 AddRegisterWrite(426, 0x01, 0x01);
                 // The headphone enable mask is bits 4-5 of register 427; the helper result is
                 // shifted into that field.
-                ExecuteSettingsUIUpdateLogic(427, (byte)(HandleMultipleHPHPaEn("HPL HPR") << 4), 0x30);
+                AddRegisterWrite(427, (byte)(HandleMultipleHPHPaEn("HPL HPR") << 4), 0x30);
                 AddRegisterWrite(693, 0x00, 0x01);
                 AddRegisterWrite(701, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("HPL"))
             {
                 AddRegisterWrite(427, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(433, 0x80, 0x80);
+                AddRegisterWrite(433, 0x80, 0x80);
                 AddRegisterWrite(426, 0x01, 0x01);
-                ExecuteSettingsUIUpdateLogic(427, (byte)(HandleMultipleHPHPaEn("HPL") << 4), 0x30);
+                AddRegisterWrite(427, (byte)(HandleMultipleHPHPaEn("HPL") << 4), 0x30);
                 AddRegisterWrite(693, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("HPR"))
@@ -49,7 +49,7 @@ namespace CYMENIA
                 AddRegisterWrite(427, 0x80, 0x80);
                 AddRegisterWrite(439, 0x80, 0x80);
                 AddRegisterWrite(426, 0x01, 0x01);
-                ExecuteSettingsUIUpdateLogic(427, (byte)(HandleMultipleHPHPaEn("HPR") << 4), 0x30);
+                AddRegisterWrite(427, (byte)(HandleMultipleHPHPaEn("HPR") << 4), 0x30);
                 AddRegisterWrite(701, 0x00, 0x01);
             }
 
@@ -57,12 +57,12 @@ namespace CYMENIA
             // pair and single-output names checked below.
             if (modeArray[2].Contains("LO1 & LO3 ST LO2 & LO4"))
             {
-                ExecuteSettingsUIUpdateLogic(463, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(471, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(467, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(475, 0x80, 0x80);
+                AddRegisterWrite(463, 0x80, 0x80);
+                AddRegisterWrite(471, 0x80, 0x80);
+                AddRegisterWrite(467, 0x80, 0x80);
+                AddRegisterWrite(475, 0x80, 0x80);
                 // The line-out enable field is the low nibble of register 458.
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO1 LO3 LO2 LO4"), 0x0F);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO1 LO3 LO2 LO4"), 0x0F);
                 // Only this routing order adds a settle delay before the output registers are
                 // released.
                 AddModeDelay(5);
@@ -73,11 +73,11 @@ namespace CYMENIA
             }
             else if (modeArray[2].Contains("LO1 & LO2 ST LO3 & LO4"))
             {
-                ExecuteSettingsUIUpdateLogic(463, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(471, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(467, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(475, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO1 LO2 LO3 LO4"), 0x0F);
+                AddRegisterWrite(463, 0x80, 0x80);
+                AddRegisterWrite(471, 0x80, 0x80);
+                AddRegisterWrite(467, 0x80, 0x80);
+                AddRegisterWrite(475, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO1 LO2 LO3 LO4"), 0x0F);
                 AddRegisterWrite(709, 0x00, 0x01);
                 AddRegisterWrite(717, 0x00, 0x01);
                 AddRegisterWrite(725, 0x00, 0x01);
@@ -85,113 +85,67 @@ namespace CYMENIA
             }
             else if (modeArray[2].Contains("LO1 & LO3"))
             {
-                ExecuteSettingsUIUpdateLogic(463, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(471, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO1 LO3"), 0x0F);
+                AddRegisterWrite(463, 0x80, 0x80);
+                AddRegisterWrite(471, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO1 LO3"), 0x0F);
                 AddRegisterWrite(709, 0x00, 0x01);
                 AddRegisterWrite(717, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO2 & LO4"))
             {
-                ExecuteSettingsUIUpdateLogic(467, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(475, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO2 LO4"), 0x0F);
+                AddRegisterWrite(467, 0x80, 0x80);
+                AddRegisterWrite(475, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO2 LO4"), 0x0F);
                 AddRegisterWrite(725, 0x00, 0x01);
                 AddRegisterWrite(733, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO1 & LO2"))
             {
-                ExecuteSettingsUIUpdateLogic(463, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(467, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO1 LO2"), 0x0F);
+                AddRegisterWrite(463, 0x80, 0x80);
+                AddRegisterWrite(467, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO1 LO2"), 0x0F);
                 AddRegisterWrite(709, 0x00, 0x01);
                 AddRegisterWrite(725, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO3 & LO4"))
             {
-                ExecuteSettingsUIUpdateLogic(471, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(475, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO3 LO4"), 0x0F);
+                AddRegisterWrite(471, 0x80, 0x80);
+                AddRegisterWrite(475, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO3 LO4"), 0x0F);
                 AddRegisterWrite(717, 0x00, 0x01);
                 AddRegisterWrite(733, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO1"))
             {
-                ExecuteSettingsUIUpdateLogic(463, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO1"), 0x0F);
+                AddRegisterWrite(463, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO1"), 0x0F);
                 AddRegisterWrite(709, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO2"))
             {
-                ExecuteSettingsUIUpdateLogic(467, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO2"), 0x0F);
+                AddRegisterWrite(467, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO2"), 0x0F);
                 AddRegisterWrite(725, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO3"))
             {
-                ExecuteSettingsUIUpdateLogic(471, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO3"), 0x0F);
+                AddRegisterWrite(471, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO3"), 0x0F);
                 AddRegisterWrite(717, 0x00, 0x01);
             }
             else if (modeArray[2].Contains("LO4"))
             {
-                ExecuteSettingsUIUpdateLogic(475, 0x80, 0x80);
-                ExecuteSettingsUIUpdateLogic(458, (byte)HandleMultipleLinePaEn("LO4"), 0x0F);
+                AddRegisterWrite(475, 0x80, 0x80);
+                AddRegisterWrite(458, (byte)HandleMultipleLinePaEn("LO4"), 0x0F);
                 AddRegisterWrite(733, 0x00, 0x01);
             }
 
-            // SP1 and SP2 are tested separately, so a row naming both enables both speakers.
-            if (modeArray[2].Contains("SP1"))
+            // Taiko's speaker output is named "SPKDRV" (BatchCRX, the mode wizard).
+            if (modeArray[2].Contains("SPKDRV"))
             {
-                // Column 0 containing "SPKP" adds the extra speaker setup writes; column 9 "R4"
-                // sets one extra bit first.
-                if (modeArray[0].Contains("SPKP"))
-                {
-                    if (modeArray[9].Contains("R4"))
-                    {
-                        AddRegisterWrite(497, 0x08, 0x08);
-                    }
-                    AddRegisterWrite(493, 0x80, 0x80);
-                    AddRegisterWrite(493, 0x08, 0x08);
-                    AddRegisterWrite(779, 0x04, 0x04);
-                    AddRegisterWrite(779, 0x08, 0x08);
-                    AddRegisterWrite(780, 0x04, 0x04);
-                }
                 AddRegisterWrite(479, 0x80, 0x80);
-                // The transmit slot routing is only written outside Slimbus mode and only when the
-                // combo is still at its first entry, leaving a user choice in place.
-                if (modeArray[0].Contains("SPKP") && m_bSlimbusMode == false)
-                {
-                    if (digitalTxSBConn9Combo.SelectedIndex == 0)
-                    {
-                        AddRegisterWrite(939, 0x12, 0x1F);
-                    }
-                    if (digitalTxSBConn10Combo.SelectedIndex == 0)
-                    {
-                        AddRegisterWrite(940, 0x13, 0x1F);
-                    }
-                }
                 AddRegisterWrite(741, 0x00, 0x01);
             }
-
-            if (modeArray[2].Contains("SP2"))
-            {
-                if (modeArray[0].Contains("SPKP"))
-                {
-                    if (modeArray[9].Contains("R4"))
-                    {
-                        AddRegisterWrite(503, 0x08, 0x08);
-                    }
-
-                    AddRegisterWrite(499, 0x80, 0x80);
-                    AddRegisterWrite(499, 0x08, 0x08);
-                    AddRegisterWrite(779, 0x10, 0x10);
-                    AddRegisterWrite(779, 0x20, 0x20);
-                    AddRegisterWrite(780, 0x04, 0x04);
-                } 
-                AddRegisterWrite(317, 0x80, 0x80);
-                AddRegisterWrite(997, 0x00, 0x01);
-            } 
         }
 
         /// <summary>
@@ -255,6 +209,9 @@ namespace CYMENIA
             byte ADCAddress, ADCMask, ADCValue;
             int ADCSourceNum;
             int lShiftNum = 0;
+            // DEC07 to DEC10 take the position of the source in their own input list
+            // (digitalTxInputSel7Combo to digitalTxInputSel10Combo).
+            string[] decSources = null;
             
             // Each decimator owns a bit field in registers 0x93-0x96; lShiftNum is the field's low
             // bit, and fields are 2 or 3 bits wide.
@@ -297,22 +254,26 @@ namespace CYMENIA
                 ADCAddress = 0x94;
                 ADCMask = 0x70;
                 lShiftNum = 4;
+                decSources = new string[] { "ZERO", "DM1", "DM6", "IN1", "IN6", "ANC1_FB", "ANC2_FB" };
             }
             else if (decStr == "DEC08")
             {
                 ADCAddress = 0x95;
                 ADCMask = 0x07;
+                decSources = new string[] { "ZERO", "DM2", "DM5", "IN2", "IN5", "ANC1_FB", "ANC2_FB" };
             }
             else if (decStr == "DEC09")
             {
                 ADCAddress = 0x95;
                 ADCMask = 0x38;
                 lShiftNum = 3;
+                decSources = new string[] { "ZERO", "DM4", "DM5", "IN2", "IN3", "MBD", "ANC1_FB", "ANC2_FB" };
             }
             else if (decStr == "DEC10")
             {
                 ADCAddress = 0x96;
                 ADCMask = 0x07;
+                decSources = new string[] { "ZERO", "DM3", "DM6", "IN1", "IN4", "MBD", "ANC1_FB", "ANC2_FB" };
             }
             else
                 return;
@@ -332,6 +293,8 @@ namespace CYMENIA
                 ADCSourceNum = 0;
             else
                 ADCSourceNum = 0;
+            if (decSources != null)
+                ADCSourceNum = Math.Max(Array.IndexOf(decSources, adcStr), 0);
 
             // The & 255 keeps the shifted value within a byte. Example: DEC04 with source 2 gives
             // 2<<6 = 0x80.
@@ -401,29 +364,30 @@ namespace CYMENIA
 
         /// <summary>
         /// Later checks overwrite earlier ones, so the last matching rate wins. No match returns 0,
-        /// the same as FS8.
+        /// the same as FS008. Taiko's rates have three digits ("FS048"), as the mode wizard pads
+        /// them and the teardowns set them.
         /// </summary>
         private int FsSet(string modeLine)
         {
             int codecFs = 0;
 
-            if (modeLine.Contains("FS8"))
+            if (modeLine.Contains("FS008"))
             {
                 codecFs = 0;
             }
-            if (modeLine.Contains("FS16"))
+            if (modeLine.Contains("FS016"))
             {
                 codecFs = 1;
             }
-            if (modeLine.Contains("FS32"))
+            if (modeLine.Contains("FS032"))
             {
                 codecFs = 2;
             }
-            if (modeLine.Contains("FS48"))
+            if (modeLine.Contains("FS048"))
             {
                 codecFs = 3;
             }
-            if (modeLine.Contains("FS96"))
+            if (modeLine.Contains("FS096"))
             {
                 codecFs = 4;
             }
@@ -444,33 +408,32 @@ namespace CYMENIA
             int delsel = 0;
             int hold = 0;
 
-            // "FS16" must be tested before "FS192" would matter: "FS192" does not contain "FS16",
-            // but "FS19" names would not match any branch.
-            if (fsName.Contains("FS8"))
+            // Three-digit rates as in FsSet.
+            if (fsName.Contains("FS008"))
             {
                 SampleRate = 6;
                 delsel = 9;
                 hold = 6;
             }
-            else if (fsName.Contains("FS16"))
+            else if (fsName.Contains("FS016"))
             {
                 SampleRate = 7;
                 delsel = 10;
                 hold = 12;
             }
-            else if (fsName.Contains("FS32"))
+            else if (fsName.Contains("FS032"))
             {
                 SampleRate = 8;
                 delsel = 11;
                 hold = 30;
             }
-            else if (fsName.Contains("FS48"))
+            else if (fsName.Contains("FS048"))
             {
                 SampleRate = 9;
                 delsel = 11;
                 hold = 40;
             }
-            else if (fsName.Contains("FS96"))
+            else if (fsName.Contains("FS096"))
             {
                 SampleRate = 10;
                 delsel = 12;
@@ -1142,6 +1105,45 @@ namespace CYMENIA
                 RmixInput = 0;
             }
             return RmixInput;
+        }
+
+        /// <summary>
+        /// Class-H parameters other than the K table (classHKVals), queued between the K LSB
+        /// writes and the enable writes. Their values are not in the project's sources, so this
+        /// queues nothing and those registers keep their current values.
+        /// </summary>
+        private void classHParamsNoK(string[] modeArray)
+        {
+        }
+
+        /// <summary>
+        /// With events ignored, rebuilds the filter-voltage lists for the current LDO voltage, then
+        /// brings the controls to the register image: every slave 0-3 register is read and passed
+        /// through TaikoUIOperations.UpdateUI, the path a register write takes. The read-back runs
+        /// only once the panel sits in its tabs, since before that the main window's current tabs
+        /// belong to no Taiko workspace.
+        /// </summary>
+        public void InitializeUIState()
+        {
+            bool bIgnoreEvent = m_bIgnoreEvent;
+            m_bIgnoreEvent = true;
+
+            updateMicBiasLdoHVoltValue(micBiasLdoHVoltCombo.SelectedIndex, true);
+
+            if (this.Parent != null)
+            {
+                TaikoUIOperations uiUpdate = new TaikoUIOperations(m_CymeniaMain);
+                UIEBCMDOption option = new UIEBCMDOption();
+                option.action = UIOperType.GetRegister;
+                for (int addr = 0; addr < 0x400; addr++)
+                {
+                    option.reg_addr = (short)addr;
+                    m_CymeniaMain.GetRegisterValue(ref option);
+                    uiUpdate.UpdateUI(option.reg_addr, option.reg_value);
+                }
+            }
+
+            m_bIgnoreEvent = bIgnoreEvent;
         }
     }
 }
