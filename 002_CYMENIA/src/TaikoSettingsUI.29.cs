@@ -1118,10 +1118,10 @@ namespace CYMENIA
 
         /// <summary>
         /// With events ignored, rebuilds the filter-voltage lists for the current LDO voltage, then
-        /// brings the controls to the register image: every slave 0-3 register is read and passed
-        /// through TaikoUIOperations.UpdateUI, the path a register write takes. The read-back runs
-        /// only once the panel sits in its tabs, since before that the main window's current tabs
-        /// belong to no Taiko workspace.
+        /// reads every register of slaves 0-3 back ("r 0xAA idN", as Revert does), so the
+        /// register-to-UI path (TaikoUIOperations.UpdateUI) brings the controls to the register
+        /// image. The read-back waits until the panel sits in its tabs: before that the main
+        /// window's current tabs are not this panel's.
         /// </summary>
         public void InitializeUIState()
         {
@@ -1132,14 +1132,12 @@ namespace CYMENIA
 
             if (this.Parent != null)
             {
-                TaikoUIOperations uiUpdate = new TaikoUIOperations(m_CymeniaMain);
-                UIEBCMDOption option = new UIEBCMDOption();
-                option.action = UIOperType.GetRegister;
-                for (int addr = 0; addr < 0x400; addr++)
+                for (int id = 0; id < 4; id++)
                 {
-                    option.reg_addr = (short)addr;
-                    m_CymeniaMain.GetRegisterValue(ref option);
-                    uiUpdate.UpdateUI(option.reg_addr, option.reg_value);
+                    for (int addr = 0; addr <= 0xFF; addr++)
+                    {
+                        m_TargetCom.ExecuteCommand("r " + String.Format("0x{0:X2}", addr) + " id" + id.ToString(), false);
+                    }
                 }
             }
 
