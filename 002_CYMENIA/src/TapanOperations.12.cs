@@ -11,7 +11,6 @@ namespace CYMENIA
             "STG0 B0: 0x", "STG0 B1: 0x", "STG0 B2: 0x", "STG0 A1: 0x", "STG0 A2: 0x", "STG1 B0: 0x", "STG1 B1: 0x", "STG1 B2: 0x", "STG1 A1: 0x", "STG1 A2: 0x", "STG2 B0: 0x", "STG2 B1: 0x", "STG2 B2: 0x", "STG2 A1: 0x", "STG2 A2: 0x", 
             "STG3 B0: 0x", "STG3 B1: 0x", "STG3 B2: 0x", "STG3 A1: 0x", "STG3 A2: 0x", "STG4 B0: 0x", "STG4 B1: 0x", "STG4 B2: 0x", "STG4 A1: 0x", "STG4 A2: 0x"
          };
-        private static readonly TapanOperations m_Instance = new TapanOperations();
 
         /// <summary>
         /// Dispatches a change from a register page 12 control to the handler for its group. Each

@@ -12,8 +12,6 @@ namespace CYMENIA
     /// </summary>
     internal partial class TapanOperations
     {
-        // m_CymeniaMain for calling main functions
-        private CYMENIAMain m_CymeniaMain;
 
         /// <summary>
         /// reg page7 tx4_5 adc & testctl & tsmc combox selection changed
