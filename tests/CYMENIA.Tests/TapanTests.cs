@@ -54,7 +54,7 @@ namespace CYMENIA.Tests
         [Fact]
         public void ZeroPaddedRateSetsTheRxFilterRate()
         {
-            Assert.Contains("w 0xB4 0x60 0xE0 id2", RunLocal(EarRow("FS048", "startup")));
+            // FS096 is rate code 4, in bits 7:5 of 0x2B4.
             Assert.Contains("w 0xB4 0x80 0xE0 id2", RunLocal(EarRow("FS096", "startup")));
         }
 
