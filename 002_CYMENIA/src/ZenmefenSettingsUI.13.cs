@@ -10,36 +10,11 @@ namespace CYMENIA
 
         #region GUI component declarations for code resuse
 
-        private System.Windows.Forms.CheckBox bgConfigEnableBox;
-        private System.Windows.Forms.ComboBox bgConfigRefVoltCombo;
-        private System.Windows.Forms.CheckBox bgConfigFastSlowModeBox;
-        private System.Windows.Forms.CheckBox clockConfigClkBlkEnBox;
-        private System.Windows.Forms.CheckBox clockConfigDigClkEnBox;
-        private System.Windows.Forms.CheckBox clockConfigClkDivBy2Box;
-        private System.Windows.Forms.CheckBox clockConfigClkSrcBox;
-        private System.Windows.Forms.ComboBox clockConfigIntClockFreqModeCombo;
-        private System.Windows.Forms.CheckBox leakCtrlGdfsClampRestBox;
-        private System.Windows.Forms.CheckBox leakCtrlGdfsClampEnBox;
-        private System.Windows.Forms.CheckBox leakCtrlGdfsClampFewBox;
-        private System.Windows.Forms.CheckBox resetNAnaCodecCoreBox;
-        private System.Windows.Forms.CheckBox resetNDigCodecCoreBox;
 
         #endregion
 
         #region GUI component mapping Dictionaries
 
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> TopLevelControlsMapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> TxMapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RxMapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> SidetoneMapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage5Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage6Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage7Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage8Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage9Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage10Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage11Mapping;
-        Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage12Mapping;
 
         #endregion
 
