@@ -217,9 +217,9 @@ namespace CYMENIA
             int regAddrRegion,
             byte regAddr,
             byte mask,
-            int shift,
-            int defaultValue,
-            int[] items)
+            int shift = 0,
+            int defaultValue = 0,
+            params int[] items)
          {
             // The dictionary for this tab must already exist before any control is added to it. If
             // the field is still null, the Add inside AddToTabDictionary throws.
