@@ -26,7 +26,7 @@ public partial class ZenmefenSettingsUI:UserControl
 		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableResetFLLBox,"fllTestEnableResetFLLBox",1,0x27,0x10,4,0,null);
 		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableFLLClkSourceBox,"fllTestEnableFLLClkSourceBox",1,0x27,0x08,3,0,null);
 		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableFLLEnLocalBox,"fllTestEnableFLLEnLocalBox",1,0x27,4,2,0,null);
-		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableFLLEnLocalBox,"fllTestEnableFLLEnSourceBox",1,0x27,2,1,0,null);
+		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableFLLEnSourceBox,"fllTestEnableFLLEnSourceBox",1,0x27,2,1,0,null);
 		AddToMapping(SettingsUITabName.RegPage6,fllTestEnableDCOFreerunEnBox,"fllTestEnableDCOFreerunEnBox",1,0x27,1,0,0,null);
 		AddToMapping(SettingsUITabName.RegPage6,micbCfilt1CtlIntPrechrgBypBox,"micbCfilt1CtlIntPrechrgBypBox",1,0x28,0x20,5,0,null);
 		AddToMapping(SettingsUITabName.RegPage6,micbCfilt1CtlExtPrechargeEnBox,"micbCfilt1CtlExtPrechargeEnBox",1,0x28,0x10,4,0,null);

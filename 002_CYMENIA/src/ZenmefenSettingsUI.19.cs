@@ -160,6 +160,12 @@ namespace CYMENIA
                 case UICOMPONENT.ZENMEFEN_CDCRX7B6CTLHALFDBBOX:
                     option.is_checked = cdcRx7B6CtlHalfDbBox.Checked;
                     break;
+                case UICOMPONENT.ZENMEFEN_DIGITALRXDIFFOUTPUT4BOX:
+                    option.is_checked = digitalRxDiffOutput4Box.Checked;
+                    break;
+                case UICOMPONENT.ZENMEFEN_DIGITALRXDIFFOUTPUT6BOX:
+                    option.is_checked = digitalRxDiffOutput6Box.Checked;
+                    break;
 
                 // Iir Src tabs
                 case UICOMPONENT.TAIKO_SRC1INPUTFSRATECOMBO:
@@ -231,7 +237,7 @@ namespace CYMENIA
             // of the branches below is ignored, and the flag is still restored at the end.
             SettingsUITabName settingsTab = ZenmefenTabsUI.GetSettingsTabName(option.cmd);
 
-            if (settingsTab == SettingsUITabName.Top)
+            if (settingsTab == SettingsUITabName.TopLevelControls)
             {
                 // Each SetXxxUI helper indexes its dictionary directly, so a command routed to a
                 // tab but missing from that tab's table throws KeyNotFoundException rather than

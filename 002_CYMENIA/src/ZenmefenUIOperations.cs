@@ -4,6 +4,17 @@ using System.Collections.Generic;
 namespace CYMENIA
 {
     /// <summary>
+    /// Register region carried in the high byte of an expanded register address (id0 to id3).
+    /// </summary>
+    public enum SlaveMapFromRegAddr : byte
+    {
+        ProgSlaveZero = 0,
+        ProgSlaveOne = 1,
+        ProgSlaveTwo = 2,
+        ProgSlaveThree = 3
+    }
+
+    /// <summary>
     /// Class <c>ZenmefenUIOperations</c> which along with ZenmefenUIComponentMapping
     /// will handle Zenmefen UI Experience Builder Components register maps and 
     /// ListView Items.
