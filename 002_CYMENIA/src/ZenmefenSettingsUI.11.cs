@@ -66,5 +66,27 @@ namespace CYMENIA
             }
         }
         #endregion
+
+        /// <summary>
+        /// Brings every tab's controls to the register image (or to the mapping defaults when no
+        /// device is ready) with change events ignored, so nothing is sent to the device.
+        /// </summary>
+        public void InitializeUIState()
+        {
+            bool saveOldIgnoreEvent = m_bIgnoreEvent;
+            m_bIgnoreEvent = true;
+
+            for (SettingsUITabName tabName = SettingsUITabName.TopLevelControls; tabName <= SettingsUITabName.RegPage12; tabName++)
+            {
+                List<ZenmefenUIComponentMapping> mappingList = new List<ZenmefenUIComponentMapping>(GetUIComponentMapping(tabName).Values);
+
+                foreach (ZenmefenUIComponentMapping mapping in mappingList)
+                {
+                    mapping.UpdateDefaultUIControlValue(m_TargetCom, m_CymeniaMain);
+                }
+            }
+
+            m_bIgnoreEvent = saveOldIgnoreEvent;
+        }
     }
 }
