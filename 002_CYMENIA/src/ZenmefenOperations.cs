@@ -422,11 +422,11 @@ namespace CYMENIA
         /// </summary>
         private void ProcessTopLevelControlsComponents(UICOMPONENT cmd, UIEBCMDOption option)
         {
-            if (cmd == UICOMPONENT.TAIKO_BGCONFIGENABLEBOX)
+            if (cmd == UICOMPONENT.ZENMEFEN_BGCONFIGENABLEBOX)
             {
                 bgConfigEnableBox_CheckedChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_CLOCKCONFIGCLKBLKENBOX)
+            else if (cmd == UICOMPONENT.ZENMEFEN_CLOCKCONFIGCLKBLKENBOX)
             {
                 clockConfigClkBlkEnBox_CheckedChanged(cmd, option);
             }
@@ -460,39 +460,39 @@ namespace CYMENIA
             byte mask;
             if (option.is_checked == true)
             {
-                if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH1BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX)
                 {
                     // Channels 1 and 2 share register 88 and differ only by mask (0x80, 0x40). The
                     // same holds for 3/4 at 98 and 5/6 at 108. Channel 7 uses 116 alone.
                     reg_addr = 88;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH2BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH2BOX)
                 {
                     reg_addr = 88;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH3BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH3BOX)
                 {
                     reg_addr = 98;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH4BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH4BOX)
                 {
                     reg_addr = 98;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH5BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH5BOX)
                 {
                     reg_addr = 108;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH6BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH6BOX)
                 {
                     reg_addr = 108;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH7BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH7BOX)
                 {
                     reg_addr = 116;
                     mask = 128;
@@ -506,37 +506,37 @@ namespace CYMENIA
                 reg_value = mask;
                 AddSlaveOneOp(reg_addr, reg_value, mask);
             }
-            if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH1BOX)
+            if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX)
             {
                 reg_addr = 83;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH2BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH2BOX)
             {
                 reg_addr = 85;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH3BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH3BOX)
             {
                 reg_addr = 93;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH4BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH4BOX)
             {
                 reg_addr = 95;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH5BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH5BOX)
             {
                 reg_addr = 103;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH6BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH6BOX)
             {
                 reg_addr = 105;
                 mask = 128;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH7BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH7BOX)
             {
                 reg_addr = 113;
                 mask = 128;
@@ -558,37 +558,37 @@ namespace CYMENIA
             // when channels change.
             if (option.is_checked == true)
             {
-                if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH1BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX)
                 {
                     reg_addr = 88;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH2BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH2BOX)
                 {
                     reg_addr = 88;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH3BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH3BOX)
                 {
                     reg_addr = 98;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH4BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH4BOX)
                 {
                     reg_addr = 98;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH5BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH5BOX)
                 {
                     reg_addr = 108;
                     mask = 128;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH6BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH6BOX)
                 {
                     reg_addr = 108;
                     mask = 64;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_TXFEADCENCH7BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_TXFEADCENCH7BOX)
                 {
                     reg_addr = 116;
                     mask = 128;
@@ -620,15 +620,15 @@ namespace CYMENIA
             mapIndexToGain(ref selected_index, ref halfdbstep);
             reg_value = (byte)(selected_index);
             // Any component other than gains 1 to 9 falls through to the gain 10 pair 0x69/0x6A.
-            if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN1COMBO) { tx_dig_gain_reg_addr = 0x21; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x22; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN2COMBO) { tx_dig_gain_reg_addr = 0x29; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x2A; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN3COMBO) { tx_dig_gain_reg_addr = 0x31; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x32; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN4COMBO) { tx_dig_gain_reg_addr = 0x39; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x3A; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN5COMBO) { tx_dig_gain_reg_addr = 0x41; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x42; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN6COMBO) { tx_dig_gain_reg_addr = 0x49; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x4A; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN7COMBO) { tx_dig_gain_reg_addr = 0x51; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x52; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN8COMBO) { tx_dig_gain_reg_addr = 0x59; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x5A; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN9COMBO) { tx_dig_gain_reg_addr = 0x61; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x62; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN1COMBO) { tx_dig_gain_reg_addr = 0x21; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x22; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN2COMBO) { tx_dig_gain_reg_addr = 0x29; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x2A; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN3COMBO) { tx_dig_gain_reg_addr = 0x31; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x32; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN4COMBO) { tx_dig_gain_reg_addr = 0x39; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x3A; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN5COMBO) { tx_dig_gain_reg_addr = 0x41; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x42; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN6COMBO) { tx_dig_gain_reg_addr = 0x49; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x4A; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN7COMBO) { tx_dig_gain_reg_addr = 0x51; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x52; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN8COMBO) { tx_dig_gain_reg_addr = 0x59; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x5A; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN9COMBO) { tx_dig_gain_reg_addr = 0x61; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x62; }
             else { tx_dig_gain_reg_addr = 0x69; AddSlaveTwoOp(tx_dig_gain_reg_addr, reg_value, mask); tx_dig_gain_reg_addr = 0x6A; }
             reg_value = halfdbstep;
             mask = 0x02;
@@ -641,27 +641,27 @@ namespace CYMENIA
         /// </summary>
         private void ProcessTxComponents(UICOMPONENT cmd, UIEBCMDOption option)
         {
-            if (cmd == UICOMPONENT.TAIKO_TXFEADCENCH1BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH2BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH3BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH4BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH5BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH6BOX ||
-                cmd == UICOMPONENT.TAIKO_TXFEADCENCH7BOX
+            if (cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH2BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH3BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH4BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH5BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH6BOX ||
+                cmd == UICOMPONENT.ZENMEFEN_TXFEADCENCH7BOX
                 )
             {
                 txFEADCEnAllBox_CheckedChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN10COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN9COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN8COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN7COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN6COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN5COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN4COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN3COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN2COMBO ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALTXDIGGAIN1COMBO
+            else if (cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN10COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN9COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN8COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN7COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN6COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN5COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN4COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN3COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN2COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALTXDIGGAIN1COMBO
                 )
             {
                 digitalTxDigGainAllCombo_SelectedIndexChanged(cmd, option);
@@ -850,32 +850,32 @@ namespace CYMENIA
             byte reg_value;
             if (option.is_checked == true)
             {
-                if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN3BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN1BOX)
                 {
                     reg_addr = 0xB1;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN2BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN2BOX)
                 {
                     reg_addr = 0xB7;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN1BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN3BOX)
                 {
                     reg_addr = 0xBC;
                     mask = 0x20;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN1COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN4BOX)
                 {
                     reg_addr = 0xCF;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN8COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN5BOX)
                 {
                     reg_addr = 0xD3;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN7COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN6BOX)
                 {
                     reg_addr = 0xD7;
                     mask = 0x40;
@@ -889,32 +889,32 @@ namespace CYMENIA
                 AddSlaveOneOp(reg_addr, reg_value, mask);
             }
 
-            if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN3BOX)
+            if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN1BOX)
             {
                 reg_addr = 0xB1;
                 mask = 0x80;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN2BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN2BOX)
             {
                 reg_addr = 0xB7;
                 mask = 0x80;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN1BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN3BOX)
             {
                 reg_addr = 0xBC;
                 mask = 0x40;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN1COMBO)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN4BOX)
             {
                 reg_addr = 0xCF;
                 mask = 0x80;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN8COMBO)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN5BOX)
             {
                 reg_addr = 0xD3;
                 mask = 0x80;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN7COMBO)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN6BOX)
             {
                 reg_addr = 0xD7;
                 mask = 0x80;
@@ -936,32 +936,32 @@ namespace CYMENIA
             AddSlaveOneOp(reg_addr, reg_value, mask);
             if (option.is_checked == false)
             {
-                if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN3BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN1BOX)
                 {
                     reg_addr = 0xB1;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN2BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN2BOX)
                 {
                     reg_addr = 0xB7;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXDACCONN1BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN3BOX)
                 {
                     reg_addr = 0xBC;
                     mask = 0x20;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN1COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN4BOX)
                 {
                     reg_addr = 0xCF;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN8COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN5BOX)
                 {
                     reg_addr = 0xD3;
                     mask = 0x40;
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXPAGAIN7COMBO)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN6BOX)
                 {
                     reg_addr = 0xD7;
                     mask = 0x40;
@@ -992,7 +992,7 @@ namespace CYMENIA
             if (option.is_checked == true)
             {
                 reg_addr = 0x10;
-                if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX)
                 {
                     mask = 0x01;
                     reg_value = mask;
@@ -1006,7 +1006,7 @@ namespace CYMENIA
                     // write can see whether the paired bit is already set.
                     m_TargetCom.ReadRegisterValueOnly(0x370, ref orig_value);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX)
                 {
                     mask = 0x01;
                     reg_value = mask;
@@ -1017,7 +1017,7 @@ namespace CYMENIA
                     AddSlaveOneOp(reg_addr, reg_value, mask);
                     m_TargetCom.ReadRegisterValueOnly(0x370, ref orig_value);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX)
                 {
                     mask = 0x04;
                     reg_value = mask;
@@ -1036,7 +1036,7 @@ namespace CYMENIA
                     }
                     m_TargetCom.ReadRegisterValueOnly(0x378, ref orig_value);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX)
                 {
                     mask = 0x04;
                     reg_value = mask;
@@ -1052,7 +1052,7 @@ namespace CYMENIA
                     }
                     m_TargetCom.ReadRegisterValueOnly(0x378, ref orig_value);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX)
                 {
                     mask = 0x10;
                     reg_value = mask;
@@ -1062,7 +1062,7 @@ namespace CYMENIA
                     reg_value = (byte)~mask;
                     AddSlaveOneOp(reg_addr, reg_value, mask);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX5BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN9BOX)
                 {
                     mask = 0x20;
                     reg_value = mask;
@@ -1078,14 +1078,14 @@ namespace CYMENIA
                 // While turning off, the 0x04 bit of the block's register is set before the block
                 // bit is cleared. For the 0x70 and 0x78 groups this happens only when neither
                 // block bit (0x03) is set on the device.
-                if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX ||
-                    uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX5BOX
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX ||
+                    uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN9BOX
                     )
                 {
                     AddSlaveThreeOp(0x68, 0x04, 0x04);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX ||
-                         uicomp == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX ||
+                         uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX
                         )
                 {
                     m_TargetCom.ReadRegisterValueOnly(0x370, ref orig_value);
@@ -1094,8 +1094,8 @@ namespace CYMENIA
                         AddSlaveThreeOp(0x70, 0x04, 0x04);
                     }
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX ||
-                         uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX ||
+                         uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX
                         )
                 {
                     m_TargetCom.ReadRegisterValueOnly(0x378, ref orig_value);
@@ -1108,27 +1108,27 @@ namespace CYMENIA
 
             // Block bits: 0x70 holds compander 8 (0x02) and class-D ramp (0x01), 0x78 holds OCP 8
             // (0x02) and RX7 (0x01), and 0x68 holds RX6 (0x02) and RX5 (0x01).
-            if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX)
+            if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX)
             {
                 reg_addr = 0x70;
                 mask = 0x02;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX)
             {
                 reg_addr = 0x70;
                 mask = 0x01;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX)
             {
                 reg_addr = 0x78;
                 mask = 0x02;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX)
             {
                 reg_addr = 0x78;
                 mask = 0x01;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX)
             {
                 reg_addr = 0x68;
                 mask = 0x02;
@@ -1152,7 +1152,7 @@ namespace CYMENIA
             // other block of the pair was already on in the value read before.
             if (option.is_checked == true)
             {
-                if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX)
                 {
                     AddSlaveThreeOp(0x6A, 0x01, 0xFF);
                     AddSlaveThreeOp(0x69, 0x50, 0xF0);
@@ -1160,7 +1160,7 @@ namespace CYMENIA
                     AddSlaveThreeOp(0x6A, 0x28, 0xFF);
                     AddSlaveThreeOp(0x69, 0xB0, 0xF0);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX &&
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX &&
                         (orig_value & 0x01) != 0)
                 {
                     AddSlaveThreeOp(0x72, 0x01, 0xFF);
@@ -1169,7 +1169,7 @@ namespace CYMENIA
                     AddSlaveThreeOp(0x72, 0x28, 0xFF);
                     AddSlaveThreeOp(0x71, 0xB0, 0xF0);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX &&
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX &&
                         (orig_value & 0x02) != 0)
                 {
                     AddSlaveThreeOp(0x72, 0x01, 0xFF);
@@ -1178,7 +1178,7 @@ namespace CYMENIA
                     AddSlaveThreeOp(0x72, 0x28, 0xFF);
                     AddSlaveThreeOp(0x71, 0xB0, 0xF0);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX &&
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX &&
                         (orig_value & 0x01) != 0)
                 {
                     AddSlaveThreeOp(0x7A, 0x01, 0xFF);
@@ -1187,7 +1187,7 @@ namespace CYMENIA
                     AddSlaveThreeOp(0x7A, 0x28, 0xFF);
                     AddSlaveThreeOp(0x79, 0xB0, 0xF0);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX &&
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX &&
                         (orig_value & 0x02) != 0)
                 {
                     AddSlaveThreeOp(0x7A, 0x01, 0xFF);
@@ -1204,7 +1204,7 @@ namespace CYMENIA
             if (option.is_checked == false)
             {
                 reg_addr = 0x10;
-                if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX)
+                if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX)
                 {
                     if ((orig_value & 0x03) == 0)
                     {
@@ -1220,7 +1220,7 @@ namespace CYMENIA
                     reg_value = mask;
                     AddSlaveOneOp(reg_addr, reg_value, mask);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX)
                 {
                     if ((orig_value & 0x03) == 0)
                     {
@@ -1236,7 +1236,7 @@ namespace CYMENIA
                     reg_value = mask;
                     AddSlaveOneOp(reg_addr, reg_value, mask);
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX)
                 {
                     if ((orig_value & 0x03) == 0)
                     {
@@ -1262,7 +1262,7 @@ namespace CYMENIA
                         AddSlaveOneOp(reg_addr, reg_value, mask);
                     }
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX)
                 {
                     if ((orig_value & 0x03) == 0)
                     {
@@ -1286,7 +1286,7 @@ namespace CYMENIA
                         AddSlaveOneOp(reg_addr, reg_value, mask);
                     }
                 }
-                else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX)
+                else if (uicomp == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX)
                 {
                     // RX6 clears its bias and pulses 0x09 bit 0x10 every time, without checking a
                     // sibling.
@@ -1318,17 +1318,17 @@ namespace CYMENIA
             byte halfdbstep = 0;
             mapIndexToGain(ref selected_index, ref halfdbstep);
             reg_value = (byte)(selected_index);
-            if (uicomp == UICOMPONENT.TAIKO_DIGITALRXMUTEEN2BOX) { rx_dig_gain_reg_addr = 0xB7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xB5; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXMUTEEN1BOX) { rx_dig_gain_reg_addr = 0xBF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xBD; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE7BOX) { rx_dig_gain_reg_addr = 0xC7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xC5; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE6BOX) { rx_dig_gain_reg_addr = 0xCF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xCD; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE5BOX) { rx_dig_gain_reg_addr = 0xD7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xD5; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE4BOX) { rx_dig_gain_reg_addr = 0xDF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xDD; }
-            else if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE3BOX) { rx_dig_gain_reg_addr = 0xE7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xE5; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN1COMBO) { rx_dig_gain_reg_addr = 0xB7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xB5; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN2COMBO) { rx_dig_gain_reg_addr = 0xBF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xBD; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN3COMBO) { rx_dig_gain_reg_addr = 0xC7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xC5; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN4COMBO) { rx_dig_gain_reg_addr = 0xCF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xCD; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN5COMBO) { rx_dig_gain_reg_addr = 0xD7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xD5; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN6COMBO) { rx_dig_gain_reg_addr = 0xDF; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xDD; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN7COMBO) { rx_dig_gain_reg_addr = 0xE7; AddSlaveTwoOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xE5; }
             else { rx_dig_gain_reg_addr = 0xE7; AddSlaveThreeOp(rx_dig_gain_reg_addr, reg_value, mask); rx_dig_gain_reg_addr = 0xE5; }
             reg_value = halfdbstep;
             mask = 0x02;
-            if (uicomp == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE2BOX)
+            if (uicomp == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN8COMBO)
             {
                 AddSlaveThreeOp(rx_dig_gain_reg_addr, reg_value, mask);
             }
@@ -1344,43 +1344,43 @@ namespace CYMENIA
         /// </summary>
         private void ProcessRxComponents(UICOMPONENT cmd, UIEBCMDOption option)
         {
-            if (cmd == UICOMPONENT.TAIKO_RXHPHCNPENHPHPAENCOMBO)
+            if (cmd == UICOMPONENT.ZENMEFEN_RXHPHCNPENHPHPAENCOMBO)
             {
                 rxHphCnpEnHphPaEnCombo_SelectedIndexChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_ANALOGRXLINEOUTENCOMBO)
+            else if (cmd == UICOMPONENT.ZENMEFEN_ANALOGRXLINEOUTENCOMBO)
             {
                 analogRxLineoutEnCombo_SelectedIndexChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_ANALOGRXDACCONN3BOX ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXDACCONN2BOX ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXDACCONN1BOX ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXPAGAIN1COMBO ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXPAGAIN8COMBO ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXPAGAIN7COMBO ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXPAGAIN6COMBO
+            else if (cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN1BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN2BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN3BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN4BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN5BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN6BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXDACCONN7BOX
                 )
             {
                 analogRxDacConnAllBox_CheckedChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN8BOX  ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXCLASSDSPKRAMPENBOX ||
-                     cmd == UICOMPONENT.TAIKO_ANALOGRXOCPEN8BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXENABLERX7BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXENABLERX6BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXENABLERX5BOX
+            else if (cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN1BOX  ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN2BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN4BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN5BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN8BOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_ANALOGRXCOMPANDEREN9BOX
                 )
             {
                 analogRxCompanderEnAllBox_CheckedChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_DIGITALRXMUTEEN2BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXMUTEEN1BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE7BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE6BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE5BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE4BOX ||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE3BOX||
-                     cmd == UICOMPONENT.TAIKO_DIGITALRXFIRPHASE2BOX
+            else if (cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN1COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN2COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN3COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN4COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN5COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN6COMBO ||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN7COMBO||
+                     cmd == UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN8COMBO
                 )
             {
                 digitalRxDigGainAllCombo_SelectedIndexChanged(cmd, option);
@@ -1438,13 +1438,13 @@ namespace CYMENIA
             reg_value = (byte)(selected_index);
 
 
-            if (uicomp == UICOMPONENT.TAIKO_IIR1INPUTGAIN1COMBO) { iir_input_gain_reg_addr = 0x40; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x44; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR1INPUTGAIN2COMBO) { iir_input_gain_reg_addr = 0x41; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x45; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR1INPUTGAIN3COMBO) { iir_input_gain_reg_addr = 0x42; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x46; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR1INPUTGAIN4COMBO) { iir_input_gain_reg_addr = 0x43; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x47; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR2INPUTGAIN1COMBO) { iir_input_gain_reg_addr = 0x50; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x54; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR2INPUTGAIN2COMBO) { iir_input_gain_reg_addr = 0x51; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x55; }
-            else if (uicomp == UICOMPONENT.TAIKO_IIR2INPUTGAIN3COMBO) { iir_input_gain_reg_addr = 0x52; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x56; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN1COMBO) { iir_input_gain_reg_addr = 0x40; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x44; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN2COMBO) { iir_input_gain_reg_addr = 0x41; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x45; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN3COMBO) { iir_input_gain_reg_addr = 0x42; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x46; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN4COMBO) { iir_input_gain_reg_addr = 0x43; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x47; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN1COMBO) { iir_input_gain_reg_addr = 0x50; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x54; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN2COMBO) { iir_input_gain_reg_addr = 0x51; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x55; }
+            else if (uicomp == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN3COMBO) { iir_input_gain_reg_addr = 0x52; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x56; }
             else { iir_input_gain_reg_addr = 0x53; AddSlaveThreeOp(iir_input_gain_reg_addr, reg_value, mask); iir_input_gain_reg_addr = 0x57; }
             reg_value = halfdbstep;
             mask = 0x02;
@@ -1461,8 +1461,8 @@ namespace CYMENIA
             byte mask;
             byte reg_value;
             int selected_index = option.selected_index;
-            if (uicomp == UICOMPONENT.TAIKO_SRC1INPUTFSRATECOMBO || 
-                uicomp == UICOMPONENT.TAIKO_SRC2INPUTFSRATECOMBO )
+            if (uicomp == UICOMPONENT.ZENMEFEN_SRC1INPUTFSRATECOMBO || 
+                uicomp == UICOMPONENT.ZENMEFEN_SRC2INPUTFSRATECOMBO )
             {
                 // An input index above 3 resets the combo to 3 and returns without queuing. The
                 // write is expected to come from the event raised by that reset.
@@ -1476,8 +1476,8 @@ namespace CYMENIA
                     return;
                 }
             }
-            else if (uicomp == UICOMPONENT.TAIKO_SRC1OUTPUTFSRATECOMBO ||
-                     uicomp == UICOMPONENT.TAIKO_SRC2OUTPUTFSRATECOMBO )
+            else if (uicomp == UICOMPONENT.ZENMEFEN_SRC1OUTPUTFSRATECOMBO ||
+                     uicomp == UICOMPONENT.ZENMEFEN_SRC2OUTPUTFSRATECOMBO )
             {
                 // An output index of 0 or above 3 also resets the combo to 3, but the code keeps
                 // going. Index 0 is still written as 0 here.
@@ -1491,19 +1491,19 @@ namespace CYMENIA
                 }
             }
 
-            if (uicomp == UICOMPONENT.TAIKO_SRC1INPUTFSRATECOMBO)
+            if (uicomp == UICOMPONENT.ZENMEFEN_SRC1INPUTFSRATECOMBO)
             {
                 sr_reg_addr = 0xA1;
                 mask = 0x07;
                 if (selected_index > 3) selected_index = 3;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_SRC2INPUTFSRATECOMBO)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_SRC2INPUTFSRATECOMBO)
             {
                 sr_reg_addr = 0xA9;
                 mask = 0x07;
                 if (selected_index > 3) selected_index = 3;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_SRC1OUTPUTFSRATECOMBO)
+            else if (uicomp == UICOMPONENT.ZENMEFEN_SRC1OUTPUTFSRATECOMBO)
             {
                 sr_reg_addr = 0xA1;
                 mask = 0x38;
@@ -1539,7 +1539,7 @@ namespace CYMENIA
                 return;
             }
             reg_value = (byte)textval;
-            if (uicomp == UICOMPONENT.TAIKO_IIR1COEFF1TEXTBOX) { iir_coeff_reg_addr = 0x4B; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_IIR1COEFF1TEXTBOX) { iir_coeff_reg_addr = 0x4B; }
             else { iir_coeff_reg_addr = 0x5B; }
             AddSlaveThreeOp(iir_coeff_reg_addr, reg_value, mask);
         }
@@ -1608,14 +1608,14 @@ namespace CYMENIA
                 return;
             if (!TargetCommunicator.ConvertToInt16(parse_str_4, ref val_4))
                 return;
-            if (uicomp == UICOMPONENT.TAIKO_IIR1COEFFSLISTTEXTBOX) { reg_addr = 0x4A; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX) { reg_addr = 0x4A; }
             else { reg_addr = 0x5A; }
             // The coefficient index goes in shifted left by 2 under mask 0x7F. For example, index
             // 24 gives 0x60.
             mask = 0x7f;
             reg_value = (byte)(selected_index << 2);
             AddSlaveThreeOp(reg_addr, reg_value, mask);
-            if (uicomp == UICOMPONENT.TAIKO_IIR1COEFFSLISTTEXTBOX) { reg_addr = 0x4B; }
+            if (uicomp == UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX) { reg_addr = 0x4B; }
             else { reg_addr = 0x5B; }
             // Of the four parsed bytes, only the first is queued to the data register.
             reg_value = (byte)val_1;
@@ -1629,36 +1629,36 @@ namespace CYMENIA
         /// </summary>
         private void ProcessIirSrcComponents(UICOMPONENT cmd, UIEBCMDOption option)
         {
-            if (cmd == UICOMPONENT.TAIKO_IIR1INPUTGAIN4COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR1INPUTGAIN3COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR1INPUTGAIN2COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR1INPUTGAIN1COMBO)
+            if (cmd == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN4COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN3COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN2COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR1INPUTGAIN1COMBO)
             {
                 iirAllInputGainAllCombo_SelectedIndexChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_IIR1COEFF1TEXTBOX ||
-                     cmd == UICOMPONENT.TAIKO_IIR2COEFF1TEXTBOX
+            else if (cmd == UICOMPONENT.ZENMEFEN_IIR1COEFF1TEXTBOX ||
+                     cmd == UICOMPONENT.ZENMEFEN_IIR2COEFF1TEXTBOX
                 )
             {
                 iirAllCoeffAllTextBox_TextChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_IIR1COEFFSLISTTEXTBOX ||
-                cmd == UICOMPONENT.TAIKO_IIR2COEFFSLISTTEXTBOX
+            else if (cmd == UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR2COEFFSLISTTEXTBOX
                 )
             {
                 iirAllCoeffsListTextBox_TextChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_IIR2INPUTGAIN4COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR2INPUTGAIN3COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR2INPUTGAIN2COMBO ||
-                cmd == UICOMPONENT.TAIKO_IIR2INPUTGAIN1COMBO)
+            else if (cmd == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN4COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN3COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN2COMBO ||
+                cmd == UICOMPONENT.ZENMEFEN_IIR2INPUTGAIN1COMBO)
             {
                 iirAllInputGainAllCombo_SelectedIndexChanged(cmd, option);
             }
-            else if (cmd == UICOMPONENT.TAIKO_SRC1OUTPUTFSRATECOMBO ||
-                    cmd == UICOMPONENT.TAIKO_SRC1INPUTFSRATECOMBO ||
-                    cmd == UICOMPONENT.TAIKO_SRC2OUTPUTFSRATECOMBO ||
-                    cmd == UICOMPONENT.TAIKO_SRC2INPUTFSRATECOMBO 
+            else if (cmd == UICOMPONENT.ZENMEFEN_SRC1OUTPUTFSRATECOMBO ||
+                    cmd == UICOMPONENT.ZENMEFEN_SRC1INPUTFSRATECOMBO ||
+                    cmd == UICOMPONENT.ZENMEFEN_SRC2OUTPUTFSRATECOMBO ||
+                    cmd == UICOMPONENT.ZENMEFEN_SRC2INPUTFSRATECOMBO 
                     )
             {
                 srcAllInputOutputFsRateCombo_CheckedChanged(cmd, option);

@@ -138,10 +138,10 @@ namespace CYMENIA
                         // Identify the IIR1 or IIR2 unique invocation point
                         if (textBox == iir1CoeffsListTextBox)
                             oIEBCmdOption.cmd =
-                                UICOMPONENT.TAIKO_IIR1COEFFSLISTTEXTBOX;
+                                UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX;
                         else
                             oIEBCmdOption.cmd =
-                                UICOMPONENT.TAIKO_IIR2COEFFSLISTTEXTBOX;
+                                UICOMPONENT.ZENMEFEN_IIR2COEFFSLISTTEXTBOX;
 
                         // The line index comes from the caret position. selected_str is that
                         // line's text, so an index past the end of Lines would throw.
@@ -176,10 +176,10 @@ namespace CYMENIA
 
                         if (textBox == iir1Coeff1TextBox)
                             oIEBCmdOption.cmd =
-                                UICOMPONENT.TAIKO_IIR1COEFF1TEXTBOX;
+                                UICOMPONENT.ZENMEFEN_IIR1COEFF1TEXTBOX;
                         else
                             oIEBCmdOption.cmd =
-                                UICOMPONENT.TAIKO_IIR2COEFF1TEXTBOX;
+                                UICOMPONENT.ZENMEFEN_IIR2COEFF1TEXTBOX;
 
                         oIEBCmdOption.selected_str = textBox.Text;
 
