@@ -465,6 +465,16 @@ namespace CYMENIA
             else
                 ADCSourceNum = 0;
 
+            // DEC07 to DEC10 have 3-bit muxes whose codes are the positions in each decimator's
+            // own source list (digitalTxInputSel7Combo to digitalTxInputSel10Combo).
+            string[] decInputs = null;
+            if (decStr == "DEC07") decInputs = new string[] { "ZERO", "DM1", "DM6", "IN1", "IN6", "ANC1_FB", "ANC2_FB" };
+            else if (decStr == "DEC08") decInputs = new string[] { "ZERO", "DM2", "DM5", "IN2", "IN5", "ANC1_FB", "ANC2_FB" };
+            else if (decStr == "DEC09") decInputs = new string[] { "ZERO", "DM4", "DM5", "IN2", "IN3", "MBD", "ANC1_FB", "ANC2_FB" };
+            else if (decStr == "DEC10") decInputs = new string[] { "ZERO", "DM3", "DM6", "IN1", "IN4", "MBD", "ANC1_FB", "ANC2_FB" };
+            if (decInputs != null)
+                ADCSourceNum = Math.Max(Array.IndexOf(decInputs, adcStr), 0);
+
             // The & 255 keeps the shifted value within a byte. Example: DEC04 with source 2 gives
             // 2<<6 = 0x80.
             if (lShiftNum > 0)

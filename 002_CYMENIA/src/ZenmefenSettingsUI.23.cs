@@ -30,9 +30,9 @@ namespace CYMENIA
                 modeArray[0x21] = "ZERO";
                 modeArray[0x22] = "ZERO";
                 // The sample rate, filter and HPF slots are also forced to fixed values here, so
-                // the FsSet, FiltABSet, FiltLinMinSet and HpfSet calls below always see "FS048",
+                // the FsSet, FiltABSet, FiltLinMinSet and HpfSet calls below always see "FS48",
                 // "AL" and "HP4" on this path, whatever the mode was started with.
-                modeArray[13] = "FS048";
+                modeArray[13] = "FS48";
                 modeArray[10] = "AL";
                 modeArray[11] = "HP4";
                 // Amplifiers are switched off first, before their mixers, rate and gain are reset
