@@ -11,7 +11,7 @@ namespace CYMENIA
     {
         public enum ClockFreqs
         {
-            Clk_9p6Mhz,
+            Clk_9p6M,
             Clk_12p288Mhz
         }
 
