@@ -24,11 +24,20 @@ namespace CYMENIA
         {
             this.Text = "VBAT";
             this.AutoSize = true;
+            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             table = new TableLayoutPanel();
             table.ColumnCount = 2;
             table.AutoSize = true;
-            table.Dock = DockStyle.Fill;
-            this.Controls.Add(table);
+            table.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            // The table, then the diagram under it.
+            FlowLayoutPanel panel = new FlowLayoutPanel();
+            panel.FlowDirection = FlowDirection.TopDown;
+            panel.AutoSize = true;
+            panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            panel.Location = new System.Drawing.Point(6, 19);
+            panel.Controls.Add(table);
+            panel.Controls.Add(gainDiagram);
+            this.Controls.Add(panel);
 
             // Trip point: 3.00 V + 0.01 V per index, up to 4.64 V where the register value 0xFF is reached.
             tripPointCombo = AddCombo("Trip point (V)", 165, i => String.Format("{0:F2}", 3.0 + i * 0.01));
@@ -62,9 +71,6 @@ namespace CYMENIA
             gainTextBox.ReadOnly = true;
             table.Controls.Add(gainUpdateButton);
             table.Controls.Add(gainTextBox);
-
-            table.Controls.Add(gainDiagram);
-            table.SetColumnSpan(gainDiagram, 2);
         }
 
         private ComboBox AddCombo(string label, int count, Func<int, string> item)
