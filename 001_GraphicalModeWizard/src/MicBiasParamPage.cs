@@ -220,11 +220,11 @@ namespace GraphicalModeWizard
             // extCapLbl
             // 
             this.extCapLbl.AutoSize = true;
-            this.extCapLbl.Location = new System.Drawing.Point(10, 162);
+            this.extCapLbl.Location = new System.Drawing.Point(78, 162);
             this.extCapLbl.Name = "extCapLbl";
-            this.extCapLbl.Size = new System.Drawing.Size(140, 13);
+            this.extCapLbl.Size = new System.Drawing.Size(72, 13);
             this.extCapLbl.TabIndex = 7;
-            this.extCapLbl.Text = "&External Cap/No External Cap:";
+            this.extCapLbl.Text = "&External Cap:";
             // 
             // extCapComboBox
             // 
