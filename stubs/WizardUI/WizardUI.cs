@@ -54,11 +54,12 @@ namespace WizardUI
 			_buttonPanel.Dock = DockStyle.Bottom;
 			_buttonPanel.Height = 44;
 
-			_backButton = MakeButton("< &Back", 0);
-			_nextButton = MakeButton("&Next >", 1);
-			_finishButton = MakeButton("&Finish", 1);
-			_cancelButton = MakeButton("Cancel", 2);
+			_backButton = MakeButton("< &Back");
+			_nextButton = MakeButton("&Next >");
+			_finishButton = MakeButton("&Finish");
+			_cancelButton = MakeButton("Cancel");
 			_finishButton.Visible = false;
+			_buttonPanel.Layout += delegate { PlaceButtons(); };
 
 			_backButton.Click += delegate { GoTo(false); };
 			_nextButton.Click += delegate { GoTo(true); };
@@ -73,16 +74,27 @@ namespace WizardUI
 			StartPosition = FormStartPosition.CenterParent;
 		}
 
-		private Button MakeButton(string text, int slot)
+		private Button MakeButton(string text)
 		{
 			Button button = new Button();
 			button.Text = text;
 			button.Size = new Size(80, 24);
-			button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			// Slots count from the right edge: Cancel, Next/Finish, Back.
-			button.Location = new Point(_buttonPanel.Width - (3 - slot) * 88 - 8, 10);
 			_buttonPanel.Controls.Add(button);
 			return button;
+		}
+
+		/// <summary>
+		/// Right-aligned, from the right edge: Cancel, then Next or Finish (one place), then Back.
+		/// </summary>
+		private void PlaceButtons()
+		{
+			int x = _buttonPanel.ClientSize.Width - 8 - _cancelButton.Width;
+			_cancelButton.Location = new Point(x, 10);
+			x -= 8 + _nextButton.Width;
+			_nextButton.Location = new Point(x, 10);
+			_finishButton.Location = new Point(x, 10);
+			x -= 8 + _backButton.Width;
+			_backButton.Location = new Point(x, 10);
 		}
 
 		public IList<WizardPage> Pages
