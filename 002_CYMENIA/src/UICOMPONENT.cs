@@ -4287,7 +4287,9 @@ namespace CYMENIA
         // ZenmefenTabsUI.GetSettingsTabName routes by the ZENMEFEN_SETTINGS_* sentinels: Top [DEBOUNCE_MS, TX1),
         // TX [TX1, RX slider), RX [RX slider, side tone slider), Sidetone [side tone slider, PAGE5 access),
         // PageN [PAGEN_REG_ACCESS_BTN, PAGEN_REG_DATA_TXT]. The top-level range starts inside Taiko's top-level
-        // range so that it holds TAIKO_SPECIALOP_DELAY/WRITEREG. Member names are "ZENMEFEN_" + the name
+        // range so that it holds TAIKO_SPECIALOP_DELAY/WRITEREG, and runs to TX1 past Taiko's and Tapan's
+        // values (the Zenmefen panel sends no other TAIKO_ member than these and apply/revert, which are
+        // compared first). Member names are "ZENMEFEN_" + the name
         // passed to AddToMapping (ZenmefenUIComponentMapping.GetZenmefenUiComponentIndex).
         ZENMEFEN_SETTINGS_INTERNAL_ANALOG_MIC_DEBOUNCE_MS = 0x180F,
         // TopLevelControls page
