@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace CYMENIA.Tests
+{
+    // Mode strings run through SitarSettingsUI.BatchProcess with SaveToLocal set, the way
+    // SitarTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as
+    // "w 0xAA 0xVV 0xMM idN" and each wait as "delay N".
+    public class SitarTests
+    {
+        // A mode string as SitarTabsUI.ProcessModeArray leaves it: 37 tab-separated fields, those
+        // not given hold "N/A".
+        private static string Mode(params object[] indexValuePairs)
+        {
+            string[] fields = Enumerable.Repeat("N/A", 37).ToArray();
+            for (int i = 0; i < indexValuePairs.Length; i += 2)
+            {
+                fields[(int)indexValuePairs[i]] = (string)indexValuePairs[i + 1];
+            }
+            return string.Join("\t", fields);
+        }
+
+        // Mic bias 1 at 1.80 V from an LDO_H of the given voltage, 2.2 V reference (field 25).
+        private static string MicBias1(string ldoh)
+        {
+            return Mode(0, "Mic Bias", 1, "MB1", 8, ldoh, 9, "1.80", 25, "2.2");
+        }
+
+        private static SitarSettingsUI NewSettings()
+        {
+            // The voltages are parsed with the current culture.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            // Headless and offline, as Sitar v2.0 (controller ID 14) over its register definitions.
+            CYMENIAMain main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
+            SitarSettingsUI settings = new SitarSettingsUI(main, main.TargetCom);
+            settings.SaveToLocal = true;
+            return settings;
+        }
+
+        private static List<string> RunLocal(params string[] modes)
+        {
+            SitarSettingsUI settings = NewSettings();
+            settings.BatchProcess(new List<string>(modes));
+            return settings.LocalOpsList;
+        }
+
+        [Fact]
+        public void MicBiasModeStartsTheCodecAndEnablesMicBias1()
+        {
+            List<string> expected = new List<string>
+            {
+                // first mode only: reset release, clock and power setup
+                "w 0x80 0x01 0x01 id0",
+                "w 0x04 0x08 0x0C id1",
+                "w 0x00 0x00 0x03 id1",
+                "w 0x00 0x02 0x03 id1",
+                "w 0x01 0x80 0x80 id1",
+                "w 0x01 0x04 0x04 id1",
+                "w 0x01 0x01 0x01 id1",
+                "delay 1",
+                "w 0x01 0x7F 0x80 id1",
+                "w 0x08 0x04 0x04 id1",
+                "w 0x08 0xF7 0x08 id1",
+                "w 0x09 0x02 0x02 id1",
+                "w 0x08 0x01 0x01 id1",
+                "delay 1",
+                "w 0x09 0xFD 0x02 id1",
+                "w 0x09 0x04 0x04 id1",
+                // LDO_H 2.35 V; 1.80 V is step 36, field (36 - 4) << 2
+                "w 0x10 0x04 0x0C id1",
+                "w 0x29 0x80 0xFC id1",
+                "w 0x10 0x80 0x80 id1",
+                "delay 1",
+                "w 0x2B 0xEF 0x10 id1",
+                "w 0x2B 0x00 0x0E id1",
+                "w 0x2B 0x00 0x60 id1",
+                "w 0x2B 0x80 0x80 id1",
+                "w 0x28 0x40 0x40 id1",
+                "w 0x28 0x80 0x80 id1",
+                // a batch of mic bias only ends with the closing sequence
+                "delay 10",
+                "w 0x09 0xFB 0x04 id1",
+                "delay 1",
+                "w 0x09 0x02 0x02 id1",
+                "w 0x08 0xFE 0x01 id1",
+            };
+
+            Assert.Equal(expected, RunLocal(MicBias1("2.35")));
+        }
+
+        [Fact]
+        public void OnlyTheFirstModeGetsTheClockAndPowerSetup()
+        {
+            List<string> ops = RunLocal(MicBias1("2.35"), MicBias1("2.35"));
+
+            Assert.Single(ops, "w 0x80 0x01 0x01 id0");
+            Assert.Equal(2, ops.Count(op => op == "w 0x10 0x80 0x80 id1"));
+        }
+
+        [Fact]
+        public void BareThreeVoltLdoHIsReadAsThreePointZero()
+        {
+            List<string> ops = RunLocal(MicBias1("3"));
+
+            // reference 0x0C; 1.80 V of 2.85 V is step 28, field (28 - 4) << 2
+            Assert.Contains("w 0x10 0x0C 0x0C id1", ops);
+            Assert.Contains("w 0x29 0x60 0xFC id1", ops);
+        }
+
+        [Fact]
+        public void AuxPgaModeLeavesOutTheClosingSequence()
+        {
+            List<string> ops = RunLocal(MicBias1("2.35"), Mode(0, "CPGA"));
+
+            Assert.Contains("w 0x80 0x08 0x08 id1", ops);
+            Assert.DoesNotContain("w 0x09 0xFB 0x04 id1", ops);
+        }
+
+        [Fact]
+        public void LocalListHoldsOnlyTheLastBatch()
+        {
+            SitarSettingsUI settings = NewSettings();
+            settings.BatchProcess(new List<string> { MicBias1("2.35") });
+            int count = settings.LocalOpsList.Count;
+
+            settings.BatchProcess(new List<string> { MicBias1("2.35") });
+
+            Assert.Equal(count, settings.LocalOpsList.Count);
+        }
+
+        [Fact]
+        public void ModeStringShorterThan36FieldsIsRefused()
+        {
+            SitarSettingsUI settings = NewSettings();
+
+            Assert.Throws<IndexOutOfRangeException>(() => settings.BatchProcess(new List<string> { "Mic Bias\tMB1" }));
+        }
+    }
+}
