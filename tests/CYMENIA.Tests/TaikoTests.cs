@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace CYMENIA.Tests
+{
+    // Mode rows run through TaikoSettingsUI.BatchProcess with SaveToLocal set, as
+    // TaikoTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN".
+    public class TaikoTests
+    {
+        // A mode row of 39 tab-separated fields; fields not given hold "N/A".
+        private static string Row(params object[] indexValuePairs)
+        {
+            string[] fields = new string[39];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i] = "N/A";
+            }
+            for (int i = 0; i < indexValuePairs.Length; i += 2)
+            {
+                fields[(int)indexValuePairs[i]] = (string)indexValuePairs[i + 1];
+            }
+            return string.Join("\t", fields);
+        }
+
+        // Class-AB playback on the given output from RX port 1; field 38 says startup or teardown.
+        private static string RxRow(string output, string rate, string phase)
+        {
+            return Row(0, "CRX", 2, output, 7, "AB", 8, "", 10, "AL", 11, "HP4", 12, "COF", 13, rate, 14, "B24",
+                15, "CK9p6", 16, "V1p8", 23, "PR1", 31, "ZERO", 32, "ZERO", 33, "ZERO", 34, "ZERO", 35, "0",
+                36, "Master", 38, phase);
+        }
+
+        private static List<string> RunLocal(params string[] rows)
+        {
+            // Headless and offline, as WCD9320 v1.0 (controller ID 16) over its register definitions.
+            CYMENIAMain main = new CYMENIAMain((short)1, (short)16, "Definitions_Taiko", false, false);
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            settings.SaveToLocal = true;
+            settings.BatchProcess(new List<string>(rows));
+            return settings.LocalOpsList;
+        }
+
+        [Fact]
+        public void EarModeStartsTheCodecAndPlaysRxPort1AtItsRate()
+        {
+            List<string> ops = RunLocal(RxRow("EAR", "FS096", "startup"));
+
+            Assert.Equal("w 0x00 0x00 0x08 id0", ops[0]);
+            Assert.Equal("w 0x80 0x01 0x01 id0", ops[1]);
+            // RX1 mixer input PR1 is code 5; FS096 is rate code 4 in bits 7:5 of 0x2B4.
+            Assert.Contains("w 0x80 0x05 0x0F id3", ops);
+            Assert.Contains("w 0xB4 0x80 0xE0 id2", ops);
+            // The EAR PA enable ends the batch: a CRX batch gets no default sequence.
+            Assert.Equal("w 0xB5 0x00 0x01 id2", ops[ops.Count - 1]);
+        }
+
+        [Fact]
+        public void OnlyTheFirstModeRowStartsTheCodec()
+        {
+            List<string> ops = RunLocal(RxRow("EAR", "FS048", "startup"), RxRow("EAR", "FS048", "startup"));
+
+            Assert.Single(ops, s => s == "w 0x80 0x01 0x01 id0");
+        }
+
+        [Fact]
+        public void TeardownRowShutsThePathDownWithoutStartUpOrDefaults()
+        {
+            List<string> ops = RunLocal(RxRow("EAR", "FS048", "teardown"));
+
+            Assert.Equal("w 0xB5 0x01 0x01 id2", ops[0]);
+            Assert.Contains("w 0x0C 0x00 0x04 id3", ops);
+            Assert.DoesNotContain("w 0x80 0x01 0x01 id0", ops);
+            Assert.DoesNotContain("delay 10", ops);
+        }
+
+        [Fact]
+        public void MicBiasBatchEndsWithTheDefaultSequence()
+        {
+            string row = Row(0, "MBIAS", 15, "CK9p6", 16, "V1p8", 17, "MB1", 21, "XCOF", 38, "startup");
+
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0x2B 0x80 0x80 id1", ops);
+            Assert.Equal(new[] { "delay 10", "w 0x09 0xFB 0x04 id1", "delay 1", "w 0x09 0x02 0x02 id1", "w 0x08 0xFE 0x01 id1" },
+                ops.GetRange(ops.Count - 5, 5));
+        }
+
+        [Fact]
+        public void Dec07TakesTheInputCodeOfItsOwnList()
+        {
+            // DEC07's list is ZERO, DMic1, DMic6, ADC1, ADC6, ...: IN1 is code 3 in bits 6:4 of 0x394.
+            string row = Row(0, "CTX", 1, "IN1", 5, "C", 6, "G12", 10, "AL", 11, "HP4", 13, "FS048", 14, "B24",
+                15, "CK9p6", 16, "V1p8", 23, "PT1", 24, "DEC07", 35, "0", 36, "Master", 38, "startup");
+
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0x94 0x30 0x70 id3", ops);
+            Assert.Contains("w 0xA3 0x0E 0x0F id3", ops);
+        }
+
+        [Fact]
+        public void SpeakerModeEnablesTheSpeakerDriverLast()
+        {
+            List<string> ops = RunLocal(RxRow("SPKDRV", "FS048", "startup"));
+
+            Assert.Equal(new[] { "w 0xDF 0x80 0x80 id1", "w 0xE5 0x00 0x01 id2" }, ops.GetRange(ops.Count - 2, 2));
+        }
+
+        [Fact]
+        public void RowWithoutThePhaseFieldThrows()
+        {
+            string row = RxRow("EAR", "FS048", "startup");
+            string shortRow = row.Substring(0, row.LastIndexOf('\t'));
+
+            Assert.Throws<IndexOutOfRangeException>(() => RunLocal(shortRow));
+        }
+    }
+}
