@@ -1774,6 +1774,27 @@ namespace CYMENIA
             return true;
         }
 
+        // Thread bodies of the four Activate methods above; the tools they start are not part of
+        // this program.
+        private void LaunchTestAFE_ADCTest()
+        {
+        }
+
+        private void LaunchIDMAControl()
+        {
+        }
+
+        private void LaunchMa700QhaFileTransfer()
+        {
+        }
+
+        private void LaunchMa700Usf()
+        {
+        }
+
+        // Status text of the last save (SaveAs).
+        private string Status { get; set; }
+
         private void SaveAs()
         {
             try

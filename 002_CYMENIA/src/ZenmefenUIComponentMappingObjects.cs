@@ -24,6 +24,9 @@ namespace CYMENIA
         public Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage11Mapping;
         public Dictionary<UICOMPONENT, ZenmefenUIComponentMapping> RegPage12Mapping;
 
+        //every mapping read from a UI mapping file, before it is sorted into the tab and slave dictionaries
+        public List<ZenmefenUIComponentMapping> UIComponents = new List<ZenmefenUIComponentMapping>();
+
         //these dictionaries are used to map the register addresses of each slave region to the UI components using them
         //Register mapping entries will be added from code
         public Dictionary<Byte, List<ZenmefenUIComponentMapping>> SlaveZeroMapping;
