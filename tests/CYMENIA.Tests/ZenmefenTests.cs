@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace CYMENIA.Tests
+{
+    // Mode rows run through ZenmefenSettingsUI.BatchProcess with SaveToLocal set, as
+    // ZenmefenTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN";
+    // and the UICOMPONENT ranges that route a settings command to its tab.
+    public class ZenmefenTests
+    {
+        // A mode row of 40 tab-separated fields; fields not given hold "N/A".
+        private static string Row(params object[] indexValuePairs)
+        {
+            string[] fields = new string[40];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i] = "N/A";
+            }
+            for (int i = 0; i < indexValuePairs.Length; i += 2)
+            {
+                fields[(int)indexValuePairs[i]] = (string)indexValuePairs[i + 1];
+            }
+            return string.Join("\t", fields);
+        }
+
+        // Headphone-left playback at the given rate; field 38 says startup or teardown.
+        private static string RxRow(string rate, string phase)
+        {
+            return Row(0, "CRX", 2, "HPL", 13, rate, 14, "B16", 15, "CK9p6", 16, "V1p8", 38, phase);
+        }
+
+        // Capture from the given source into the given decimator at 48 kHz.
+        private static string TxRow(string source, string decimator)
+        {
+            return Row(0, "CTX", 1, source, 24, decimator, 13, "FS48", 14, "B16", 15, "CK9p6", 16, "V1p8", 38, "startup");
+        }
+
+        private static List<string> RunLocal(params string[] rows)
+        {
+            // Headless and offline, as WCD9330 v1.0 (controller ID 24) over its register definitions.
+            CYMENIAMain main = new CYMENIAMain((short)1, (short)24, "Definitions_Zenmefen1", false, false);
+            ZenmefenSettingsUI settings = new ZenmefenSettingsUI(main, main.TargetCom, new ZenmefenUIComponentMappingObjects());
+            settings.SaveToLocal = true;
+            settings.BatchProcess(new List<string>(rows));
+            return settings.LocalOpsList;
+        }
+
+        [Fact]
+        public void PlaybackRowInitialisesCodecAndEnablesHeadphone()
+        {
+            List<string> ops = RunLocal(RxRow("FS48", "startup"));
+
+            Assert.Equal("w 0x00 0x01 0x01 id0", ops[0]);
+            Assert.Equal("w 0x34 0x01 0x01 id0", ops[1]);
+            // RX1 rate field of 0x2B4 holds the 48 kHz code 3.
+            Assert.Contains("w 0xB4 0x60 0xE0 id2", ops);
+            Assert.Contains("w 0xAB 0x80 0x80 id1", ops);
+        }
+
+        [Fact]
+        public void HighRateRowStartsWithDigitalReset()
+        {
+            List<string> ops = RunLocal(RxRow("FS96", "startup"));
+
+            Assert.Equal("w 0x00 0x00 0x03 id0", ops[0]);
+            Assert.Equal("w 0x00 0x01 0x01 id0", ops[1]);
+        }
+
+        [Fact]
+        public void TeardownRowSetsRx48kAndShutsDownWithoutInit()
+        {
+            List<string> ops = RunLocal(RxRow("FS96", "teardown"));
+
+            Assert.DoesNotContain("w 0x00 0x01 0x01 id0", ops);
+            Assert.Contains("w 0xB4 0x60 0xE0 id2", ops);
+            Assert.Equal("w 0x01 0x00 0x04 id1", ops[ops.Count - 1]);
+        }
+
+        [Fact]
+        public void UpperDecimatorsTakeTheirOwnSourceCodes()
+        {
+            // DEC07: IN1 is the fourth entry of its list; DEC09: MBD is the sixth of its list.
+            Assert.Contains("w 0x94 0x30 0x70 id3", RunLocal(TxRow("IN1", "DEC07")));
+            Assert.Contains("w 0x95 0x28 0x38 id3", RunLocal(TxRow("MBD", "DEC09")));
+        }
+
+        [Fact]
+        public void ShortRowIsRejected()
+        {
+            Assert.Throws<IndexOutOfRangeException>(() => RunLocal("CRX\tHPL"));
+        }
+
+        [Fact]
+        public void CommandsRouteToTheTabOfTheirRange()
+        {
+            Assert.Equal(SettingsUITabName.TopLevelControls, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_BGCONFIGENABLEBOX));
+            // Mode-file writes and delays are handled on the top-level page.
+            Assert.Equal(SettingsUITabName.TopLevelControls, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.TAIKO_SPECIALOP_WRITEREG));
+            Assert.Equal(SettingsUITabName.TopLevelControls, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.TAIKO_SPECIALOP_DELAY));
+            Assert.Equal(SettingsUITabName.TX, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX));
+            Assert.Equal(SettingsUITabName.RX, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_DIGITALRXDIGGAIN8COMBO));
+            Assert.Equal(SettingsUITabName.Sidetone, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX));
+            Assert.Equal(SettingsUITabName.RegPage10, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_CDCTX1VOLCTLCFGHALFDBBOX));
+            Assert.Equal(SettingsUITabName.RegPage12, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.ZENMEFEN_SETTINGS_PAGE12_REG_DATA_TXT));
+            // Controls without a mapping send the default command, which no page takes.
+            Assert.Equal(SettingsUITabName.None, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.DEFAULT_START));
+        }
+
+        [Fact]
+        public void ControlNamesResolveToTheirCommands()
+        {
+            Assert.Equal(UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX, ZenmefenUIComponentMapping.GetZenmefenUiComponentIndex("txFEADCEnCh1Box"));
+            Assert.Throws<ArgumentException>(() => ZenmefenUIComponentMapping.GetZenmefenUiComponentIndex("noSuchControlBox"));
+        }
+    }
+}
