@@ -75,7 +75,7 @@ namespace CYMENIA
             this.commandLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             this.commandLabel.Location = new Point(3, 372);
             this.commandLabel.Name = "commandLabel";
-            this.commandLabel.Size = new Size(60, 20);
+            this.commandLabel.Size = new Size(64, 20);
             this.commandLabel.TabIndex = 2;
             this.commandLabel.Text = "Command:";
             this.commandLabel.TextAlign = ContentAlignment.MiddleLeft;
@@ -83,9 +83,9 @@ namespace CYMENIA
             // commandTextBox
             // 
             this.commandTextBox.Anchor = ((AnchorStyles)(((AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.commandTextBox.Location = new Point(66, 372);
+            this.commandTextBox.Location = new Point(70, 372);
             this.commandTextBox.Name = "commandTextBox";
-            this.commandTextBox.Size = new Size(450, 20);
+            this.commandTextBox.Size = new Size(446, 20);
             this.commandTextBox.TabIndex = 0;
             this.commandTextBox.KeyDown += new KeyEventHandler(this.commandTextBox_KeyDown);
             // 
