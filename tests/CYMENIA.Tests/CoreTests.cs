@@ -89,6 +89,51 @@ namespace CYMENIA.Tests
             }
         }
 
+        [Fact]
+        public void SaveHistoryWritesTheCommandsAsCsv()
+        {
+            CYMENIAMain main = HeadlessTabla();
+            main.TargetCom.ExecuteCommand("w 0x80 0x03 id0", false);
+            main.TargetCom.ExecuteCommand("w 0x12 0x34 0x0F id2", false);
+            main.TargetCom.ExecuteCommand("delay 10", false);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymenia-core-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                main.SaveHistory(file);
+
+                Assert.Equal(new[] { "Reg_Write,0x80,0x03,I2C-0", "Reg_Write,0x12,0x34,0x0F,I2C-2", "Delay_mS,,10,Delay" },
+                    System.IO.File.ReadAllLines(file));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void HeadlessRegisterRequestReadsTheRegisterImage()
+        {
+            CYMENIAMain main = HeadlessTabla();
+            main.TargetCom.ExecuteCommand("w 0x50 0x5A id1", false);
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.action = UIOperType.GetRegister;
+            option.reg_addr = 0x150;
+
+            main.UIEB_Callback_Ioctl(ref option);
+
+            Assert.Equal(0x5A, option.reg_value);
+        }
+
+        [Fact]
+        public void LoadPresetReportsAMissingPreset()
+        {
+            CYMENIAMain main = HeadlessTabla();
+            string error = "";
+
+            Assert.False(main.LoadPreset("Tabla_NoSuchPreset", "Definitions_Tabla", ref error));
+            Assert.Equal("Failed to find preset file!", error);
+        }
+
         private static XmlNode Register(string attributes)
         {
             XmlDocument doc = new XmlDocument();
