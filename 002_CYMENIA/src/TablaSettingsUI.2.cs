@@ -1021,5 +1021,29 @@ namespace CYMENIA
             // edits alone and not to the initial values set above.
             m_bIgnoreEvent = false;
         }
+
+        /// <summary>
+        /// Loads the starting control values while events are ignored: fills the three CFILT
+        /// voltage lists for the current LDO_H choice, then reads every register of slaves 0-3
+        /// back ("r 0xAA idN", as Revert does), so the register-to-UI path
+        /// (TablaUIOperations.UpdateUI) brings the controls to the register image.
+        /// </summary>
+        public void InitializeUIState()
+        {
+            bool bPrevState = m_bIgnoreEvent;
+            m_bIgnoreEvent = true;
+
+            updateMicBiasLdoHVoltValue(micBiasLdoHVoltCombo.SelectedIndex, true);
+
+            for (int id = 0; id < 4; id++)
+            {
+                for (int addr = 0; addr <= 0xFF; addr++)
+                {
+                    m_TargetCom.ExecuteCommand("r " + String.Format("0x{0:X2}", addr) + " id" + id.ToString(), false);
+                }
+            }
+
+            m_bIgnoreEvent = bPrevState;
+        }
     }
 }
