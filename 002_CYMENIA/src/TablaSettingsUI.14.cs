@@ -130,6 +130,7 @@ namespace CYMENIA
             for (int mode_index = 0; mode_index < modeStrs.Count; mode_index++)
             {
                 modeLine = "";
+                modeFormat = new StringBuilder(modeLine);
                 // Each mode is one tab-separated row. The fixed indexes up to 35 require at least
                 // 36 fields, or this throws IndexOutOfRangeException.
                 modeArray[mode_index] = modeStrs[mode_index].Split('\t');
