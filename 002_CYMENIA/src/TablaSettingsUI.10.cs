@@ -55,6 +55,10 @@ namespace CYMENIA
                 uieb_cmd.cmd = UICOMPONENT.TABLA_AUXPGAPAINVERTEDLINE5_1BOX;
             else if (uiObj == auxPgaPaInvertedLine5_2Box)
                 uieb_cmd.cmd = UICOMPONENT.TABLA_AUXPGAPAINVERTEDLINE5_2BOX;
+            else if (uiObj == auxPgaPaInvertedEar1Box)
+                uieb_cmd.cmd = UICOMPONENT.TABLA_AUXPGAPAINVERTEDEAR1BOX;
+            else if (uiObj == auxPgaPaInvertedEar2Box)
+                uieb_cmd.cmd = UICOMPONENT.TABLA_AUXPGAPAINVERTEDEAR2BOX;
             else
                 return;
             // This is reached only for a recognised sender while events are not suppressed, so

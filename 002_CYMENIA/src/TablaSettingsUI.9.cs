@@ -659,6 +659,10 @@ namespace CYMENIA
                 options.cmd = UICOMPONENT.TABLA_AUXPGAPANONINVERTEDLINE5_1BOX;
             else if (thisbox == auxPgaPaNonInvertedLine5_2Box)
                 options.cmd = UICOMPONENT.TABLA_AUXPGAPANONINVERTEDLINE5_2BOX;
+            else if (thisbox == auxPgaPaNonInvertedEar1Box)
+                options.cmd = UICOMPONENT.TABLA_AUXPGAPANONINVERTEDEAR1BOX;
+            else if (thisbox == auxPgaPaNonInvertedEar2Box)
+                options.cmd = UICOMPONENT.TABLA_AUXPGAPANONINVERTEDEAR2BOX;
             else
                 return;
 
