@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CYMENIA.Tests
+{
+    // AbstractUIOperations and TablaOperations are process-wide singletons (the first follows the
+    // last CYMENIAMain built, the second keeps the queue), so these tests do not run beside others.
+    [CollectionDefinition("TablaSingletons", DisableParallelization = true)]
+    public class TablaSingletonsCollection
+    {
+    }
+
+    // Headless and offline, as WCD9310 v2.0 (controller ID 10) over its register definitions.
+    [Collection("TablaSingletons")]
+    public class TablaTests
+    {
+        private readonly CYMENIAMain m_main = new CYMENIAMain((short)1, (short)10, "Definitions_Tabla", false, false);
+
+        // A mode row of 36 tab-separated fields; fields not given hold "N/A".
+        private static string Row(params object[] indexValuePairs)
+        {
+            string[] fields = new string[36];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i] = "N/A";
+            }
+            for (int i = 0; i < indexValuePairs.Length; i += 2)
+            {
+                fields[(int)indexValuePairs[i]] = (string)indexValuePairs[i + 1];
+            }
+            return string.Join("\t", fields);
+        }
+
+        private static readonly string HeadphoneRow = Row(0, "Codec Rx", 2, "Headphone Left", 13, "48 kHz");
+
+        private TablaSettingsUI Settings()
+        {
+            TablaSettingsUI settings = new TablaSettingsUI(m_main, m_main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+            return settings;
+        }
+
+        // As TablaTabsUI.SaveModeFile runs a batch: each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN".
+        private List<string> RunLocal(params string[] rows)
+        {
+            TablaSettingsUI settings = Settings();
+            settings.SaveToLocal = true;
+            settings.BatchProcess(new List<string>(rows));
+            return settings.LocalOpsList;
+        }
+
+        private byte Read(string addrAndId)
+        {
+            Assert.True(m_main.TargetCom.ExecuteCommand("r " + addrAndId, false));
+            return (byte)m_main.TargetCom.RegValue;
+        }
+
+        private static void Send(UICOMPONENT cmd, bool isChecked)
+        {
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = cmd;
+            option.is_checked = isChecked;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+        }
+
+        [Fact]
+        public void HeadphoneModeStartsTheCodecAndSetsRx1Rate()
+        {
+            List<string> ops = RunLocal(HeadphoneRow);
+
+            Assert.Equal("w 0x80 0x01 0x01 id0", ops[0]);
+            // 48 kHz is rate code 3 in bits 7:5 of RX1 B5 control (0x2B4).
+            Assert.Contains("w 0xB4 0x60 0xE0 id2", ops);
+        }
+
+        [Fact]
+        public void SecondModeRowRunsOnlyItsOwnPath()
+        {
+            string txRow = Row(0, "Codec Tx", 1, "Input 1", 13, "16 kHz");
+
+            List<string> ops = RunLocal(HeadphoneRow, txRow);
+
+            Assert.Single(ops, s => s == "w 0x80 0x01 0x01 id0");
+            Assert.Single(ops, s => s == "w 0xB4 0x60 0xE0 id2");
+        }
+
+        [Fact]
+        public void TxPortTakesItsDecimatorAndWidthInItsConnectionRegister()
+        {
+            // SBT1 is TX SB connection 1 (0x3A3): DEC01 is input code 8, 16 bit is width 2 in bits 5:4.
+            string row = Row(0, "Codec Tx", 1, "Input 1", 2, "Decimator 01", 4, "SBT1", 23, "48", 24, "16");
+
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0xA3 0x08 0x0F id3", ops);
+            Assert.Contains("w 0xA3 0x20 0x30 id3", ops);
+        }
+
+        [Fact]
+        public void SecondTxPortOfChain10WritesItsOwnConnection()
+        {
+            // "I2ST2R2" becomes SBTA2, the second combo of chain 10 (0x3AD), beside SBTA at 0x3AC.
+            string row = Row(0, "Codec Tx", 1, "Input 1", 2, "Decimator 01", 4, "I2ST2R2", 23, "48", 24, "16");
+
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0xAD 0x08 0x1F id3", ops);
+            Assert.DoesNotContain(ops, s => s.StartsWith("w 0xAC", StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void RxPortWidthGoesToItsFieldOfTheBitAdjustRegister()
+        {
+            // SBR2 is bits 3:2 of 0x3AE; 16 bit is code 2.
+            string row = Row(0, "Codec Rx", 2, "Headphone Left", 4, "SBR2", 13, "48 kHz", 24, "16");
+
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0xAE 0x08 0x0C id3", ops);
+        }
+
+        [Fact]
+        public void RowShorterThan36FieldsThrows()
+        {
+            string shortRow = HeadphoneRow.Substring(0, HeadphoneRow.LastIndexOf('\t'));
+
+            Assert.Throws<IndexOutOfRangeException>(() => RunLocal(shortRow));
+        }
+
+        [Fact]
+        public void ModeWritesWithoutLocalSaveWaitForApply()
+        {
+            TablaSettingsUI settings = Settings();
+            settings.BatchProcess(new List<string> { HeadphoneRow });
+            Assert.Equal(0x00, Read("0xB4 id2"));
+
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x60, Read("0xB4 id2") & 0xE0);
+        }
+
+        [Fact]
+        public void CheckedBoxSetsOnlyItsBitOnApply()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0xF7 0x0F id1", false);
+
+            // RC oscillator enable is bit 7 of the Freq register (0x1F7).
+            Send(UICOMPONENT.TABLA_RCOSCFREQRCOSCENBOX, true);
+            Assert.Equal(0x0F, Read("0xF7 id1"));
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x8F, Read("0xF7 id1"));
+        }
+
+        [Fact]
+        public void UncheckedBoxClearsOnlyItsBit()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0xF7 0xFF id1", false);
+
+            Send(UICOMPONENT.TABLA_RCOSCFREQRCOSCENBOX, false);
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x7F, Read("0xF7 id1"));
+        }
+
+        [Fact]
+        public void RevertDropsQueuedWrites()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0xF7 0x00 id1", false);
+
+            Send(UICOMPONENT.TABLA_RCOSCFREQRCOSCENBOX, true);
+            Send(UICOMPONENT.TABLA_REVERTBTN, false);
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x00, Read("0xF7 id1"));
+        }
+
+        [Fact]
+        public void AncSettingReachesTheAncPage()
+        {
+            TablaSettingsUI settings = Settings();
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.action = UIOperType.SetSetting;
+            option.cmd = UICOMPONENT.TABLA_CDCANC1CTLFFOUTENBOX;
+            option.is_checked = true;
+
+            settings.SetUIComponent(option);
+
+            Assert.True(((CheckBox)settings.Controls.Find("cdcAnc1CtlFfOutEnBox", true)[0]).Checked);
+        }
+
+        [Fact]
+        public void NewSettingsPanelListsTheFilterVoltages()
+        {
+            ComboBox volt1 = (ComboBox)Settings().Controls.Find("micBiasCfiltVolt1Combo", true)[0];
+
+            Assert.Equal(41, volt1.Items.Count);
+            Assert.Equal(32, volt1.SelectedIndex);
+        }
+    }
+}
