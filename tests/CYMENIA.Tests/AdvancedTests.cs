@@ -8,20 +8,34 @@ using Xunit;
 
 namespace CYMENIA.Tests
 {
-    // SVAModel and ZDetModel keep their controller, flags and callbacks in static fields, and
-    // ElfParser writes into the working directory, so these tests run one at a time.
-    [CollectionDefinition("Advanced", DisableParallelization = true)]
-    public class AdvancedCollection
-    {
-    }
-
-    [Collection("Advanced")]
+    // SVAModel and ZDetModel keep their controller, flags and callbacks in static fields, ElfParser
+    // writes into the working directory and the board is found through a process-wide environment
+    // variable, so these tests run alone, with the driver's.
+    [Collection("EvalBoard")]
     public class AdvancedTests
     {
         // Headless program over the offline register image of the given codec.
         private static CYMENIAMain Offline(short controllerID, string definitions)
         {
-            return new CYMENIAMain((short)0, controllerID, definitions, false, false);
+            return new CYMENIAMain((short)1, controllerID, definitions, false, false);
+        }
+
+        // A communicator of the program that finds the board stand-in (as a WCD9330 board).
+        private static TargetCommunicator Connected(CYMENIAMain main)
+        {
+            TargetCommunicator targetcom = new TargetCommunicator(main);
+            string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
+            try
+            {
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", "25");
+                targetcom.FindTheDevice();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", old);
+            }
+            Assert.True(targetcom.IsConnected);
+            return targetcom;
         }
 
         private static short Read(TargetCommunicator targetcom, string reg)
@@ -160,6 +174,54 @@ namespace CYMENIA.Tests
             Assert.False(portOne);
             Assert.False(ledOn);
             Assert.Equal("", log);
+        }
+
+        [Fact]
+        public void MadInterruptTick_BlinksOnPortOneInterruptAndClearClearsItsStatus()
+        {
+            CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
+            TargetCommunicator board = Connected(main);
+            AdvancedSettingsController controller = new AdvancedSettingsController(null, board, null, main, main.AddLogMessage, false);
+            board.ExecuteCommandList(new List<string> { "w 0x98 0x00 id0", "w 0x99 0x00 id0", "w 0x9A 0x00 id0", "w 0x9B 0x01 id0", "w 0x9F 0x00 id0" }, false);
+            board.ExecuteCommand("write_port_one 0x08 0x08", false);
+            bool portOne, ledOn;
+            string log, eventText;
+            try
+            {
+                bool toggle = controller.interruptTimer_Tick(false, out portOne, out ledOn, out log, out eventText);
+                controller.clearInterruptTimer();
+
+                Assert.True(toggle);
+                Assert.True(portOne);
+                Assert.True(ledOn);
+                Assert.Equal("INTR1_STATUS3 0x01", eventText);
+                Assert.Equal(0x01, Read(board, "0x9F id0"));
+            }
+            finally
+            {
+                board.ExecuteCommand("write_port_one 0x00 0x08", false);
+            }
+        }
+
+        [Fact]
+        public void SvaStart_OnBoardStartsMadThenSva()
+        {
+            CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
+            TargetCommunicator board = Connected(main);
+            board.ExecuteCommand("w 0xE0 0x00 id0", false);
+            using (Form form = new Form())
+            {
+                AdvancedSettingsView view = new AdvancedSettingsView(main, board, null, false, false);
+                form.Controls.Add(view);
+                form.Show();
+                Find<CheckBox>(view, "Enable SVA").Checked = true;
+                Find<CheckBox>(view, "Audio enable").Checked = true;
+
+                Find<Button>(view, "Start SVA").PerformClick();
+
+                Assert.Equal("SVA started", Beside(view, "Status").Text);
+                Assert.Equal(0x01, Read(board, "0xE0 id0"));
+            }
         }
 
         [Fact]
