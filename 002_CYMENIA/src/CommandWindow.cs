@@ -7,7 +7,8 @@ namespace CYMENIA
     /// <summary>
     /// The Command tab: a typed command ("w 0x80 0x03 id0", "r 0x80 id0", "delay 10", "read_cid",
     /// ...) runs through TargetCommunicator.ExecuteCommand, which also logs it to the Logs tab, and
-    /// the reply is shown below the previous ones.
+    /// the reply is shown below the previous ones. The command line sits at the top left, so it stays
+    /// in view when a family's tabs are larger than the main window.
     /// </summary>
     public class CommandWindow : UserControl
     {
@@ -61,19 +62,16 @@ namespace CYMENIA
             // 
             // outputTextBox
             // 
-            this.outputTextBox.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.outputTextBox.Location = new Point(3, 3);
+            this.outputTextBox.Dock = DockStyle.Fill;
             this.outputTextBox.Multiline = true;
             this.outputTextBox.Name = "outputTextBox";
             this.outputTextBox.ReadOnly = true;
             this.outputTextBox.ScrollBars = ScrollBars.Vertical;
-            this.outputTextBox.Size = new Size(594, 360);
             this.outputTextBox.TabIndex = 3;
             // 
             // commandLabel
             // 
-            this.commandLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.commandLabel.Location = new Point(3, 372);
+            this.commandLabel.Location = new Point(3, 5);
             this.commandLabel.Name = "commandLabel";
             this.commandLabel.Size = new Size(64, 20);
             this.commandLabel.TabIndex = 2;
@@ -82,8 +80,7 @@ namespace CYMENIA
             // 
             // commandTextBox
             // 
-            this.commandTextBox.Anchor = ((AnchorStyles)(((AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.commandTextBox.Location = new Point(70, 372);
+            this.commandTextBox.Location = new Point(70, 5);
             this.commandTextBox.Name = "commandTextBox";
             this.commandTextBox.Size = new Size(446, 20);
             this.commandTextBox.TabIndex = 0;
@@ -91,8 +88,7 @@ namespace CYMENIA
             // 
             // executeButton
             // 
-            this.executeButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            this.executeButton.Location = new Point(522, 370);
+            this.executeButton.Location = new Point(522, 3);
             this.executeButton.Name = "executeButton";
             this.executeButton.Size = new Size(75, 23);
             this.executeButton.TabIndex = 1;
@@ -107,6 +103,7 @@ namespace CYMENIA
             this.Controls.Add(this.commandTextBox);
             this.Controls.Add(this.executeButton);
             this.Name = "CommandWindow";
+            this.Padding = new Padding(3, 32, 3, 3);
             this.Size = new Size(600, 400);
             this.ResumeLayout(false);
             this.PerformLayout();
