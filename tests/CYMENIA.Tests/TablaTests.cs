@@ -178,6 +178,18 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void TickingAnAuxPgaEarBoxQueuesItsBit()
+        {
+            TablaSettingsUI settings = Settings();
+
+            // AuxPGA 1st inverted input to EAR is bit 0 of 0x185.
+            ((CheckBox)settings.Controls.Find("auxPgaPaInvertedEar1Box", true)[0]).Checked = true;
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x01, Read("0x85 id1"));
+        }
+
+        [Fact]
         public void AncSettingReachesTheAncPage()
         {
             TablaSettingsUI settings = Settings();
