@@ -212,4 +212,31 @@ namespace CYMENIA.Tests
             Assert.Equal(32, volt1.SelectedIndex);
         }
     }
+    // Headless and offline, as Timpani (controller ID 4), which the offline picker does not offer.
+    [Collection("TablaSingletons")]
+    public class TimpaniTests
+    {
+        private readonly CYMENIAMain m_main = new CYMENIAMain((short)1, (short)4, "Definitions_Timpani", false, false);
+
+        private static void Send(UICOMPONENT cmd, bool isChecked)
+        {
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = cmd;
+            option.is_checked = isChecked;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+        }
+
+        [Fact]
+        public void BandgapModeIsWrittenUnderItsMaskOnApply()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0x03 0x1D", false);
+
+            // Bandgap mode is 0x62 under mask 0xA2 in register 3.
+            Send(UICOMPONENT.TIMP_REF_EN_BANDGAP, true);
+            Send(UICOMPONENT.TIMP_APPLY_BUTTON, false);
+
+            Assert.True(m_main.TargetCom.ExecuteCommand("r 0x03", false));
+            Assert.Equal(0x3F, m_main.TargetCom.RegValue & 0xFF);
+        }
+    }
 }
