@@ -74,6 +74,7 @@ namespace CYMENIA
             // 
             this.mainPanel.AutoScroll = true;
             this.mainPanel.Dock = DockStyle.Fill;
+            this.mainPanel.FlowDirection = FlowDirection.TopDown;
             this.mainPanel.Name = "mainPanel";
             // 
             // MAD
@@ -102,7 +103,7 @@ namespace CYMENIA
             this.interruptLed.Size = new Size(16, 16);
             this.interruptLed.BackColor = Color.DarkGray;
             this.madEventLabel = AddRow(mad, "Event", new Label());
-            this.madEventLabel.AutoSize = true;
+            this.madEventLabel.Width = 120;
             // 
             // interruptTimer
             // 
@@ -121,9 +122,9 @@ namespace CYMENIA
             this.zdetClk12p288Radio.AutoSize = true;
             this.zdetStartButton = AddButton(zdet, null, "Start", new EventHandler(this.zdetStartButton_Click));
             this.zdetHphlLabel = AddRow(zdet, "HPHL Z (ohm)", new Label());
-            this.zdetHphlLabel.AutoSize = true;
+            this.zdetHphlLabel.Width = 120;
             this.zdetHphrLabel = AddRow(zdet, "HPHR Z (ohm)", new Label());
-            this.zdetHphrLabel.AutoSize = true;
+            this.zdetHphrLabel.Width = 120;
             // 
             // VBAT
             // 
@@ -168,9 +169,9 @@ namespace CYMENIA
             this.svaStopButton = AddButton(sva, null, "Stop SVA", new EventHandler(this.svaStopButton_Click));
             this.svaResetButton = AddButton(sva, null, "Reset", new EventHandler(this.svaResetButton_Click));
             this.svaStatusLabel = AddRow(sva, "Status", new Label());
-            this.svaStatusLabel.AutoSize = true;
+            this.svaStatusLabel.Width = 200;
             this.svaDetectionLabel = AddRow(sva, "Detection", new Label());
-            this.svaDetectionLabel.AutoSize = true;
+            this.svaDetectionLabel.Width = 200;
             // 
             // AdvancedSettingsView
             // 
