@@ -14,6 +14,8 @@ namespace CYMENIA.Tests
     {
         private readonly List<Form> m_forms = new List<Form>();
 
+        // Disposed on the test's thread: left to the finalizer, the tabs write their log from the
+        // finalizer thread, which can crash the test host as it unloads.
         public void Dispose()
         {
             foreach (Form form in m_forms)
