@@ -433,8 +433,10 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref eb_cmd);
 
                     eb_cmd.cmd = UICOMPONENT.SITAR_MICB1MBHCHSETMBHCSELCOMBO;
-                    // The two low bits go straight to the index, from 0 to 3.
-                    eb_cmd.selected_index = (value & 0x3);
+                    // The two low bits give the index; the drop-down has two entries, so 2 and 3
+                    // are clamped to 1.
+                    combo_value = value & 0x3;
+                    eb_cmd.selected_index = combo_value > 1 ? 1 : combo_value;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref eb_cmd);
                     break;
                 case 0x2E: //micbh ctl 2
