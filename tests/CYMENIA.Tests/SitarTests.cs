@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CYMENIA.Tests
@@ -132,12 +133,171 @@ namespace CYMENIA.Tests
             Assert.Equal(count, settings.LocalOpsList.Count);
         }
 
+        // The settings panel as SitarTabsUI builds it: its changes go through the program's
+        // UI operations to SitarOperations, which queues them until Apply.
+        private static SitarSettingsUI NewPanel(out CYMENIAMain main)
+        {
+            main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
+            SitarSettingsUI settings = new SitarSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+            return settings;
+        }
+
+        private static void Send(UICOMPONENT cmd, bool isChecked)
+        {
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = cmd;
+            option.is_checked = isChecked;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+        }
+
+        private static int Read(CYMENIAMain main, string addrAndId)
+        {
+            Assert.True(main.TargetCom.ExecuteCommand("r " + addrAndId, false));
+            return main.TargetCom.RegValue & 0xFF;
+        }
+
+        [Fact]
+        public void TickedBoxIsQueuedAndWrittenUnderItsMaskOnApply()
+        {
+            CYMENIAMain main;
+            SitarSettingsUI settings = NewPanel(out main);
+            main.TargetCom.ExecuteCommand("w 0x08 0x41 id1", false);
+
+            // Clock divide by 2 is bit 4 of 0x108.
+            ((CheckBox)settings.Controls.Find("clockConfigClkDivBy2Box", true)[0]).Checked = true;
+            Assert.Equal(0x41, Read(main, "0x08 id1"));
+            Send(UICOMPONENT.SITAR_APPLYBTN, false);
+
+            Assert.Equal(0x51, Read(main, "0x08 id1"));
+        }
+
+        [Fact]
+        public void RevertDropsTheQueuedWrites()
+        {
+            CYMENIAMain main;
+            SitarSettingsUI settings = NewPanel(out main);
+
+            ((CheckBox)settings.Controls.Find("clockConfigClkDivBy2Box", true)[0]).Checked = true;
+            Send(UICOMPONENT.SITAR_REVERTBTN, false);
+            Send(UICOMPONENT.SITAR_APPLYBTN, false);
+
+            Assert.Equal(0x00, Read(main, "0x08 id1"));
+        }
+
+        [Fact]
+        public void LastAncControlIsStillRoutedToTheAncPage()
+        {
+            CYMENIAMain main;
+            NewPanel(out main);
+
+            // 0x1720 closes the ANC range, the only range that includes its upper bound; it is
+            // ANC1 FF clock enable, bit 0 of 0x30C.
+            Send(UICOMPONENT.SITAR_CDCCLKANCCLKENCTLANC1FFCLKENBOX, true);
+            Send(UICOMPONENT.SITAR_APPLYBTN, false);
+
+            Assert.Equal(0x01, Read(main, "0x0C id3"));
+        }
+
+        [Fact]
+        public void SelectedModesAreAppliedToTheTarget()
+        {
+            CYMENIAMain main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            SitarTabsUI tabs = new SitarTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+            tabs.ProcessModeString("Mic Bias 1: " + MicBias1("2.35"));
+
+            tabs.BatchProcess(new List<int> { 0 });
+
+            // Mic bias 1 enable, bit 7 of 0x12B.
+            Assert.Equal(0x80, Read(main, "0x2B id1") & 0x80);
+        }
+
+        [Fact]
+        public void WizardFieldsAreAbbreviatedForTheModeList()
+        {
+            CYMENIAMain main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
+            SitarTabsUI tabs = new SitarTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+
+            string mode = tabs.ProcessModeArray(new[] { "Codec Rx", "Headphone Left & Right", "48 kHz", "12.288", "Single Ended" });
+
+            Assert.Equal("CRX\tHPL & HPR\t048K\tF2\tSE", mode);
+        }
+
         [Fact]
         public void ModeStringShorterThan36FieldsIsRefused()
         {
             SitarSettingsUI settings = NewSettings();
 
             Assert.Throws<IndexOutOfRangeException>(() => settings.BatchProcess(new List<string> { "Mic Bias\tMB1" }));
+        }
+    }
+    // The program with its window, started on the board stand-in answering as WCD9304 v2.0: the
+    // register feedback to the settings controls and the window title only run with a window.
+    // The board is process-wide, so these run with the other board tests and give its ID back.
+    [Collection("EvalBoard")]
+    public class SitarWindowTests
+    {
+        private static void OnBoard(Action<CYMENIAMain> job)
+        {
+            string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
+            SelnoNia.SelnoNia board = new SelnoNia.SelnoNia();
+            short oldID = 0, sitarID = 14;
+            CYMENIAMain main = null;
+            try
+            {
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", "14");
+                board.FindTheHid();
+                board.AccessControllerID(false, ref oldID);
+                board.AccessControllerID(true, ref sitarID);
+                main = new CYMENIAMain(true, false, false, false);
+                main.Show();
+                // The device worker reports back through the window's message queue.
+                for (int i = 0; i < 300 && main.Controls.Find("sitarLogs", true).Length == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                job(main);
+            }
+            finally
+            {
+                board.AccessControllerID(true, ref oldID);
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", old);
+                if (main != null)
+                    main.Dispose();
+            }
+        }
+
+        private static T Find<T>(CYMENIAMain main, string name) where T : Control
+        {
+            return (T)main.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void RegisterWrittenFromTheCommandLineShowsInTheSettings()
+        {
+            OnBoard(main =>
+            {
+                // 0x12D holds MICB1 headset select in bits 1:0; its list has two entries.
+                Assert.True(main.TargetCom.ExecuteCommand("w 0x2D 0x03 id1", false));
+                Assert.True(main.TargetCom.ExecuteCommand("w 0x01 0x01 id1", false));
+
+                Assert.Equal(1, Find<ComboBox>(main, "micb1MbhcHsetMbhcSelCombo").SelectedIndex);
+                Assert.True(Find<CheckBox>(main, "bgConfigEnableBox").Checked);
+            });
+        }
+
+        [Fact]
+        public void PresetButtonResetsAppliesAndNamesTheWindow()
+        {
+            OnBoard(main =>
+            {
+                Find<Button>(main, "micBias2Btn").PerformClick();
+
+                Assert.Equal("CYMENIA - Mic Bias 2.xml", main.Text);
+                Assert.Contains("Reset codec state", Find<TextBox>(main, "sitarLogs").Text);
+            });
         }
     }
 }
