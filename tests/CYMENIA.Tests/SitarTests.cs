@@ -232,6 +232,7 @@ namespace CYMENIA.Tests
             Assert.Throws<IndexOutOfRangeException>(() => settings.BatchProcess(new List<string> { "Mic Bias\tMB1" }));
         }
     }
+
     // The program with its window, started on the board stand-in answering as WCD9304 v2.0: the
     // register feedback to the settings controls and the window title only run with a window.
     // The board is process-wide, so these run with the other board tests and give its ID back.
@@ -296,7 +297,9 @@ namespace CYMENIA.Tests
                 Find<Button>(main, "micBias2Btn").PerformClick();
 
                 Assert.Equal("CYMENIA - Mic Bias 2.xml", main.Text);
-                Assert.Contains("Reset codec state", Find<TextBox>(main, "sitarLogs").Text);
+                string log = Find<TextBox>(main, "sitarLogs").Text;
+                Assert.Contains("Reset codec state", log);
+                Assert.Contains("Execute batch commands:", log.Substring(log.IndexOf("Reset codec state")));
             });
         }
     }
