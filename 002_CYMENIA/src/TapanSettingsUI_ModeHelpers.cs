@@ -1156,7 +1156,8 @@ namespace CYMENIA
         }
 
         /// <summary>
-        /// Brings the controls to the register image: every register named in TapanSlaveZeroRegs ..
+        /// Brings the controls to the register image: fills the three CFILT voltage lists for the
+        /// current LDO_H choice; then every register named in TapanSlaveZeroRegs ..
         /// TapanSlaveThreeRegs (regions id0 .. id3) is read back with "r 0xAA idN", and each value
         /// reaches its controls through the usual read-back path (UpdateRegisterValue, UpdateUI,
         /// SetUIComponent). Events are ignored meanwhile, so no control sends a write.
@@ -1165,6 +1166,8 @@ namespace CYMENIA
         {
             bool bTempVar = m_bIgnoreEvent;
             m_bIgnoreEvent = true;
+
+            updateMicBiasLdoHVoltValue(micBiasLdoHVoltCombo.SelectedIndex, true);
 
             Type[] slaveRegs = new Type[] { typeof(TapanSlaveZeroRegs), typeof(TapanSlaveOneRegs), typeof(TapanSlaveTwoRegs), typeof(TapanSlaveThreeRegs) };
             List<string> readList = new List<string>();
