@@ -99,18 +99,18 @@ namespace CYMENIA
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER1_3RX2COMBO:
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER1_3RX3COMBO:
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER1_3RX4COMBO:
-                case UICOMPONENT.TAPAN_DIGITALRXMIXER2_1RX4COMBO:
-                case UICOMPONENT.TAPAN_DIGITALRXMIXER2_2RX4COMBO:
                     this.digitalRxMixer1_3RxAllCombo_SelectedIndexChanged(cmd, option);
                     break;
 
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER2_1RX1COMBO:
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER2_1RX2COMBO:
+                case UICOMPONENT.TAPAN_DIGITALRXMIXER2_1RX4COMBO:
                     this.digitalRxMixer2_1RxAllCombo_SelectedIndexChanged(cmd, option);
                     break;
 
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER2_2RX1COMBO:
                 case UICOMPONENT.TAPAN_DIGITALRXMIXER2_2RX2COMBO:
+                case UICOMPONENT.TAPAN_DIGITALRXMIXER2_2RX4COMBO:
                     this.digitalRxMixer2_2RxAllCombo_SelectedIndexChanged(cmd, option);
                     break;
 
@@ -600,7 +600,7 @@ namespace CYMENIA
             }
             else
             {
-                if (uicomp != UICOMPONENT.TAPAN_IIR2INPUTSEL4COMBO)
+                if (uicomp != UICOMPONENT.TAPAN_SRC2INPUTSEL4COMBO)
                 {
                     return;
                 }
