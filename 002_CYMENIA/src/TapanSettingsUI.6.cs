@@ -300,10 +300,10 @@ namespace CYMENIA
 					tx5EnTxfeIbBoostBox.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TAPAN_TX4_5TESTCTLTXFE4INITENBOX: 
-					tx4_5TestCtlTxfe5InitEnBox.Checked=option.is_checked;
+					tx4_5TestCtlTxfe4InitEnBox.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TAPAN_TX4_5TESTCTLTXFE5INITENBOX: 
-					tx4_5TestCtlTxfe4InitEnBox.Checked=option.is_checked;
+					tx4_5TestCtlTxfe5InitEnBox.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TAPAN_TX7MBHCTESTCTLTXFE7MBHCMUXMODEBOX: 
 					tx7MbhcTestCtlTxfe7MbhcMuxModeBox.Checked=option.is_checked;

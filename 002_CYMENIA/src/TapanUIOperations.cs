@@ -233,6 +233,7 @@ namespace CYMENIA
             {
                 case 0x00:
                     options.cmd = UICOMPONENT.TAPAN_CHIPCTLLPMODEBOX;
+                    options.is_checked = !((value & 0x08) == 0);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref options);
                     // Bits 2:1 give 0–3, but this list has two entries, so codes 2 and 3 both show
                     // entry 1. For example, 0x04 → 2 → 1.
@@ -1730,12 +1731,12 @@ namespace CYMENIA
                     val = (((value & 0xf0) >> 4));
                     mapAncShiftToIndex(ref val);
                     options.selected_index = val;
-                    options.cmd = UICOMPONENT.TAPAN_CDCANC1SHIFTFFLPFSHIFTCOMBO;
+                    options.cmd = UICOMPONENT.TAPAN_CDCANC2SHIFTFFLPFSHIFTCOMBO;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref options);
                     val = (value & 0x0f);
                     mapAncShiftToIndex(ref val);
                     options.selected_index = val;
-                    options.cmd = UICOMPONENT.TAPAN_CDCANC1SHIFTFBLPFSHIFTCOMBO;
+                    options.cmd = UICOMPONENT.TAPAN_CDCANC2SHIFTFBLPFSHIFTCOMBO;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref options);
                     break;
                 case 0x82:
