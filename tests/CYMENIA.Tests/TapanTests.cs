@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CYMENIA.Tests
 {
     // Mode rows run through TapanSettingsUI.BatchProcess with SaveToLocal set, the way
     // TapanTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN".
+    // The settings, preset and mode-list tests run on the offline register image instead.
     public class TapanTests
     {
         // A mode row of 39 tab-separated fields; fields not given hold "N/A".
@@ -106,6 +109,196 @@ namespace CYMENIA.Tests
             string shortRow = row.Substring(0, row.LastIndexOf('\t'));
 
             Assert.Throws<IndexOutOfRangeException>(() => RunLocal(shortRow));
+        }
+            // Headless and offline, as Tapan; AbstractUIOperations and TapanOperations follow it.
+        private static CYMENIAMain Offline()
+        {
+            return new CYMENIAMain((short)1, (short)20, "Definitions_Tapan", false, false);
+        }
+
+        private static byte Read(CYMENIAMain main, string addrAndId)
+        {
+            Assert.True(main.TargetCom.ExecuteCommand("r " + addrAndId, false));
+            return (byte)main.TargetCom.RegValue;
+        }
+
+        private static void Send(UICOMPONENT cmd)
+        {
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = cmd;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static TapanSettingsUI Settings(CYMENIAMain main)
+        {
+            TapanSettingsUI settings = new TapanSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+            return settings;
+        }
+
+        [Fact]
+        public void Rx4MixerChoiceIsWrittenUnderItsMaskOnApply()
+        {
+            CYMENIAMain main = Offline();
+            main.TargetCom.ExecuteCommand("w 0x8A 0xC0 id3", false);
+
+            // RX4 mixer 2 input 1 is bits 2:0 of 0x38A; IIR1 is code 3.
+            Find<ComboBox>(Settings(main), "digitalRxMixer2_1Rx4Combo").SelectedIndex = 3;
+            Assert.Equal(0xC0, Read(main, "0x8A id3"));
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            Assert.Equal(0xC3, Read(main, "0x8A id3"));
+        }
+
+        [Fact]
+        public void RevertDropsTheQueuedBandgapWrites()
+        {
+            CYMENIAMain main = Offline();
+            main.TargetCom.ExecuteCommand("w 0x01 0x00 id1", false);
+
+            Find<CheckBox>(Settings(main), "bgConfigEnableBox").Checked = true;
+            Send(UICOMPONENT.TAPAN_REVERTBTN);
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            Assert.Equal(0x00, Read(main, "0x01 id1"));
+        }
+
+        [Fact]
+        public void NewSettingsPanelListsTheFilterVoltages()
+        {
+            ComboBox volt1 = Find<ComboBox>(Settings(Offline()), "micBiasCfiltVolt1Combo");
+
+            Assert.Equal(41, volt1.Items.Count);
+            Assert.Equal(32, volt1.SelectedIndex);
+        }
+
+        [Fact]
+        public void PresetButtonResetsTheCodecAndNamesTheWorkspace()
+        {
+            CYMENIAMain main = Offline();
+            TapanTabsUI tabs = new TapanTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+            main.TargetCom.ExecuteCommand("w 0x80 0x00 id0", false);
+
+            using (Form form = new Form())
+            {
+                // A button clicks only while it is shown.
+                form.Controls.Add(tabs);
+                form.Show();
+                tabs.presetsWindowMenu_Click(null, EventArgs.Empty);
+                Find<Button>(tabs, "handsetBtn").PerformClick();
+            }
+
+            Assert.Equal("Handset Mono.xml", tabs.FileName);
+            Assert.Equal(0x03, Read(main, "0x80 id0"));
+        }
+
+        [Fact]
+        public void ImportedModeAppliedFromTheListWritesItsRegisters()
+        {
+            CYMENIAMain main = Offline();
+            TapanTabsUI tabs = new TapanTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+            string file = Path.Combine(Path.GetTempPath(), "cymenia-tapan-" + Guid.NewGuid().ToString("N") + ".txt");
+            try
+            {
+                File.WriteAllText(file, "# handset\nEar: " + EarRow("FS048", "startup") + "\n");
+                tabs.OpenModeFile(file);
+                tabs.BatchProcess(new List<int> { 0 });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+
+            // RX1 mixer input 1 (0x380) takes RX port 1, code 5.
+            Assert.Single(tabs.ModeList);
+            Assert.Equal(0x05, Read(main, "0x80 id3"));
+        }
+
+        [Fact]
+        public void StartupTeardownLineBecomesTwoModes()
+        {
+            CYMENIAMain main = Offline();
+            TapanTabsUI tabs = new TapanTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+
+            tabs.ProcessModeString("Ear: " + EarRow("FS048", "startup_teardown"));
+
+            Assert.Equal(2, tabs.ModeList.Count);
+            Assert.EndsWith("\tstartup", tabs.ModeList[0]);
+            Assert.EndsWith("\tteardown", tabs.ModeList[1]);
+        }
+
+        [Fact]
+        public void LineOfAnUnknownModeTypeIsSkipped()
+        {
+            CYMENIAMain main = Offline();
+            TapanTabsUI tabs = new TapanTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+
+            tabs.ProcessModeString("Odd: " + EarRow("FS048", "startup").Replace("CRX\t", "CPGA\t"));
+
+            Assert.Empty(tabs.ModeList);
+        }
+
+        [Fact]
+        public void WizardFieldsAreShortenedForTheBatch()
+        {
+            CYMENIAMain main = Offline();
+            TapanTabsUI tabs = new TapanTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+            string[] wizard = Row(0, "CTX", 11, "FC75", 27, "Decimator 1 & 2", 28, "Decimator 3", 38, "startup").Split('\t');
+
+            string[] fields = tabs.ProcessModeArray(wizard).Split('\t');
+
+            Assert.Equal("HP75", fields[11]);
+            Assert.Equal("DEC1 & DEC2", fields[27]);
+            Assert.Equal("DEC3", fields[28]);
+        }
+    }
+
+    // A register written from the Command tab of the program running on the board stand-in reaches
+    // the settings controls (TapanUIOperations.UpdateUI, TapanSettingsUI.SetUIComponent).
+    [Collection("EvalBoard")]
+    public class TapanBoardTests
+    {
+        [Fact]
+        public void CommandWriteShowsInTheSrc1RbBox()
+        {
+            string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
+            CYMENIAMain main = null;
+            try
+            {
+                // The board is one per process: it is made to answer as Tapan while the program starts.
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", "20");
+                TargetCommunicator board = new TargetCommunicator(new CYMENIAMain((short)1, (short)20, "Definitions_Tapan", false, false));
+                board.FindTheDevice();
+                Assert.True(board.ExecuteCommand("read_cid", false));
+                short cid = board.RegValue;
+                board.ExecuteCommand("write_cid 20", false);
+                main = new CYMENIAMain(true, 0, false, false);
+                for (int i = 0; i < 500 && main.Controls.Find("intMicbSrc1RBCh1Box", true).Length == 0; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                board.ExecuteCommand("write_cid " + cid, false);
+
+                // Bit 6 of 0x12C is the Src1 RB box of channel 1, bit 7 its MicB source 1 box.
+                main.TargetCom.ExecuteCommand("w 0x2C 0x40 id1", false);
+
+                Assert.True(((CheckBox)main.Controls.Find("intMicbSrc1RBCh1Box", true)[0]).Checked);
+                Assert.False(((CheckBox)main.Controls.Find("intMicbSrc1Ch1Box", true)[0]).Checked);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", old);
+                if (main != null)
+                {
+                    main.Dispose();
+                }
+            }
         }
     }
 }
