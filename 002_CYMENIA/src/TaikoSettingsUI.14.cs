@@ -27,6 +27,8 @@ namespace CYMENIA
                 opt.cmd = UICOMPONENT.TAIKO_TX3_4TXFECLKDIVTXFE3CLKDIVRATIO2BOX;
             else if (c == tx3_4TxfeClkdivTxfe4ClkdivRatio2Box)
                 opt.cmd = UICOMPONENT.TAIKO_TX3_4TXFECLKDIVTXFE4CLKDIVRATIO2BOX;
+            else if (c == buckMode1BuckEnBox)
+                opt.cmd = UICOMPONENT.TAIKO_BUCKMODE1BUCKENBOX;
             else return;
 
             // The command is sent only after opt.cmd has been set. Every branch that would leave

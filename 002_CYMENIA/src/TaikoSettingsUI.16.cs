@@ -137,6 +137,10 @@ namespace CYMENIA
                 option.cmd = UICOMPONENT.TAIKO_CDCCLKPOWERCTLGRPBBOX;
             else if (C_box == cdcClkPowerCtlGrpABox)
                 option.cmd = UICOMPONENT.TAIKO_CDCCLKPOWERCTLGRPABOX;
+            else if (C_box == cdcClshB1CtlAncDlyEnBox)
+                option.cmd = UICOMPONENT.TAIKO_CDCCLSHB1CTLANCDLYENBOX;
+            else if (C_box == cdcClshB1CtlEnBox)
+                option.cmd = UICOMPONENT.TAIKO_CDCCLSHB1CTLENBOX;
             else
                 return;
             this.m_DeviceAction.UIEB_Ioctl(option);
