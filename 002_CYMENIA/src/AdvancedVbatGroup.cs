@@ -67,6 +67,7 @@ namespace CYMENIA
 
             gainUpdateButton = new Button();
             gainUpdateButton.Text = "Update Gain";
+            gainUpdateButton.AutoSize = true;
             gainTextBox = new TextBox();
             gainTextBox.ReadOnly = true;
             table.Controls.Add(gainUpdateButton);
