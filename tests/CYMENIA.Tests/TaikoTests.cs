@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CYMENIA.Tests
 {
-    // Mode rows run through TaikoSettingsUI.BatchProcess with SaveToLocal set, as
-    // TaikoTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN".
+    // Headless and offline, as WCD9320 v1.0 (controller ID 16) over its register definitions. Mode rows
+    // run through TaikoSettingsUI.BatchProcess with SaveToLocal set, as TaikoTabsUI.SaveModeFile runs
+    // them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN"; settings, presets and applied
+    // modes write the register image, read back with "r".
     public class TaikoTests
     {
         // A mode row of 39 tab-separated fields; fields not given hold "N/A".
@@ -31,14 +35,140 @@ namespace CYMENIA.Tests
                 36, "Master", 38, phase);
         }
 
+        private static CYMENIAMain Offline()
+        {
+            return new CYMENIAMain((short)1, (short)16, "Definitions_Taiko", false, false);
+        }
+
         private static List<string> RunLocal(params string[] rows)
         {
-            // Headless and offline, as WCD9320 v1.0 (controller ID 16) over its register definitions.
-            CYMENIAMain main = new CYMENIAMain((short)1, (short)16, "Definitions_Taiko", false, false);
+            CYMENIAMain main = Offline();
             TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
             settings.SaveToLocal = true;
             settings.BatchProcess(new List<string>(rows));
             return settings.LocalOpsList;
+        }
+
+        private static byte Read(CYMENIAMain main, string addrAndId)
+        {
+            Assert.True(main.TargetCom.ExecuteCommand("r " + addrAndId, false));
+            return (byte)main.TargetCom.RegValue;
+        }
+
+        private static void Send(UICOMPONENT cmd)
+        {
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = cmd;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        [Fact]
+        public void BuckEnableBoxIsWrittenUnderItsMaskOnApply()
+        {
+            CYMENIAMain main = Offline();
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+            main.TargetCom.ExecuteCommand("w 0x81 0x0F id1", false);
+
+            // Buck enable is bit 7 of BUCK_MODE_1 (0x181); the write waits in the queue for Apply.
+            Find<CheckBox>(settings, "buckMode1BuckEnBox").Checked = true;
+            Assert.Equal(0x0F, Read(main, "0x81 id1"));
+            Send(UICOMPONENT.TAIKO_APPLYBTN);
+
+            Assert.Equal(0x8F, Read(main, "0x81 id1"));
+        }
+
+        [Fact]
+        public void RevertDropsTheQueuedWrite()
+        {
+            CYMENIAMain main = Offline();
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+
+            // Bandgap enable queues four writes to BIAS_CURR_CTL (0x101) and a delay.
+            Find<CheckBox>(settings, "bgConfigEnableBox").Checked = true;
+            Send(UICOMPONENT.TAIKO_REVERTBTN);
+            Send(UICOMPONENT.TAIKO_APPLYBTN);
+
+            Assert.Equal(0x00, Read(main, "0x01 id1"));
+        }
+
+        [Fact]
+        public void LastCommandOfRegisterPage12StillReachesItsControl()
+        {
+            CYMENIAMain main = Offline();
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.action = UIOperType.SetSetting;
+            option.cmd = UICOMPONENT.TAIKO_CDCMADBEACONIIRCTLPTRBYPASSBOX;
+            option.is_checked = true;
+
+            // 0x1E42 is the inclusive upper bound of page 12's range.
+            settings.SetUIComponent(option);
+
+            Assert.True(Find<CheckBox>(settings, "cdcMadBeaconIirCtlPtrBypassBox").Checked);
+        }
+
+        [Fact]
+        public void PresetButtonResetsTheCodecAndNamesTheSettings()
+        {
+            CYMENIAMain main = Offline();
+            TaikoTabsUI tabs = new TaikoTabsUI(main, main.TargetCom, AbstractUIOperations.Instance);
+            main.TargetCom.ExecuteCommand("w 0x00 0x02 id1", false);
+            using (Form form = new Form())
+            {
+                form.Controls.Add(tabs);
+                form.Show();
+
+                All(tabs).OfType<Button>().First(b => b.Text == "Handset Mono").PerformClick();
+            }
+
+            Assert.Equal("Handset Mono.xml", tabs.FileName);
+            // The reset (0x80 on id0: 0x00, then 0x03) brings the registers back to their defaults.
+            Assert.Equal(0x03, Read(main, "0x80 id0"));
+            Assert.Equal(0x00, Read(main, "0x00 id1"));
+        }
+
+        [Fact]
+        public void AppliedModeFromAFileLineWritesItsRxRate()
+        {
+            CYMENIAMain main = Offline();
+            using (TaikoTabsUI tabs = new TaikoTabsUI(main, main.TargetCom, AbstractUIOperations.Instance))
+            {
+                tabs.ProcessModeString("Ear96: " + RxRow("EAR", "FS096", "startup"));
+                tabs.BatchProcess(0);
+            }
+
+            // FS096 is rate code 4 in bits 7:5 of RX1 B5 control (0x2B4).
+            Assert.Equal(0x80, Read(main, "0xB4 id2") & 0xE0);
+        }
+
+        [Fact]
+        public void StartupTeardownLineBecomesTwoModesAndAnUnknownTypeNone()
+        {
+            CYMENIAMain main = Offline();
+            using (TaikoTabsUI tabs = new TaikoTabsUI(main, main.TargetCom, AbstractUIOperations.Instance))
+            {
+                tabs.ProcessModeString("Spk: " + RxRow("SPKDRV", "FS048", "startup_teardown"));
+                tabs.ProcessModeString("Odd: " + RxRow("SPKDRV", "FS048", "startup").Replace("CRX", "XRX"));
+
+                Assert.Equal(new[] { "startup", "teardown" }, tabs.ModeList.Select(m => m.Substring(m.LastIndexOf('\t') + 1)));
+            }
         }
 
         [Fact]
