@@ -593,9 +593,10 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC1COMBO;
-                    // The two cutoff bits give 0..3 with no cap. Example: 0x28 gives cutoff index
-                    // 2 with bypass checked and the DMIC/ADC box cleared.
-                    opt.selected_index = (value & 0x30) >> 4;
+                    // The two cutoff bits give 0..3, but the list holds three entries, so code 3 is
+                    // clamped to the last one. Example: 0x28 gives cutoff index 2 with bypass
+                    // checked and the DMIC/ADC box cleared.
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x2B:
@@ -606,7 +607,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC2COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x33:
@@ -617,7 +618,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC3COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x3B:
@@ -628,7 +629,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC4COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x43:
@@ -639,7 +640,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC5COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x4B:
@@ -650,7 +651,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC6COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x53:
@@ -661,7 +662,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC7COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x5B:
@@ -672,7 +673,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC8COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x63:
@@ -683,7 +684,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC9COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x6B:
@@ -694,7 +695,7 @@ namespace CYMENIA
                     opt.is_checked = (value & 0x08) != 0 ? true : false;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     opt.cmd = UICOMPONENT.TAIKO_DIGITALTXHPFFC10COMBO;
-                    opt.selected_index = (value & 0x30) >> 4;
+                    opt.selected_index = Math.Min((value & 0x30) >> 4, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
 
