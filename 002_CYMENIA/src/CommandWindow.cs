@@ -29,8 +29,8 @@ namespace CYMENIA
             string reply;
             if (m_TargetCom.ExecuteCommand(cmd, true))
             {
-                // A read leaves its result in RegValue.
-                if (cmd.Split(' ')[0] == "r")
+                // A read leaves its result in RegValue; keywords are case-insensitive, as in ParseCommand.
+                if (cmd.Split(' ')[0].ToLower() == "r")
                     reply = "Read value: 0x" + string.Format("{0:X2}", m_TargetCom.RegValue);
                 else
                     reply = "OK";
