@@ -524,6 +524,9 @@ namespace CYMENIA
                         // to id3. Five fields mean a mask is present; otherwise index 3 holds the
                         // region token.
                         string[] sCommands = m_TargetCom.CommandHistory[i].Split(' ');
+                        // A write typed without a region token ran on region 1, ParseCommand's
+                        // default, so it is saved with "id1".
+                        if (sCommands[0] != "delay" && !sCommands[sCommands.Length - 1].ToLower().StartsWith("id")) sCommands = (m_TargetCom.CommandHistory[i] + " id1").Split(' ');
                         {
                             if (sCommands[0] == "delay")
                             {
@@ -640,6 +643,7 @@ namespace CYMENIA
                         for (int i = 0; i < m_TargetCom.CommandHistory.Count; i++)
                         {
                             string[] sCommands = m_TargetCom.CommandHistory[i].Split(' ');
+                            if (sCommands[0] != "delay" && !sCommands[sCommands.Length - 1].ToLower().StartsWith("id")) sCommands = (m_TargetCom.CommandHistory[i] + " id1").Split(' ');
                             {
                                 if (sCommands[0] == "delay")
                                 {
