@@ -129,6 +129,8 @@ namespace CYMENIA
             // 
             this.sitarLogs.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.sitarLogs.ContextMenuStrip = this.sitarLogsContextMenu;
+            // Mono's TextBox shows its own menu over ContextMenuStrip until ContextMenu is set.
+            this.sitarLogs.ContextMenu = null;
             this.sitarLogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sitarLogs.ForeColor = System.Drawing.SystemColors.WindowText;
             this.sitarLogs.Location = new System.Drawing.Point(3, 3);

@@ -147,6 +147,8 @@ namespace CYMENIA
             // 
             this.tablaLogs.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.tablaLogs.ContextMenuStrip = this.tablaLogsContextMenu;
+            // Mono's TextBox shows its own menu over ContextMenuStrip until ContextMenu is set.
+            this.tablaLogs.ContextMenu = null;
             this.tablaLogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tablaLogs.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tablaLogs.Location = new System.Drawing.Point(3, 3);

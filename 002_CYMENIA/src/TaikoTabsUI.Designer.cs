@@ -130,6 +130,8 @@ namespace CYMENIA
             // 
             this.taikoLogs.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.taikoLogs.ContextMenuStrip = this.taikoLogsContextMenu;
+            // Mono's TextBox shows its own menu over ContextMenuStrip until ContextMenu is set.
+            this.taikoLogs.ContextMenu = null;
             this.taikoLogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.taikoLogs.ForeColor = System.Drawing.SystemColors.WindowText;
             this.taikoLogs.Location = new System.Drawing.Point(3, 3);

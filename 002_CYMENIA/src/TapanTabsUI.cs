@@ -1010,6 +1010,8 @@ namespace CYMENIA
             // 
             this.tapanLogs.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.tapanLogs.ContextMenuStrip = this.tapanLogsContextMenu;
+            // Mono's TextBox shows its own menu over ContextMenuStrip until ContextMenu is set.
+            this.tapanLogs.ContextMenu = null;
             this.tapanLogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tapanLogs.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tapanLogs.Location = new System.Drawing.Point(3, 3);

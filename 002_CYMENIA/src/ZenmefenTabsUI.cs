@@ -166,6 +166,8 @@ namespace CYMENIA
             //
             this.zenmefenLogs.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.zenmefenLogs.ContextMenuStrip = this.zenmefenLogsContextMenu;
+            // Mono's TextBox shows its own menu over ContextMenuStrip until ContextMenu is set.
+            this.zenmefenLogs.ContextMenu = null;
             this.zenmefenLogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.zenmefenLogs.ForeColor = System.Drawing.SystemColors.WindowText;
             this.zenmefenLogs.Location = new System.Drawing.Point(3, 3);
