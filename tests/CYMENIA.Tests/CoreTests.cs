@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -31,6 +34,82 @@ namespace CYMENIA.Tests
             form.Controls.Add(control);
             form.Show();
             return form;
+        }
+
+        // Runs act once on the first open window of the given title, from a timer of this thread,
+        // so that it also answers a modal dialog shown meanwhile.
+        private static System.Windows.Forms.Timer Answer(string title, Action<Form> act)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                Form found = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+                if (found == null) return;
+                timer.Stop();
+                act(found);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        // Picks the codec in the offline picker and presses OK.
+        private static void Pick(Form picker, string codec)
+        {
+            All(picker).OfType<ListBox>().First().SelectedItem = codec;
+            All(picker).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+        }
+
+        private static BaseTabsUI Tabs(CYMENIAMain main)
+        {
+            return All(main).OfType<BaseTabsUI>().FirstOrDefault();
+        }
+
+        // The program as started with no board: the offline picker is answered with the codec and
+        // the window is shown until the device worker has built the tabs.
+        private static CYMENIAMain OfflineProgram(string codec)
+        {
+            CYMENIAMain main;
+            using (Answer("Online/Offline Selection", f => Pick(f, codec)))
+            {
+                main = new CYMENIAMain(true, false, false, false);
+            }
+            main.Show();
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (Tabs(main) == null && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.NotNull(Tabs(main));
+            return main;
+        }
+
+        private static void Click(CYMENIAMain main, string menuItem)
+        {
+            ToolStripMenuItem item = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text.Replace("&", "") == menuItem);
+            item.PerformClick();
+        }
+
+        private static int Read(TargetCommunicator targetcom, string cmd)
+        {
+            Assert.True(targetcom.ExecuteCommand(cmd, false));
+            return targetcom.RegValue & 0xFF;
+        }
+
+        private static string TempFile(string ext)
+        {
+            return Path.Combine(Path.GetTempPath(), "cymenia-core-" + Guid.NewGuid().ToString("N") + ext);
         }
 
         [Fact]
@@ -204,6 +283,231 @@ namespace CYMENIA.Tests
                 Assert.Equal(SettingsUITabName.TopLevelControls, ZenmefenTabsUI.GetSettingsTabName(op));
             }
             Assert.Equal(SettingsUITabName.None, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.DEFAULT_START));
+        }
+            [Fact]
+        public void FileOpenRunsXmlCsvAndTxtScripts()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string xml = TempFile(".xml"), csv = TempFile(".csv"), txt = TempFile(".txt");
+            try
+            {
+                File.WriteAllText(xml, "<DEFINITIONS><OPERATION_LIST><REGISTER ID=\"0x40\" value=\"0xA1\" region=\"1\"/>"
+                    + "<MISC ID=\"delay\" value=\"5\"/><REGISTER ID=\"0x41\" value=\"0xFF\" mask=\"0x0F\" region=\"2\"/></OPERATION_LIST></DEFINITIONS>");
+                File.WriteAllText(csv, "Reg_Write,0x42,0xB2,I2C-1\r\nDelay_mS,,3,Delay\r\n");
+                File.WriteAllText(txt, "0245: 5d\n");
+
+                main.OpenAFile(xml);
+                main.OpenAFile(csv);
+                main.OpenAFile(txt);
+
+                Assert.Equal(0xA1, Read(main.TargetCom, "r 0x40 id1"));
+                Assert.Equal(0x0F, Read(main.TargetCom, "r 0x41 id2"));
+                Assert.Equal(0xB2, Read(main.TargetCom, "r 0x42 id1"));
+                Assert.Equal(0x5D, Read(main.TargetCom, "r 0x45 id2"));
+                Assert.Equal("CYMENIA - " + txt, main.Text);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(xml); File.Delete(csv); File.Delete(txt);
+            }
+        }
+
+        // Save History, then File>New (which resets the codec) and Open replay what was typed,
+        // a write without region token included (it ran on region 1).
+        [Theory]
+        [InlineData(".xml")]
+        [InlineData(".csv")]
+        public void SavedHistoryOpensBackToTheSameRegisters(string ext)
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(ext);
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x20 0x11", false);
+                main.TargetCom.ExecuteCommand("w 0x21 0x3C id2", false);
+                main.TargetCom.ExecuteCommand("w 0x21 0xFF 0x03 id2", false);
+                main.TargetCom.ExecuteCommand("delay 2", false);
+                main.SaveHistory(file);
+
+                Click(main, "New");
+                Assert.Equal(0x00, Read(main.TargetCom, "r 0x20 id1"));
+                main.OpenAFile(file);
+
+                Assert.Equal(0x11, Read(main.TargetCom, "r 0x20 id1"));
+                Assert.Equal(0x3F, Read(main.TargetCom, "r 0x21 id2"));
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void NewResetsTheCodecAndTheTitle()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".txt");
+            try
+            {
+                File.WriteAllText(file, "0150: 66\n");
+                main.OpenAFile(file);
+                Assert.Equal(0x66, Read(main.TargetCom, "r 0x50 id1"));
+
+                Click(main, "New");
+
+                Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
+                Assert.Equal(0x03, Read(main.TargetCom, "r 0x80 id0"));
+                Assert.Equal("CYMENIA - Untitled", main.Text);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ResetWritesTheDefaults()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x50 0x66 id1", false);
+
+                Click(main, "Reset");
+
+                Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ClearHistoryLeavesNothingToSave()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".xml");
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", false);
+
+                Click(main, "Clear History");
+                main.SaveHistory(file);
+
+                XmlDocument doc = new XmlDocument();
+                doc.Load(file);
+                Assert.Equal(0, doc.SelectSingleNode("DEFINITIONS/OPERATION_LIST").ChildNodes.Count);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SaveRegisterDumpWritesEveryRegister()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".txt");
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x40 0xA1 id1", false);
+
+                main.SaveRegisterDump(file);
+
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal(4 * 256, lines.Length);
+                Assert.Contains("0140: a1", lines);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void FindDeviceKeepsTheTabsOfTheSameCodec()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            try
+            {
+                BaseTabsUI tabs = Tabs(main);
+                using (Answer("Online/Offline Selection", f => Pick(f, "WCD9304 v2.0")))
+                {
+                    Click(main, "Find Device");
+                }
+                for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
+
+                Assert.Same(tabs, Tabs(main));
+                Assert.True(main.TargetCom.OfflineMode);
+                Assert.Equal(14, main.TargetCom.ControllerID);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+
+            Click(main, "Exit");
+
+            Assert.True(main.IsDisposed);
+        }
+
+        // Both Help items answer with a message box; no guide lies beside the exe here.
+        [Theory]
+        [InlineData("About CYMENIA...", "About CYMENIA")]
+        [InlineData("User Guide for WCD9304", "Open User Guide")]
+        public void HelpItemsShowTheirMessage(string menuItem, string title)
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            try
+            {
+                bool shown = false;
+                using (Answer(title, f => { shown = true; f.Close(); }))
+                {
+                    Click(main, menuItem);
+                }
+
+                Assert.True(shown);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LogsMenuSelectsAllAndClears()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", true);
+                TextBox logs = All(Tabs(main)).OfType<TextBox>().First(t => t.ContextMenuStrip != null);
+                ToolStripItemCollection items = logs.ContextMenuStrip.Items;
+                Assert.Contains("w 0x20 0x11 id1", logs.Text);
+
+                items.OfType<ToolStripMenuItem>().First(i => i.Text == "Select &All").PerformClick();
+                Assert.Equal(logs.Text, logs.SelectedText);
+                items.OfType<ToolStripMenuItem>().First(i => i.Text == "C&lear").PerformClick();
+
+                Assert.Equal("", logs.Text);
+            }
+            finally
+            {
+                main.Dispose();
+            }
         }
     }
 }
