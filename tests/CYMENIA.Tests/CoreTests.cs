@@ -509,5 +509,145 @@ namespace CYMENIA.Tests
                 main.Dispose();
             }
         }
+            // Headless and offline: a Sitar v2.0 register image, whose registers are named REG_<region>_<address>.
+        private static CYMENIAMain HeadlessSitar()
+        {
+            return new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
+        }
+
+        [Fact]
+        public void CommandTabShowsAReadTypedInUpperCaseAndAnswersADelay()
+        {
+            CYMENIAMain main = HeadlessSitar();
+            CommandWindow window = new CommandWindow(main, null, main.TargetCom);
+            using (Form form = Host(window))
+            {
+                RunCommand(form, window, "w 0x3C 0x5A id1");
+                RunCommand(form, window, "delay 10");
+                string shown = RunCommand(form, window, "R 0x3C ID1");
+
+                Assert.Equal("> w 0x3C 0x5A id1\r\nOK\r\n> delay 10\r\nOK\r\n> R 0x3C ID1\r\nRead value: 0x5A\r\n", shown);
+            }
+        }
+
+        // Only the mask bits take the new value: (0x0F & 0x0C) | (0xF0 & ~0x0C) = 0xFC.
+        [Fact]
+        public void MaskedWriteMergesWithTheRegister()
+        {
+            CYMENIAMain main = HeadlessSitar();
+            main.TargetCom.ExecuteCommand("w 0x05 0xF0 id0", false);
+
+            Assert.True(main.TargetCom.ExecuteCommand("w 0x05 0x0F 0x0C id0", false));
+
+            Assert.Equal(0xFC, Read(main.TargetCom, "r 0x05 id0"));
+        }
+
+        // Each ParseCommand form lands on its region; a missing region is region 1 and only the low
+        // byte of the address is kept.
+        [Theory]
+        [InlineData("w 0x12 0x34", "r 0x12 id1", 0x34)]
+        [InlineData("w 0x12 0x35 id3", "r 0x12 id3", 0x35)]
+        [InlineData("W 0x12 0x36 ID0", "r 0x12 id0", 0x36)]
+        [InlineData("w 0x2A5 0x37 id2", "r 0xA5 id2", 0x37)]
+        [InlineData("w 0x12 0xFF 0x0F", "r 0x12 id1", 0x0F)]
+        [InlineData("w 18 52 id1", "r 0x12", 0x34)]
+        public void CommandFormsWriteTheirRegister(string write, string read, int expected)
+        {
+            CYMENIAMain main = HeadlessSitar();
+
+            Assert.True(main.TargetCom.ExecuteCommand(write, false));
+
+            Assert.Equal(expected, Read(main.TargetCom, read));
+        }
+
+        [Theory]
+        [InlineData("w 0x12")]
+        [InlineData("r 0x12 id9")]
+        [InlineData("w 0x12 0x34 0x0F idx")]
+        [InlineData("w 0x12 zz id1")]
+        [InlineData("delay x")]
+        [InlineData("")]
+        public void MalformedCommandsAreRefused(string cmd)
+        {
+            CYMENIAMain main = HeadlessSitar();
+
+            Assert.False(main.TargetCom.ExecuteCommand(cmd, false));
+            Assert.Equal("Invalid Command", ErrorHandler.LastErrorMessage);
+        }
+
+        private static TabControl RegionTabs(RegisterWindow window)
+        {
+            return All(window).OfType<TabControl>().First();
+        }
+
+        // The register lines of a region tab, top to bottom.
+        private static List<RegisterLine> Lines(RegisterWindow window, int region)
+        {
+            return All(RegionTabs(window).TabPages[region]).OfType<RegisterLine>().OrderBy(l => l.Top).ToList();
+        }
+
+        [Fact]
+        public void RegisterTabSetAllWritesEveryRowAndGetAllReadsThemBack()
+        {
+            CYMENIAMain main = HeadlessSitar();
+            RegisterWindow window = new RegisterWindow(main.TargetCom, main);
+            using (Form form = Host(window))
+            {
+                RegionTabs(window).SelectedIndex = 1;
+                List<RegisterLine> lines = Lines(window, 1);
+                lines[6].UpdateRegisterValue(0x01);
+                lines[7].UpdateRegisterValue(0x80);
+                ((Button)All(window).First(c => c.Name == "setAllButton_1")).PerformClick();
+                Assert.Equal(0x01, Read(main.TargetCom, "r 0x06 id1"));
+                Assert.Equal(0x80, Read(main.TargetCom, "r 0x07 id1"));
+
+                main.TargetCom.ExecuteCommand("w 0x08 0x77 id1", false);
+                lines[6].UpdateRegisterValue(0xFF);
+                ((Button)All(window).First(c => c.Name == "getAllButton_1")).PerformClick();
+
+                Assert.Equal(0x01, lines[6].Value);
+                Assert.Equal(0x77, lines[8].Value);
+            }
+        }
+
+        // Right-click > Find, answered in the dialog with the given search and button.
+        private static void Find(RegisterWindow window, bool byName, string text, string button)
+        {
+            using (Answer("FindRegisterDialog", f =>
+            {
+                ((RadioButton)All(f).First(c => c.Name == (byName ? "nameRadioBtn" : "addrRadioBtn"))).Checked = true;
+                All(f).First(c => c.Name == (byName ? "nameTextBox" : "addrTextBox")).Text = text;
+                ((Button)All(f).First(c => c.Name == button)).PerformClick();
+            }))
+            {
+                RegionTabs(window).ContextMenuStrip.Items[0].PerformClick();
+            }
+        }
+
+        // The region tab shown and the row selected there.
+        private static Tuple<int, int> Found(RegisterWindow window)
+        {
+            TabControl tabs = RegionTabs(window);
+            ListBox names = All(tabs.TabPages[tabs.SelectedIndex]).OfType<ListBox>().First();
+            return Tuple.Create(tabs.SelectedIndex, names.SelectedIndex);
+        }
+
+        [Fact]
+        public void FindGoesToTheRegisterByAddressAndByNameThenToTheNextMatch()
+        {
+            CYMENIAMain main = HeadlessSitar();
+            RegisterWindow window = new RegisterWindow(main.TargetCom, main);
+            using (Form form = Host(window))
+            {
+                Find(window, false, "0x280", "findBtn");
+                Assert.Equal(Tuple.Create(2, 0x80), Found(window));
+
+                Find(window, true, "reg_3_1", "findBtn");
+                Assert.Equal(Tuple.Create(3, 0x10), Found(window));
+
+                Find(window, true, "reg_3_1", "findNextBtn");
+                Assert.Equal(Tuple.Create(3, 0x11), Found(window));
+            }
+        }
     }
 }
