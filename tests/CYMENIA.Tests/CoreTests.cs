@@ -649,5 +649,178 @@ namespace CYMENIA.Tests
                 Assert.Equal(Tuple.Create(3, 0x11), Found(window));
             }
         }
+            // A Sitar mode line: "name: " then 36 tab-separated fields, those not given hold "N/A".
+        private static string MicBiasLine(string name, string micBias)
+        {
+            string[] fields = Enumerable.Repeat("N/A", 36).ToArray();
+            fields[0] = "Mic Bias"; fields[1] = micBias; fields[8] = "2.75"; fields[9] = "1.80"; fields[25] = "2.2";
+            return name + ": " + string.Join("\t", fields);
+        }
+
+        private static ModeWindow Modes(CYMENIAMain main)
+        {
+            Click(main, "Mode Window");
+            return All(main).OfType<ModeWindow>().First();
+        }
+
+        private static string[] Names(ModeWindow modes)
+        {
+            return All(modes).OfType<ListBox>().First().Items.Cast<string>().ToArray();
+        }
+
+        [Fact]
+        public void ModeImportTakesTheValidLinesAndSimpleTextExportReadsBackTheSame()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".txt"), export = TempFile(".txt");
+            try
+            {
+                File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1"), "; a comment", "Short: A\tB\tC", MicBiasLine("MB2 mode", "Mic Bias 2") });
+                BaseTabsUI tabs = Tabs(main);
+
+                tabs.OpenModeFile(file);
+                Assert.Equal(new[] { "MB1 mode", "MB2 mode" }, Names(Modes(main)));
+
+                tabs.SaveModeFile(export, new List<int> { 0, 1 }, 3);
+                tabs.OpenModeFile(export);
+
+                Assert.Equal(new[] { "MB1 mode", "MB2 mode", "MB1 mode", "MB2 mode" }, Names(Modes(main)));
+                Assert.Equal(tabs.ModeList.Take(2), tabs.ModeList.Skip(2));
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file); File.Delete(export);
+            }
+        }
+
+        // The CSV forms write the mode's register writes: I2C by region, Slimbus by packed address,
+        // the last one moved by 0x800.
+        [Theory]
+        [InlineData(0, "Reg_Write,0x80,0x01,I2C-0")]
+        [InlineData(1, "Reg_Write,0x80,0x01,SLIMbus-0")]
+        [InlineData(2, "Reg_Write,0x880,0x01,SLIMbus-0")]
+        public void ModeCsvExportWritesTheModesRegisterWrites(int format, string firstLine)
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".txt"), export = TempFile(".csv");
+            try
+            {
+                File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1") });
+                BaseTabsUI tabs = Tabs(main);
+                tabs.OpenModeFile(file);
+
+                tabs.SaveModeFile(export, new List<int> { 0 }, format);
+
+                Assert.Equal(firstLine, File.ReadLines(export).First());
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file); File.Delete(export);
+            }
+        }
+
+        [Fact]
+        public void ModeButtonsMoveAndDeleteTheSelectedMode()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            string file = TempFile(".txt");
+            try
+            {
+                File.WriteAllLines(file, new[] { MicBiasLine("A", "Mic Bias 1"), MicBiasLine("B", "Mic Bias 2"), MicBiasLine("C", "Mic Bias 1") });
+                Tabs(main).OpenModeFile(file);
+                ModeWindow modes = Modes(main);
+                ListBox list = All(modes).OfType<ListBox>().First();
+                // A click selects only the clicked mode.
+                Action<int, string> press = (index, name) =>
+                {
+                    list.ClearSelected();
+                    list.SelectedIndex = index;
+                    ((Button)All(modes).First(c => c.Name == name)).PerformClick();
+                };
+
+                press(2, "upBtn");
+                Assert.Equal(new[] { "A", "C", "B" }, Names(modes));
+                press(0, "downBtn");
+                Assert.Equal(new[] { "C", "A", "B" }, Names(modes));
+                press(1, "delBtn");
+
+                Assert.Equal(new[] { "C", "B" }, Names(modes));
+                Assert.Equal(2, Tabs(main).ModeList.Count);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ModeWizardAddsTheModeItMade()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            try
+            {
+                ModeWindow modes = Modes(main);
+                using (Answer("Create Mode", w =>
+                {
+                    Action<string> press = text =>
+                    {
+                        All(w).OfType<Button>().Last(b => b.Text == text && b.Visible).PerformClick();
+                        Application.DoEvents();
+                    };
+                    Action<string, string> pick = (combo, item) =>
+                    {
+                        ((ComboBox)All(w).First(c => c.Name == combo && c.Visible)).SelectedItem = item;
+                        Application.DoEvents();
+                    };
+                    press("&Next >");
+                    pick("modeComboBox", "Mic Bias");
+                    press("&Next >");
+                    pick("ldoHComboBox", "2.75");
+                    pick("micBiasSelComboBox", "Mic Bias 2");
+                    pick("extCapComboBox", "External Cap");
+                    press("&Next >");
+                    press("&Next >");
+                    press("&Next >");
+                    press("&Finish");
+                }))
+                {
+                    ((Button)All(modes).First(c => c.Name == "wizardBtn")).PerformClick();
+                }
+
+                Assert.Equal(new[] { "MB_2.75VLDOH_MB2_External_Cap" }, Names(modes));
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+            // Zenmefen alone keeps a message log; the item's handler writes it through WriteLogFile.
+        [Fact]
+        public void SaveMessageLogWritesTheStampedLogLines()
+        {
+            CYMENIAMain main = OfflineProgram("WCD9330 v1.0");
+            string file = TempFile(".log");
+            try
+            {
+                main.TargetCom.ExecuteCommand("w 0x05 0x3C id0", true);
+                ToolStripMenuItem item = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text.Replace("&", "") == "Save Message Log");
+                Assert.True(item.Enabled);
+
+                Tabs(main).WriteLogFile(file);
+
+                string log = File.ReadAllText(file);
+                Assert.Contains(" :: ", log);
+                Assert.Contains("w 0x05 0x3C id0", log);
+            }
+            finally
+            {
+                main.Dispose();
+                File.Delete(file);
+            }
+        }
     }
 }
