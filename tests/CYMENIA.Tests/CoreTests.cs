@@ -74,6 +74,22 @@ namespace CYMENIA.Tests
             return All(main).OfType<BaseTabsUI>().FirstOrDefault();
         }
 
+        // Each started program gets a thread of its own, whose message queue holds only its own
+        // calls (the headless programs of other tests leave theirs queued on the pool threads).
+        private static void OnOwnThread(Action body)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { error = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
         // The program as started with no board: the offline picker is answered with the codec and
         // the window is shown until the device worker has built the tabs.
         private static CYMENIAMain OfflineProgram(string codec)
@@ -284,33 +300,37 @@ namespace CYMENIA.Tests
             }
             Assert.Equal(SettingsUITabName.None, ZenmefenTabsUI.GetSettingsTabName(UICOMPONENT.DEFAULT_START));
         }
-            [Fact]
+
+        [Fact]
         public void FileOpenRunsXmlCsvAndTxtScripts()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string xml = TempFile(".xml"), csv = TempFile(".csv"), txt = TempFile(".txt");
-            try
+            OnOwnThread(() =>
             {
-                File.WriteAllText(xml, "<DEFINITIONS><OPERATION_LIST><REGISTER ID=\"0x40\" value=\"0xA1\" region=\"1\"/>"
-                    + "<MISC ID=\"delay\" value=\"5\"/><REGISTER ID=\"0x41\" value=\"0xFF\" mask=\"0x0F\" region=\"2\"/></OPERATION_LIST></DEFINITIONS>");
-                File.WriteAllText(csv, "Reg_Write,0x42,0xB2,I2C-1\r\nDelay_mS,,3,Delay\r\n");
-                File.WriteAllText(txt, "0245: 5d\n");
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string xml = TempFile(".xml"), csv = TempFile(".csv"), txt = TempFile(".txt");
+                try
+                {
+                    File.WriteAllText(xml, "<DEFINITIONS><OPERATION_LIST><REGISTER ID=\"0x40\" value=\"0xA1\" region=\"1\"/>"
+                        + "<MISC ID=\"delay\" value=\"5\"/><REGISTER ID=\"0x41\" value=\"0xFF\" mask=\"0x0F\" region=\"2\"/></OPERATION_LIST></DEFINITIONS>");
+                    File.WriteAllText(csv, "Reg_Write,0x42,0xB2,I2C-1\r\nDelay_mS,,3,Delay\r\n");
+                    File.WriteAllText(txt, "0245: 5d\n");
 
-                main.OpenAFile(xml);
-                main.OpenAFile(csv);
-                main.OpenAFile(txt);
+                    main.OpenAFile(xml);
+                    main.OpenAFile(csv);
+                    main.OpenAFile(txt);
 
-                Assert.Equal(0xA1, Read(main.TargetCom, "r 0x40 id1"));
-                Assert.Equal(0x0F, Read(main.TargetCom, "r 0x41 id2"));
-                Assert.Equal(0xB2, Read(main.TargetCom, "r 0x42 id1"));
-                Assert.Equal(0x5D, Read(main.TargetCom, "r 0x45 id2"));
-                Assert.Equal("CYMENIA - " + txt, main.Text);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(xml); File.Delete(csv); File.Delete(txt);
-            }
+                    Assert.Equal(0xA1, Read(main.TargetCom, "r 0x40 id1"));
+                    Assert.Equal(0x0F, Read(main.TargetCom, "r 0x41 id2"));
+                    Assert.Equal(0xB2, Read(main.TargetCom, "r 0x42 id1"));
+                    Assert.Equal(0x5D, Read(main.TargetCom, "r 0x45 id2"));
+                    Assert.Equal("CYMENIA - " + txt, main.Text);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(xml); File.Delete(csv); File.Delete(txt);
+                }
+            });
         }
 
         // Save History, then File>New (which resets the codec) and Open replay what was typed,
@@ -320,148 +340,169 @@ namespace CYMENIA.Tests
         [InlineData(".csv")]
         public void SavedHistoryOpensBackToTheSameRegisters(string ext)
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(ext);
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x20 0x11", false);
-                main.TargetCom.ExecuteCommand("w 0x21 0x3C id2", false);
-                main.TargetCom.ExecuteCommand("w 0x21 0xFF 0x03 id2", false);
-                main.TargetCom.ExecuteCommand("delay 2", false);
-                main.SaveHistory(file);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(ext);
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x20 0x11", false);
+                    main.TargetCom.ExecuteCommand("w 0x21 0x3C id2", false);
+                    main.TargetCom.ExecuteCommand("w 0x21 0xFF 0x03 id2", false);
+                    main.TargetCom.ExecuteCommand("delay 2", false);
+                    main.SaveHistory(file);
 
-                Click(main, "New");
-                Assert.Equal(0x00, Read(main.TargetCom, "r 0x20 id1"));
-                main.OpenAFile(file);
+                    Click(main, "New");
+                    Assert.Equal(0x00, Read(main.TargetCom, "r 0x20 id1"));
+                    main.OpenAFile(file);
 
-                Assert.Equal(0x11, Read(main.TargetCom, "r 0x20 id1"));
-                Assert.Equal(0x3F, Read(main.TargetCom, "r 0x21 id2"));
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    Assert.Equal(0x11, Read(main.TargetCom, "r 0x20 id1"));
+                    Assert.Equal(0x3F, Read(main.TargetCom, "r 0x21 id2"));
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
 
         [Fact]
         public void NewResetsTheCodecAndTheTitle()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".txt");
-            try
+            OnOwnThread(() =>
             {
-                File.WriteAllText(file, "0150: 66\n");
-                main.OpenAFile(file);
-                Assert.Equal(0x66, Read(main.TargetCom, "r 0x50 id1"));
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".txt");
+                try
+                {
+                    File.WriteAllText(file, "0150: 66\n");
+                    main.OpenAFile(file);
+                    Assert.Equal(0x66, Read(main.TargetCom, "r 0x50 id1"));
 
-                Click(main, "New");
+                    Click(main, "New");
 
-                Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
-                Assert.Equal(0x03, Read(main.TargetCom, "r 0x80 id0"));
-                Assert.Equal("CYMENIA - Untitled", main.Text);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
+                    Assert.Equal(0x03, Read(main.TargetCom, "r 0x80 id0"));
+                    Assert.Equal("CYMENIA - Untitled", main.Text);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
 
         [Fact]
         public void ResetWritesTheDefaults()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x50 0x66 id1", false);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x50 0x66 id1", false);
 
-                Click(main, "Reset");
+                    Click(main, "Reset");
 
-                Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
-            }
-            finally
-            {
-                main.Dispose();
-            }
+                    Assert.Equal(0x00, Read(main.TargetCom, "r 0x50 id1"));
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            });
         }
 
         [Fact]
         public void ClearHistoryLeavesNothingToSave()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".xml");
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", false);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".xml");
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", false);
 
-                Click(main, "Clear History");
-                main.SaveHistory(file);
+                    Click(main, "Clear History");
+                    main.SaveHistory(file);
 
-                XmlDocument doc = new XmlDocument();
-                doc.Load(file);
-                Assert.Equal(0, doc.SelectSingleNode("DEFINITIONS/OPERATION_LIST").ChildNodes.Count);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    XmlDocument doc = new XmlDocument();
+                    doc.Load(file);
+                    Assert.Equal(0, doc.SelectSingleNode("DEFINITIONS/OPERATION_LIST").ChildNodes.Count);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
 
         [Fact]
         public void SaveRegisterDumpWritesEveryRegister()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".txt");
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x40 0xA1 id1", false);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".txt");
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x40 0xA1 id1", false);
 
-                main.SaveRegisterDump(file);
+                    main.SaveRegisterDump(file);
 
-                string[] lines = File.ReadAllLines(file);
-                Assert.Equal(4 * 256, lines.Length);
-                Assert.Contains("0140: a1", lines);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    string[] lines = File.ReadAllLines(file);
+                    Assert.Equal(4 * 256, lines.Length);
+                    Assert.Contains("0140: a1", lines);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
 
         [Fact]
         public void FindDeviceKeepsTheTabsOfTheSameCodec()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            try
+            OnOwnThread(() =>
             {
-                BaseTabsUI tabs = Tabs(main);
-                using (Answer("Online/Offline Selection", f => Pick(f, "WCD9304 v2.0")))
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                try
                 {
-                    Click(main, "Find Device");
-                }
-                for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
+                    BaseTabsUI tabs = Tabs(main);
+                    using (Answer("Online/Offline Selection", f => Pick(f, "WCD9304 v2.0")))
+                    {
+                        Click(main, "Find Device");
+                    }
+                    for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
 
-                Assert.Same(tabs, Tabs(main));
-                Assert.True(main.TargetCom.OfflineMode);
-                Assert.Equal(14, main.TargetCom.ControllerID);
-            }
-            finally
-            {
-                main.Dispose();
-            }
+                    Assert.Same(tabs, Tabs(main));
+                    Assert.True(main.TargetCom.OfflineMode);
+                    Assert.Equal(14, main.TargetCom.ControllerID);
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            });
         }
 
         [Fact]
         public void ExitClosesTheWindow()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+            OnOwnThread(() =>
+            {
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
 
-            Click(main, "Exit");
+                Click(main, "Exit");
 
-            Assert.True(main.IsDisposed);
+                Assert.True(main.IsDisposed);
+            });
         }
 
         // Both Help items answer with a message box; no guide lies beside the exe here.
@@ -470,46 +511,53 @@ namespace CYMENIA.Tests
         [InlineData("User Guide for WCD9304", "Open User Guide")]
         public void HelpItemsShowTheirMessage(string menuItem, string title)
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            try
+            OnOwnThread(() =>
             {
-                bool shown = false;
-                using (Answer(title, f => { shown = true; f.Close(); }))
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                try
                 {
-                    Click(main, menuItem);
-                }
+                    bool shown = false;
+                    using (Answer(title, f => { shown = true; f.Close(); }))
+                    {
+                        Click(main, menuItem);
+                    }
 
-                Assert.True(shown);
-            }
-            finally
-            {
-                main.Dispose();
-            }
+                    Assert.True(shown);
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            });
         }
 
         [Fact]
         public void LogsMenuSelectsAllAndClears()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", true);
-                TextBox logs = All(Tabs(main)).OfType<TextBox>().First(t => t.ContextMenuStrip != null);
-                ToolStripItemCollection items = logs.ContextMenuStrip.Items;
-                Assert.Contains("w 0x20 0x11 id1", logs.Text);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x20 0x11 id1", true);
+                    TextBox logs = All(Tabs(main)).OfType<TextBox>().First(t => t.ContextMenuStrip != null);
+                    ToolStripItemCollection items = logs.ContextMenuStrip.Items;
+                    Assert.Contains("w 0x20 0x11 id1", logs.Text);
 
-                items.OfType<ToolStripMenuItem>().First(i => i.Text == "Select &All").PerformClick();
-                Assert.Equal(logs.Text, logs.SelectedText);
-                items.OfType<ToolStripMenuItem>().First(i => i.Text == "C&lear").PerformClick();
+                    items.OfType<ToolStripMenuItem>().First(i => i.Text == "Select &All").PerformClick();
+                    Assert.Equal(logs.Text, logs.SelectedText);
+                    items.OfType<ToolStripMenuItem>().First(i => i.Text == "C&lear").PerformClick();
 
-                Assert.Equal("", logs.Text);
-            }
-            finally
-            {
-                main.Dispose();
-            }
+                    Assert.Equal("", logs.Text);
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            });
         }
-            // Headless and offline: a Sitar v2.0 register image, whose registers are named REG_<region>_<address>.
+
+        // Headless and offline: a Sitar v2.0 register image, whose registers are named REG_<region>_<address>.
         private static CYMENIAMain HeadlessSitar()
         {
             return new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
@@ -635,21 +683,26 @@ namespace CYMENIA.Tests
         [Fact]
         public void FindGoesToTheRegisterByAddressAndByNameThenToTheNextMatch()
         {
-            CYMENIAMain main = HeadlessSitar();
-            RegisterWindow window = new RegisterWindow(main.TargetCom, main);
-            using (Form form = Host(window))
+            // The dialog pumps messages: on a thread of its own only this test's are queued.
+            OnOwnThread(() =>
             {
-                Find(window, false, "0x280", "findBtn");
-                Assert.Equal(Tuple.Create(2, 0x80), Found(window));
+                CYMENIAMain main = HeadlessSitar();
+                RegisterWindow window = new RegisterWindow(main.TargetCom, main);
+                using (Form form = Host(window))
+                {
+                    Find(window, false, "0x280", "findBtn");
+                    Assert.Equal(Tuple.Create(2, 0x80), Found(window));
 
-                Find(window, true, "reg_3_1", "findBtn");
-                Assert.Equal(Tuple.Create(3, 0x10), Found(window));
+                    Find(window, true, "reg_3_1", "findBtn");
+                    Assert.Equal(Tuple.Create(3, 0x10), Found(window));
 
-                Find(window, true, "reg_3_1", "findNextBtn");
-                Assert.Equal(Tuple.Create(3, 0x11), Found(window));
-            }
+                    Find(window, true, "reg_3_1", "findNextBtn");
+                    Assert.Equal(Tuple.Create(3, 0x11), Found(window));
+                }
+            });
         }
-            // A Sitar mode line: "name: " then 36 tab-separated fields, those not given hold "N/A".
+
+        // A Sitar mode line: "name: " then 36 tab-separated fields, those not given hold "N/A".
         private static string MicBiasLine(string name, string micBias)
         {
             string[] fields = Enumerable.Repeat("N/A", 36).ToArray();
@@ -671,27 +724,30 @@ namespace CYMENIA.Tests
         [Fact]
         public void ModeImportTakesTheValidLinesAndSimpleTextExportReadsBackTheSame()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".txt"), export = TempFile(".txt");
-            try
+            OnOwnThread(() =>
             {
-                File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1"), "; a comment", "Short: A\tB\tC", MicBiasLine("MB2 mode", "Mic Bias 2") });
-                BaseTabsUI tabs = Tabs(main);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".txt"), export = TempFile(".txt");
+                try
+                {
+                    File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1"), "; a comment", "Short: A\tB\tC", MicBiasLine("MB2 mode", "Mic Bias 2") });
+                    BaseTabsUI tabs = Tabs(main);
 
-                tabs.OpenModeFile(file);
-                Assert.Equal(new[] { "MB1 mode", "MB2 mode" }, Names(Modes(main)));
+                    tabs.OpenModeFile(file);
+                    Assert.Equal(new[] { "MB1 mode", "MB2 mode" }, Names(Modes(main)));
 
-                tabs.SaveModeFile(export, new List<int> { 0, 1 }, 3);
-                tabs.OpenModeFile(export);
+                    tabs.SaveModeFile(export, new List<int> { 0, 1 }, 3);
+                    tabs.OpenModeFile(export);
 
-                Assert.Equal(new[] { "MB1 mode", "MB2 mode", "MB1 mode", "MB2 mode" }, Names(Modes(main)));
-                Assert.Equal(tabs.ModeList.Take(2), tabs.ModeList.Skip(2));
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file); File.Delete(export);
-            }
+                    Assert.Equal(new[] { "MB1 mode", "MB2 mode", "MB1 mode", "MB2 mode" }, Names(Modes(main)));
+                    Assert.Equal(tabs.ModeList.Take(2), tabs.ModeList.Skip(2));
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file); File.Delete(export);
+                }
+            });
         }
 
         // The CSV forms write the mode's register writes: I2C by region, Slimbus by packed address,
@@ -702,125 +758,138 @@ namespace CYMENIA.Tests
         [InlineData(2, "Reg_Write,0x880,0x01,SLIMbus-0")]
         public void ModeCsvExportWritesTheModesRegisterWrites(int format, string firstLine)
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".txt"), export = TempFile(".csv");
-            try
+            OnOwnThread(() =>
             {
-                File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1") });
-                BaseTabsUI tabs = Tabs(main);
-                tabs.OpenModeFile(file);
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".txt"), export = TempFile(".csv");
+                try
+                {
+                    File.WriteAllLines(file, new[] { MicBiasLine("MB1 mode", "Mic Bias 1") });
+                    BaseTabsUI tabs = Tabs(main);
+                    tabs.OpenModeFile(file);
 
-                tabs.SaveModeFile(export, new List<int> { 0 }, format);
+                    tabs.SaveModeFile(export, new List<int> { 0 }, format);
 
-                Assert.Equal(firstLine, File.ReadLines(export).First());
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file); File.Delete(export);
-            }
+                    Assert.Equal(firstLine, File.ReadLines(export).First());
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file); File.Delete(export);
+                }
+            });
         }
 
         [Fact]
         public void ModeButtonsMoveAndDeleteTheSelectedMode()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            string file = TempFile(".txt");
-            try
+            OnOwnThread(() =>
             {
-                File.WriteAllLines(file, new[] { MicBiasLine("A", "Mic Bias 1"), MicBiasLine("B", "Mic Bias 2"), MicBiasLine("C", "Mic Bias 1") });
-                Tabs(main).OpenModeFile(file);
-                ModeWindow modes = Modes(main);
-                ListBox list = All(modes).OfType<ListBox>().First();
-                // A click selects only the clicked mode.
-                Action<int, string> press = (index, name) =>
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                string file = TempFile(".txt");
+                try
                 {
-                    list.ClearSelected();
-                    list.SelectedIndex = index;
-                    ((Button)All(modes).First(c => c.Name == name)).PerformClick();
-                };
+                    File.WriteAllLines(file, new[] { MicBiasLine("A", "Mic Bias 1"), MicBiasLine("B", "Mic Bias 2"), MicBiasLine("C", "Mic Bias 1") });
+                    Tabs(main).OpenModeFile(file);
+                    ModeWindow modes = Modes(main);
+                    ListBox list = All(modes).OfType<ListBox>().First();
+                    // A click selects only the clicked mode.
+                    Action<int, string> press = (index, name) =>
+                    {
+                        list.ClearSelected();
+                        list.SelectedIndex = index;
+                        ((Button)All(modes).First(c => c.Name == name)).PerformClick();
+                    };
 
-                press(2, "upBtn");
-                Assert.Equal(new[] { "A", "C", "B" }, Names(modes));
-                press(0, "downBtn");
-                Assert.Equal(new[] { "C", "A", "B" }, Names(modes));
-                press(1, "delBtn");
+                    press(2, "upBtn");
+                    Assert.Equal(new[] { "A", "C", "B" }, Names(modes));
+                    press(0, "downBtn");
+                    Assert.Equal(new[] { "C", "A", "B" }, Names(modes));
+                    press(1, "delBtn");
 
-                Assert.Equal(new[] { "C", "B" }, Names(modes));
-                Assert.Equal(2, Tabs(main).ModeList.Count);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    Assert.Equal(new[] { "C", "B" }, Names(modes));
+                    Assert.Equal(2, Tabs(main).ModeList.Count);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
 
         [Fact]
         public void ModeWizardAddsTheModeItMade()
         {
-            CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
-            try
+            OnOwnThread(() =>
             {
-                ModeWindow modes = Modes(main);
-                using (Answer("Create Mode", w =>
+                CYMENIAMain main = OfflineProgram("WCD9304 v2.0");
+                try
                 {
-                    Action<string> press = text =>
+                    ModeWindow modes = Modes(main);
+                    using (Answer("Create Mode", w =>
                     {
-                        All(w).OfType<Button>().Last(b => b.Text == text && b.Visible).PerformClick();
-                        Application.DoEvents();
-                    };
-                    Action<string, string> pick = (combo, item) =>
+                        Action<string> press = text =>
+                        {
+                            All(w).OfType<Button>().Last(b => b.Text == text && b.Visible).PerformClick();
+                            Application.DoEvents();
+                        };
+                        Action<string, string> pick = (combo, item) =>
+                        {
+                            ((ComboBox)All(w).First(c => c.Name == combo && c.Visible)).SelectedItem = item;
+                            Application.DoEvents();
+                        };
+                        press("&Next >");
+                        pick("modeComboBox", "Mic Bias");
+                        press("&Next >");
+                        pick("ldoHComboBox", "2.75");
+                        pick("micBiasSelComboBox", "Mic Bias 2");
+                        pick("extCapComboBox", "External Cap");
+                        press("&Next >");
+                        press("&Next >");
+                        press("&Next >");
+                        press("&Finish");
+                    }))
                     {
-                        ((ComboBox)All(w).First(c => c.Name == combo && c.Visible)).SelectedItem = item;
-                        Application.DoEvents();
-                    };
-                    press("&Next >");
-                    pick("modeComboBox", "Mic Bias");
-                    press("&Next >");
-                    pick("ldoHComboBox", "2.75");
-                    pick("micBiasSelComboBox", "Mic Bias 2");
-                    pick("extCapComboBox", "External Cap");
-                    press("&Next >");
-                    press("&Next >");
-                    press("&Next >");
-                    press("&Finish");
-                }))
-                {
-                    ((Button)All(modes).First(c => c.Name == "wizardBtn")).PerformClick();
-                }
+                        ((Button)All(modes).First(c => c.Name == "wizardBtn")).PerformClick();
+                    }
 
-                Assert.Equal(new[] { "MB_2.75VLDOH_MB2_External_Cap" }, Names(modes));
-            }
-            finally
-            {
-                main.Dispose();
-            }
+                    Assert.Equal(new[] { "MB_2.75VLDOH_MB2_External_Cap" }, Names(modes));
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            });
         }
-            // Zenmefen alone keeps a message log; the item's handler writes it through WriteLogFile.
+
+        // Zenmefen alone keeps a message log; the item's handler writes it through WriteLogFile.
         [Fact]
         public void SaveMessageLogWritesTheStampedLogLines()
         {
-            CYMENIAMain main = OfflineProgram("WCD9330 v1.0");
-            string file = TempFile(".log");
-            try
+            OnOwnThread(() =>
             {
-                main.TargetCom.ExecuteCommand("w 0x05 0x3C id0", true);
-                ToolStripMenuItem item = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text.Replace("&", "") == "Save Message Log");
-                Assert.True(item.Enabled);
+                CYMENIAMain main = OfflineProgram("WCD9330 v1.0");
+                string file = TempFile(".log");
+                try
+                {
+                    main.TargetCom.ExecuteCommand("w 0x05 0x3C id0", true);
+                    ToolStripMenuItem item = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                        .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text.Replace("&", "") == "Save Message Log");
+                    Assert.True(item.Enabled);
 
-                Tabs(main).WriteLogFile(file);
+                    Tabs(main).WriteLogFile(file);
 
-                string log = File.ReadAllText(file);
-                Assert.Contains(" :: ", log);
-                Assert.Contains("w 0x05 0x3C id0", log);
-            }
-            finally
-            {
-                main.Dispose();
-                File.Delete(file);
-            }
+                    string log = File.ReadAllText(file);
+                    Assert.Contains(" :: ", log);
+                    Assert.Contains("w 0x05 0x3C id0", log);
+                }
+                finally
+                {
+                    main.Dispose();
+                    File.Delete(file);
+                }
+            });
         }
     }
 }
