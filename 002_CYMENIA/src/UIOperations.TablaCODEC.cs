@@ -622,10 +622,10 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC1COMBO;
-                    // The cutoff is a 2-bit field, so the index is always 0..3 and needs no clamp.
-                    // For example, value 0x35 gives (0x35 >> 4) & 0x03 = 3, with DMIC and FIR type
-                    // checked.
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    // The cutoff is a 2-bit field, but the list holds three entries, so code 3 is
+                    // clamped to the last one. For example, value 0x35 gives index 2, with DMIC and
+                    // FIR type checked.
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x2b:
@@ -648,7 +648,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC2COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x33:
@@ -671,7 +671,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC3COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x3b:
@@ -694,7 +694,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC4COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x43:
@@ -717,7 +717,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC5COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x4b:
@@ -740,7 +740,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC6COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x53:
@@ -763,7 +763,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC7COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x5b:
@@ -786,7 +786,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC8COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x63:
@@ -809,7 +809,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC9COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x6b:
@@ -832,7 +832,7 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
                     EBOption.cmd = UICOMPONENT.TABLA_DIGITALTXHPFFC10COMBO;
-                    EBOption.selected_index = ((value >> 4) & 0x03);
+                    EBOption.selected_index = sys.Math.Min((value >> 4) & 0x03, 2);
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x24:
