@@ -1704,10 +1704,10 @@ namespace CYMENIA
                 regAddr = 0x35;
             }
 
-            // 0xAE & 0x03 = 0x02, and the combo index is then ORed in unshifted. For example,
-            // index 5 gives 0x07. Mask 0xFC names bits 7..2.
+            // 0xAE & 0x03 = 0x02, and the combo index goes to bits 7..2, where the register
+            // decode reads it. For example, index 5 gives 0x16. Mask 0xFC names bits 7..2.
             prevVal &= (byte)(~mask & 0xff);
-            prevVal |= (byte)(option.selected_index & 0xff);
+            prevVal |= (byte)((option.selected_index << 2) & 0xff);
 
             string cmd = "w " + regAddr.ToString() + " " + prevVal.ToString() + " " + mask.ToString();
             m_tempOps.Add(cmd);

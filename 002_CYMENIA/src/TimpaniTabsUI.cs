@@ -673,9 +673,10 @@ namespace CYMENIA {
                 // PA CONFIG4
                 case 0x34: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_LINEO_LEFT_GAIN;
-                        // The gain field is bits 2-7 with no clamp, giving an index from 0 to 63.
-                        // Bits 0-1 are ignored here.
+                        // The gain field is bits 2-7, an index from 0 to 63, clamped to the last of
+                        // the 44 list entries. Bits 0-1 are ignored here.
                         option.selected_index = (value) >> 2;
+                        if (option.selected_index > 43) { option.selected_index = 43; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
                         break;
                     }
@@ -683,6 +684,7 @@ namespace CYMENIA {
                 case 0x35: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_LINEO_RIGHT_GAIN;
                         option.selected_index = (value) >> 2;
+                        if (option.selected_index > 43) { option.selected_index = 43; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
                         break;
                     }
@@ -690,6 +692,7 @@ namespace CYMENIA {
                 case 0x36: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHAB_LEFT_GAIN;
                         option.selected_index = (value) >> 2;
+                        if (option.selected_index > 43) { option.selected_index = 43; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
 
                         // The mute flag shares this register with the gain, in bit 1.
@@ -702,6 +705,7 @@ namespace CYMENIA {
                 case 0x37: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHAB_RIGHT_GAIN;
                         option.selected_index = (value) >> 2;
+                        if (option.selected_index > 43) { option.selected_index = 43; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
 
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHAB_MUTE_RIGHT;
@@ -713,9 +717,10 @@ namespace CYMENIA {
                 case 0x38: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_AUXPGA_LEFT_GAIN;
                         // The upper nibble n maps to index (14 - n) & 0xF. So n = 0 gives 14, n =
-                        // 14 gives 0, and n = 15 wraps to 15. No clamp follows, so the index can
-                        // be anything from 0 to 15.
+                        // 14 gives 0, and n = 15 wraps to 15, which is clamped to the last of the
+                        // 15 list entries.
                         option.selected_index = ((~((value >> 4) + 1)) & 0xf);
+                        if (option.selected_index > 14) { option.selected_index = 14; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
 
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_AUXPGA_RIGHT_GAIN;
@@ -723,6 +728,7 @@ namespace CYMENIA {
                         // 3 lands above the mask, so the upper nibble never affects the result.
                         // For example, 0x3A has low nibble 10 and gives index 4.
                         option.selected_index = ((~(value + 1)) & 0xf);
+                        if (option.selected_index > 14) { option.selected_index = 14; }
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
                         break;
                     }
