@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -210,6 +211,104 @@ namespace CYMENIA.Tests
 
             Assert.Equal(41, volt1.Items.Count);
             Assert.Equal(32, volt1.SelectedIndex);
+        }
+    }
+    // The program as a user starts it with no board: the offline picker is answered with WCD9310
+    // v2.0 and the main window shows its Tabla tabs.
+    [Collection("TablaSingletons")]
+    public class TablaWindowTests : IDisposable
+    {
+        private readonly CYMENIAMain m_main;
+        private readonly TablaTabsUI m_tabs;
+
+        public TablaWindowTests()
+        {
+            Timer pick = new Timer();
+            pick.Interval = 10;
+            pick.Tick += (s, e) =>
+            {
+                Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Online/Offline Selection");
+                if (picker != null)
+                {
+                    pick.Stop();
+                    picker.Controls.OfType<ListBox>().Single().SelectedItem = "WCD9310 v2.0";
+                    ((Button)picker.AcceptButton).PerformClick();
+                }
+            };
+            pick.Start();
+            m_main = new CYMENIAMain(true, false, false, false);
+            pick.Dispose();
+            m_main.Show();
+            // The tabs are built when the device worker reports back on the window's thread.
+            for (int i = 0; i < 500 && m_tabs == null; i++)
+            {
+                Application.DoEvents();
+                m_tabs = All(m_main).OfType<TablaTabsUI>().FirstOrDefault();
+            }
+            Assert.NotNull(m_tabs);
+        }
+
+        public void Dispose()
+        {
+            m_main.Dispose();
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)m_main.Controls.Find(name, true).Single();
+        }
+
+        private void Press(string text)
+        {
+            All(m_main).OfType<Button>().Single(b => b.Text == text && b.Visible).PerformClick();
+            Application.DoEvents();
+        }
+
+        private byte Read(string addrAndId)
+        {
+            Assert.True(m_main.TargetCom.ExecuteCommand("r " + addrAndId, false));
+            return (byte)m_main.TargetCom.RegValue;
+        }
+
+        [Fact]
+        public void CommandWriteTicksTheChargePumpBox()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0x92 0x01 id1", true);
+
+            Assert.True(Find<CheckBox>("analogRxChargePumpEnableBox").Checked);
+        }
+
+        [Fact]
+        public void ReservedHpfCutOffShowsTheLastEntry()
+        {
+            // TX1 cut-off is bits 5:4 of 0x223; code 3 has no entry in the three-item list.
+            m_main.TargetCom.ExecuteCommand("w 0x23 0x30 id2", true);
+
+            Assert.Equal(2, Find<ComboBox>("digitalTxHpfFc1Combo").SelectedIndex);
+        }
+
+        [Fact]
+        public void PresetResetsTheCodecAndNamesTheWindow()
+        {
+            byte bandgapDefault = Read("0x01 id1");
+            m_main.TargetCom.ExecuteCommand("w 0x01 0x05 id1", true);
+
+            Press("Headphone Stereo");
+
+            Assert.Equal("CYMENIA - Headphone Stereo.xml", m_main.Text);
+            // The reset is followed by the offline defaults, which put the bandgap back.
+            Assert.Contains("Reset codec state", m_tabs.Logs.Text);
+            Assert.Equal(bandgapDefault, Read("0x01 id1"));
         }
     }
     // Headless and offline, as Timpani (controller ID 4), which the offline picker does not offer.
