@@ -34,7 +34,7 @@ namespace CYMENIA.Tests
             return string.Join("\t", fields);
         }
 
-        private static readonly string HeadphoneRow = Row(0, "Codec Rx", 2, "Headphone Left", 13, "48 kHz");
+        internal static readonly string HeadphoneRow = Row(0, "Codec Rx", 2, "Headphone Left", 13, "48 kHz");
 
         private TablaSettingsUI Settings()
         {
@@ -309,6 +309,58 @@ namespace CYMENIA.Tests
             // The reset is followed by the offline defaults, which put the bandgap back.
             Assert.Contains("Reset codec state", m_tabs.Logs.Text);
             Assert.Equal(bandgapDefault, Read("0x01 id1"));
+        }
+
+        [Fact]
+        public void WizardAddsAHeadphoneMode()
+        {
+            m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
+            Timer answer = new Timer();
+            answer.Interval = 10;
+            answer.Tick += (s, e) =>
+            {
+                Form wizard = Application.OpenForms.OfType<GraphicalModeWizard.CreateModeWizard>().FirstOrDefault();
+                if (wizard == null)
+                    return;
+                answer.Stop();
+                Action<string> next = text =>
+                {
+                    All(wizard).OfType<Button>().Single(b => b.Text == text && b.Visible).PerformClick();
+                    Application.DoEvents();
+                };
+                next("&Next >");
+                ((ComboBox)wizard.Controls.Find("modeComboBox", true).Single()).SelectedItem = "Codec Rx";
+                next("&Next >");
+                next("&Next >");
+                ((ComboBox)wizard.Controls.Find("output1SelComboBox", true).Single()).SelectedItem = "Headphone Left";
+                for (int i = 0; i < 5; i++)
+                    next("&Next >");
+                next("&Finish");
+            };
+            answer.Start();
+
+            Press("&Wizard");
+            answer.Dispose();
+
+            Assert.Equal(new object[] { "CRX_1.8V_12.288_48K_24B_HPH_L_G_COF_4Hz" },
+                Find<ListBox>("modeListBox").Items.Cast<object>().ToArray());
+        }
+
+        [Fact]
+        public void SelectedModeWritesItsRegisters()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "HPH_L: " + TablaTests.HeadphoneRow + "\n");
+            m_tabs.OpenModeFile(file);
+            System.IO.File.Delete(file);
+            m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
+
+            Find<ListBox>("modeListBox").SelectedIndex = 0;
+            Press("A&pply Selected");
+
+            // 48 kHz is rate code 3 in bits 7:5 of RX1 B5 control (0x2B4).
+            Assert.Equal(0x60, Read("0xB4 id2") & 0xE0);
+            Assert.Contains("Applying following modes to the target:\r\nHPH_L", m_tabs.Logs.Text);
         }
     }
     // Headless and offline, as Timpani (controller ID 4), which the offline picker does not offer.
