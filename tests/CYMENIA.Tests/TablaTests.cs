@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 namespace CYMENIA.Tests
@@ -214,14 +218,46 @@ namespace CYMENIA.Tests
         }
     }
     // The program as a user starts it with no board: the offline picker is answered with WCD9310
-    // v2.0 and the main window shows its Tabla tabs.
+    // v2.0 and the main window shows its Tabla tabs. Every window of these tests lives on one
+    // thread with its own message loop.
     [Collection("TablaSingletons")]
     public class TablaWindowTests : IDisposable
     {
-        private readonly CYMENIAMain m_main;
-        private readonly TablaTabsUI m_tabs;
+        private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
+        private CYMENIAMain m_main;
+        private TablaTabsUI m_tabs;
+
+        static TablaWindowTests()
+        {
+            Thread ui = new Thread(() => { foreach (Action a in s_work.GetConsumingEnumerable()) a(); });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+        }
+
+        private static void OnUi(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                s_work.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (error != null)
+                error.Throw();
+        }
 
         public TablaWindowTests()
+        {
+            OnUi(Open);
+        }
+
+        private void Open()
         {
             Timer pick = new Timer();
             pick.Interval = 10;
@@ -250,7 +286,7 @@ namespace CYMENIA.Tests
 
         public void Dispose()
         {
-            m_main.Dispose();
+            OnUi(m_main.Dispose);
         }
 
         private static IEnumerable<Control> All(Control parent)
@@ -283,84 +319,99 @@ namespace CYMENIA.Tests
         [Fact]
         public void CommandWriteTicksTheChargePumpBox()
         {
-            m_main.TargetCom.ExecuteCommand("w 0x92 0x01 id1", true);
+            OnUi(() =>
+            {
+                m_main.TargetCom.ExecuteCommand("w 0x92 0x01 id1", true);
 
-            Assert.True(Find<CheckBox>("analogRxChargePumpEnableBox").Checked);
+                Assert.True(Find<CheckBox>("analogRxChargePumpEnableBox").Checked);
+            });
         }
 
         [Fact]
         public void ReservedHpfCutOffShowsTheLastEntry()
         {
-            // TX1 cut-off is bits 5:4 of 0x223; code 3 has no entry in the three-item list.
-            m_main.TargetCom.ExecuteCommand("w 0x23 0x30 id2", true);
+            OnUi(() =>
+            {
+                // TX1 cut-off is bits 5:4 of 0x223; code 3 has no entry in the three-item list.
+                m_main.TargetCom.ExecuteCommand("w 0x23 0x30 id2", true);
 
-            Assert.Equal(2, Find<ComboBox>("digitalTxHpfFc1Combo").SelectedIndex);
+                Assert.Equal(2, Find<ComboBox>("digitalTxHpfFc1Combo").SelectedIndex);
+            });
         }
 
         [Fact]
         public void PresetResetsTheCodecAndNamesTheWindow()
         {
-            byte bandgapDefault = Read("0x01 id1");
-            m_main.TargetCom.ExecuteCommand("w 0x01 0x05 id1", true);
+            OnUi(() =>
+            {
+                byte bandgapDefault = Read("0x01 id1");
+                m_main.TargetCom.ExecuteCommand("w 0x01 0x05 id1", true);
 
-            Press("Headphone Stereo");
+                Press("Headphone Stereo");
 
-            Assert.Equal("CYMENIA - Headphone Stereo.xml", m_main.Text);
-            // The reset is followed by the offline defaults, which put the bandgap back.
-            Assert.Contains("Reset codec state", m_tabs.Logs.Text);
-            Assert.Equal(bandgapDefault, Read("0x01 id1"));
+                Assert.Equal("CYMENIA - Headphone Stereo.xml", m_main.Text);
+                // The reset is followed by the offline defaults, which put the bandgap back.
+                Assert.Contains("Reset codec state", m_tabs.Logs.Text);
+                Assert.Equal(bandgapDefault, Read("0x01 id1"));
+            });
         }
 
         [Fact]
         public void WizardAddsAHeadphoneMode()
         {
-            m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
-            Timer answer = new Timer();
-            answer.Interval = 10;
-            answer.Tick += (s, e) =>
+            OnUi(() =>
             {
-                Form wizard = Application.OpenForms.OfType<GraphicalModeWizard.CreateModeWizard>().FirstOrDefault();
-                if (wizard == null)
-                    return;
-                answer.Stop();
-                Action<string> next = text =>
+                m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
+                Timer answer = new Timer();
+                answer.Interval = 10;
+                answer.Tick += (s, e) =>
                 {
-                    All(wizard).OfType<Button>().Single(b => b.Text == text && b.Visible).PerformClick();
-                    Application.DoEvents();
-                };
-                next("&Next >");
-                ((ComboBox)wizard.Controls.Find("modeComboBox", true).Single()).SelectedItem = "Codec Rx";
-                next("&Next >");
-                next("&Next >");
-                ((ComboBox)wizard.Controls.Find("output1SelComboBox", true).Single()).SelectedItem = "Headphone Left";
-                for (int i = 0; i < 5; i++)
+                    Form wizard = Application.OpenForms.OfType<GraphicalModeWizard.CreateModeWizard>().FirstOrDefault();
+                    if (wizard == null)
+                        return;
+                    answer.Stop();
+                    Action<string> next = text =>
+                    {
+                        All(wizard).OfType<Button>().Single(b => b.Text == text && b.Visible).PerformClick();
+                        Application.DoEvents();
+                    };
                     next("&Next >");
-                next("&Finish");
-            };
-            answer.Start();
+                    ((ComboBox)wizard.Controls.Find("modeComboBox", true).Single()).SelectedItem = "Codec Rx";
+                    next("&Next >");
+                    next("&Next >");
+                    ((ComboBox)wizard.Controls.Find("output1SelComboBox", true).Single()).SelectedItem = "Headphone Left";
+                    for (int i = 0; i < 5; i++)
+                        next("&Next >");
+                    next("&Finish");
+                };
+                answer.Start();
 
-            Press("&Wizard");
-            answer.Dispose();
+                Press("&Wizard");
+                answer.Dispose();
 
-            Assert.Equal(new object[] { "CRX_1.8V_12.288_48K_24B_HPH_L_G_COF_4Hz" },
-                Find<ListBox>("modeListBox").Items.Cast<object>().ToArray());
+                Assert.Equal(new object[] { "CRX_1.8V_12.288_48K_24B_HPH_L_G_COF_4Hz" },
+                    Find<ListBox>("modeListBox").Items.Cast<object>().ToArray());
+            });
         }
 
         [Fact]
         public void SelectedModeWritesItsRegisters()
         {
-            string file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "HPH_L: " + TablaTests.HeadphoneRow + "\n");
-            m_tabs.OpenModeFile(file);
-            System.IO.File.Delete(file);
-            m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
+            OnUi(() =>
+            {
+                string file = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(file, "HPH_L: " + TablaTests.HeadphoneRow + "\n");
+                m_tabs.OpenModeFile(file);
+                System.IO.File.Delete(file);
+                m_tabs.modeWindowMenu_Click(null, EventArgs.Empty);
 
-            Find<ListBox>("modeListBox").SelectedIndex = 0;
-            Press("A&pply Selected");
+                Find<ListBox>("modeListBox").SelectedIndex = 0;
+                Press("A&pply Selected");
 
-            // 48 kHz is rate code 3 in bits 7:5 of RX1 B5 control (0x2B4).
-            Assert.Equal(0x60, Read("0xB4 id2") & 0xE0);
-            Assert.Contains("Applying following modes to the target:\r\nHPH_L", m_tabs.Logs.Text);
+                // 48 kHz is rate code 3 in bits 7:5 of RX1 B5 control (0x2B4).
+                Assert.Equal(0x60, Read("0xB4 id2") & 0xE0);
+                Assert.Contains("Applying following modes to the target:\r\nHPH_L", m_tabs.Logs.Text);
+            });
         }
     }
     // Headless and offline, as Timpani (controller ID 4), which the offline picker does not offer.
