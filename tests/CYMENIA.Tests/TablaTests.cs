@@ -217,6 +217,7 @@ namespace CYMENIA.Tests
             Assert.Equal(32, volt1.SelectedIndex);
         }
     }
+
     // The program as a user starts it with no board: the offline picker is answered with WCD9310
     // v2.0 and the main window shows its Tabla tabs. Every window of these tests lives on one
     // thread with its own message loop.
@@ -414,6 +415,7 @@ namespace CYMENIA.Tests
             });
         }
     }
+
     // Headless and offline, as Timpani (controller ID 4), which the offline picker does not offer.
     [Collection("TablaSingletons")]
     public class TimpaniTests
@@ -439,6 +441,22 @@ namespace CYMENIA.Tests
 
             Assert.True(m_main.TargetCom.ExecuteCommand("r 0x03", false));
             Assert.Equal(0x3F, m_main.TargetCom.RegValue & 0xFF);
+        }
+
+        [Fact]
+        public void LineOutGainIndexIsWrittenToBits7To2()
+        {
+            m_main.TargetCom.ExecuteCommand("w 0x34 0x03", false);
+
+            // The register decode reads the gain list index from bits 7..2.
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = UICOMPONENT.TIMP_PACONFIG_LINEO_LEFT_GAIN;
+            option.selected_index = 5;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+            Send(UICOMPONENT.TIMP_APPLY_BUTTON, false);
+
+            Assert.True(m_main.TargetCom.ExecuteCommand("r 0x34", false));
+            Assert.Equal(0x17, m_main.TargetCom.RegValue & 0xFF);
         }
     }
 }
