@@ -1,14 +1,60 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CYMENIA.Tests
 {
     // Mode rows run through ZenmefenSettingsUI.BatchProcess with SaveToLocal set, as
     // ZenmefenTabsUI.SaveModeFile runs them, so each write lands in LocalOpsList as "w 0xAA 0xVV 0xMM idN";
-    // and the UICOMPONENT ranges that route a settings command to its tab.
-    public class ZenmefenTests
+    // and the UICOMPONENT ranges that route a settings command to its tab. The jobs of the family's
+    // tabs run on a headless program (WCD9330 v2.0, offline) through ZenmefenTabsUI.
+    public class ZenmefenTests : IDisposable
     {
+        private readonly List<Form> m_forms = new List<Form>();
+
+        // Disposed on the test's thread: left to the finalizer, the tabs write their log from the
+        // finalizer thread, which can crash the test host as it unloads.
+        public void Dispose()
+        {
+            foreach (Form form in m_forms)
+                form.Dispose();
+        }
+
+        // The family's tabs on a shown form, so their buttons can be clicked.
+        private ZenmefenTabsUI Open(out CYMENIAMain main)
+        {
+            main = new CYMENIAMain((short)1, (short)25, "Definitions_Zenmefen2", false, false);
+            ZenmefenTabsUI tabs = new ZenmefenTabsUI(main, main.TargetCom, AbstractUIOperations.Instance, false, false);
+            Form form = new Form();
+            form.Controls.Add(tabs);
+            form.Show();
+            m_forms.Add(form);
+            return tabs;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        private static T Named<T>(Control parent, string name) where T : Control
+        {
+            return All(parent).OfType<T>().Single(c => c.Name == name);
+        }
+
+        private static short Read(CYMENIAMain main, string reg)
+        {
+            Assert.True(main.TargetCom.ExecuteCommand("r " + reg, false));
+            return (short)(main.TargetCom.RegValue & 0xFF);
+        }
+
         // A mode row of 40 tab-separated fields; fields not given hold "N/A".
         private static string Row(params object[] indexValuePairs)
         {
@@ -112,6 +158,107 @@ namespace CYMENIA.Tests
         {
             Assert.Equal(UICOMPONENT.ZENMEFEN_TXFEADCENCH1BOX, ZenmefenUIComponentMapping.GetZenmefenUiComponentIndex("txFEADCEnCh1Box"));
             Assert.Throws<ArgumentException>(() => ZenmefenUIComponentMapping.GetZenmefenUiComponentIndex("noSuchControlBox"));
+        }
+
+        [Fact]
+        public void SettingChangeIsQueuedUntilApplySendsIt()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.settingsWindowMenu_Click(null, EventArgs.Empty);
+            ZenmefenSettingsUI settings = All(tabs).OfType<ZenmefenSettingsUI>().Single();
+
+            // Clock block enable: bit 2 of 0x109.
+            Named<CheckBox>(settings, "clockConfigClkBlkEnBox").Checked = true;
+            Assert.Equal(0x00, Read(main, "0x09 id1"));
+            Named<Button>(settings, "applyBtn").PerformClick();
+
+            Assert.Equal(0x04, Read(main, "0x09 id1"));
+        }
+
+        [Fact]
+        public void RevertDropsTheQueuedChanges()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.settingsWindowMenu_Click(null, EventArgs.Empty);
+            ZenmefenSettingsUI settings = All(tabs).OfType<ZenmefenSettingsUI>().Single();
+
+            Named<CheckBox>(settings, "clockConfigClkBlkEnBox").Checked = true;
+            Named<Button>(settings, "revertBtn").PerformClick();
+            Named<Button>(settings, "applyBtn").PerformClick();
+
+            Assert.Equal(0x00, Read(main, "0x09 id1"));
+        }
+
+        [Fact]
+        public void PresetResetsTheCodecAndNamesTheWorkspace()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.presetsWindowMenu_Click(null, EventArgs.Empty);
+
+            Named<Button>(tabs, "handsetBtn").PerformClick();
+
+            Assert.Equal("Handset Mono.xml", tabs.FileName);
+            Assert.Equal(0x03, Read(main, "0x34 id0"));
+        }
+
+        [Fact]
+        public void AppliedModeWritesTheRegisters()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.ProcessModeString("HPL 48k: " + RxRow("FS48", "startup"));
+
+            tabs.BatchProcess(new List<int> { 0 });
+
+            Assert.Equal(0x80, Read(main, "0xAB id1") & 0x80);
+            Assert.Equal(0x60, Read(main, "0xB4 id2") & 0xE0);
+            Assert.Contains("Applying following modes to the target:\r\nHPL 48k", tabs.Logs.Text);
+        }
+
+        [Fact]
+        public void StartupTeardownLineBecomesTwoModesAndBadLinesAreSkipped()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.ProcessModeString("HPL: " + RxRow("FS48", "startup_teardown"));
+            tabs.ProcessModeString("Loop: " + Row(0, "LOOP"));
+            tabs.ProcessModeString("Short: CRX\tHPL");
+
+            tabs.BatchProcess(new List<int> { 0, 1, 2 });
+
+            Assert.EndsWith("Applying following modes to the target:\r\nS_HPL\r\nT_HPL\r\n", tabs.Logs.Text);
+        }
+
+        [Fact]
+        public void WizardFieldsBecomeModeTokens()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            string[] fields = Row(0, "Codec Tx", 11, "FC0p48", 27, "Decimator 1 & Decimator 2", 28, "Decimator 3").Split('\t');
+
+            string[] tokens = tabs.ProcessModeArray(fields).Split('\t');
+
+            Assert.Equal("HP0p48", tokens[11]);
+            Assert.Equal("DEC1 & DEC2", tokens[27]);
+            Assert.Equal("DEC3", tokens[28]);
+        }
+
+        [Fact]
+        public void ZDetOfflineGivesNoImpedance()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.advancedWindowMenu_Click(null, EventArgs.Empty);
+            GroupBox zdet = All(tabs).OfType<GroupBox>().Single(g => g.Text == "ZDet");
+
+            All(zdet).OfType<Button>().Single(b => b.Text == "Start").PerformClick();
+
+            List<string> texts = All(zdet).OfType<Label>().Select(l => l.Text).ToList();
+            Assert.Equal("N/A", texts[texts.IndexOf("HPHL Z (ohm)") + 1]);
+            Assert.Equal("N/A", texts[texts.IndexOf("HPHR Z (ohm)") + 1]);
         }
     }
 }
