@@ -23,10 +23,10 @@ namespace CYMENIA.Tests
         }
 
         // The family's tabs on a shown form, so their buttons can be clicked.
-        private ZenmefenTabsUI Open(out CYMENIAMain main)
+        private ZenmefenTabsUI Open(out CYMENIAMain main, bool enableChecksumTest = false)
         {
             main = new CYMENIAMain((short)1, (short)25, "Definitions_Zenmefen2", false, false);
-            ZenmefenTabsUI tabs = new ZenmefenTabsUI(main, main.TargetCom, AbstractUIOperations.Instance, false, false);
+            ZenmefenTabsUI tabs = new ZenmefenTabsUI(main, main.TargetCom, AbstractUIOperations.Instance, false, enableChecksumTest);
             Form form = new Form();
             form.Controls.Add(tabs);
             form.Show();
@@ -259,6 +259,19 @@ namespace CYMENIA.Tests
             List<string> texts = All(zdet).OfType<Label>().Select(l => l.Text).ToList();
             Assert.Equal("N/A", texts[texts.IndexOf("HPHL Z (ohm)") + 1]);
             Assert.Equal("N/A", texts[texts.IndexOf("HPHR Z (ohm)") + 1]);
+        }
+
+        [Fact]
+        public void ChecksumSwitchMakesTheImageBootCheckTheSum()
+        {
+            CYMENIAMain main;
+            Open(out main, true);
+            // A zero image sums to 0, which the checksum boot rejects.
+            Assert.False(main.LoadSVAImage(new byte[16]));
+
+            // The switch holds for the process; tabs opened without it clear it.
+            Open(out main);
+            Assert.True(main.LoadSVAImage(new byte[16]));
         }
     }
 }
