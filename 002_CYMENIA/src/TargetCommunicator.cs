@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
@@ -195,6 +196,9 @@ namespace CYMENIA
         /// Runs "read_cid" and takes the value it leaves behind; when not connected that is the
         /// current ControllerID, so the ID stays the same.
         /// </summary>
+        // Runs on the device worker's thread while the UI or console thread may run commands: both
+        // methods share the parse fields and RegValue, so one runs at a time.
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void GetControllerID()
         {
             string cmd = "read_cid";
@@ -796,6 +800,7 @@ namespace CYMENIA
             return returnVal;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public bool ExecuteCommand(string cmd, bool bLogNeeded)
         {
             bool returnVal = false;

@@ -86,8 +86,6 @@ namespace CYMENIA.Tests
         {
             // Headless and offline, as Sitar v2.0 (controller ID 14) over Definitions_Sitar.
             CYMENIAMain main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
-            // The device worker's read_cid shares TargetCommunicator's command fields: let it end first.
-            Thread.Sleep(500);
             Assert.True(main.TargetCom.ExecuteCommand("w 0x3C 0x5A id2", false));
             short[] addrs = null, values = null;
             string error = "";
