@@ -1130,14 +1130,11 @@ namespace CYMENIA
 
             updateMicBiasLdoHVoltValue(micBiasLdoHVoltCombo.SelectedIndex, true);
 
-            if (this.Parent != null)
+            for (int id = 0; id < 4; id++)
             {
-                for (int id = 0; id < 4; id++)
+                for (int addr = 0; addr <= 0xFF; addr++)
                 {
-                    for (int addr = 0; addr <= 0xFF; addr++)
-                    {
-                        m_TargetCom.ExecuteCommand("r " + String.Format("0x{0:X2}", addr) + " id" + id.ToString(), false);
-                    }
+                    m_TargetCom.ExecuteCommand("r " + String.Format("0x{0:X2}", addr) + " id" + id.ToString(), false);
                 }
             }
 
