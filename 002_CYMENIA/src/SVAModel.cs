@@ -56,7 +56,7 @@ namespace CYMENIA
         // Callback function so it doesn't go out of scope
         public static IRQCallBack cpe_irq_control_callbackfn = new IRQCallBack(CPE_IRQ_Control);
         /// <summary>
-        /// These delegates are held in static fields and pinned with GCHandle in the constructor.
+        /// These delegates are held in static fields and pinned with GCHandle as each run starts.
         /// Native code keeps raw function pointers to them, so a collected delegate would leave a
         /// dangling pointer.
         /// </summary>
@@ -72,8 +72,8 @@ namespace CYMENIA
         public static NotificationCallBack endOfImageDownloadNotificationCallBack = new NotificationCallBack(EndOfImageDownloadNotificationCallBack);
         public static NotifyRamDumpCallBack ramDumpNotificationCallBack = new NotifyRamDumpCallBack(CpeNotifyRamDumpCallBack);
         /// <summary>
-        /// Holds one handle per callback delegate above, twelve in all. They are allocated in the
-        /// constructor and freed only by KillSVA while a run is live.
+        /// Holds one handle per callback delegate above, twelve in all. They are allocated by
+        /// StartLoadImage as each run starts and freed by KillSVA when that run ends.
         /// </summary>
         private static GCHandle[] gcHandles = null;
 
@@ -659,8 +659,8 @@ namespace CYMENIA
         #region API
 
         /// <summary>
-        /// All state is static, so a second instance replaces the controller, communicator, logger
-        /// and callback pins of the first. A null parent selects API mode, which records CPE
+        /// All state is static, so a second instance replaces the controller, communicator and
+        /// logger of the first. A null parent selects API mode, which records CPE
         /// history instead of driving the UI.
         /// </summary>
         public SVAModel
@@ -686,22 +686,6 @@ namespace CYMENIA
             {
                 m_cpeHistory = new List<CPEHistory>();
             }
-
-            // Pins the twelve callback delegates passed to InitializeDsp. The array length must
-            // match the number of callbacks, because KillSVA frees every slot.
-            gcHandles = new GCHandle[12];
-            gcHandles[0] = GCHandle.Alloc(cpe_irq_control_callbackfn);
-            gcHandles[1] = GCHandle.Alloc(writeRegisterCallBack);
-            gcHandles[2] = GCHandle.Alloc(writeRegistersCallBack);
-            gcHandles[3] = GCHandle.Alloc(readRegisterCallBack);
-            gcHandles[4] = GCHandle.Alloc(readPortOneCallBack);
-            gcHandles[5] = GCHandle.Alloc(voteRCOCallBack);
-            gcHandles[6] = GCHandle.Alloc(voteMClkCallBack);
-            gcHandles[7] = GCHandle.Alloc(cpeNotificationCallBack);
-            gcHandles[8] = GCHandle.Alloc(cmiAfeNotificationCallBack);
-            gcHandles[9] = GCHandle.Alloc(cmiLsmNotificationCallBack);
-            gcHandles[10] = GCHandle.Alloc(endOfImageDownloadNotificationCallBack);
-            gcHandles[11] = GCHandle.Alloc(ramDumpNotificationCallBack);
         }
 
         /// <summary>
@@ -719,6 +703,21 @@ namespace CYMENIA
             // This is set before InitializeDsp so that any failure path through ShowError or
             // KillSVA calls Shutdown and frees the pins.
             m_bLiveSVARun = true;
+            // Pins the twelve callback delegates passed to InitializeDsp for this run. The array
+            // length must match the number of callbacks, because KillSVA frees every slot.
+            gcHandles = new GCHandle[12];
+            gcHandles[0] = GCHandle.Alloc(cpe_irq_control_callbackfn);
+            gcHandles[1] = GCHandle.Alloc(writeRegisterCallBack);
+            gcHandles[2] = GCHandle.Alloc(writeRegistersCallBack);
+            gcHandles[3] = GCHandle.Alloc(readRegisterCallBack);
+            gcHandles[4] = GCHandle.Alloc(readPortOneCallBack);
+            gcHandles[5] = GCHandle.Alloc(voteRCOCallBack);
+            gcHandles[6] = GCHandle.Alloc(voteMClkCallBack);
+            gcHandles[7] = GCHandle.Alloc(cpeNotificationCallBack);
+            gcHandles[8] = GCHandle.Alloc(cmiAfeNotificationCallBack);
+            gcHandles[9] = GCHandle.Alloc(cmiLsmNotificationCallBack);
+            gcHandles[10] = GCHandle.Alloc(endOfImageDownloadNotificationCallBack);
+            gcHandles[11] = GCHandle.Alloc(ramDumpNotificationCallBack);
 
             Console.Out.WriteLine("StartLoadImage - start");
 

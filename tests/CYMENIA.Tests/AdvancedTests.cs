@@ -328,5 +328,24 @@ namespace CYMENIA.Tests
             Assert.Contains("Done downloading image, checksum = 0x00000000", log);
             Assert.Contains("Load image error", log);
         }
+
+        [Fact]
+        public void SvaLoadImage_EachFailedLoadEndsOnlyItsOwnRun()
+        {
+            CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
+            TargetCommunicator board = Connected(main);
+            List<string> log = new List<string>();
+            AdvancedSettingsController controller = new AdvancedSettingsController(null, board, null, main, log.Add, false);
+            byte[] image = { 0x7F, 0x45, 0x4C, 0x46 };
+            // Bit 2 of 0x09 on id1 fails Initialize_CDSP, which ends the run it began.
+            board.ExecuteCommand("w 0x09 0x04 id1", false);
+
+            Assert.False(controller.StartLoadImage(image));
+            Assert.False(controller.StartLoadImage(image));
+            board.ExecuteCommand("w 0x09 0x00 id1", false);
+
+            Assert.True(controller.StartLoadImage(image));
+            Assert.Equal(2, log.Count(m => m == "Initialize_CDSP error"));
+        }
     }
 }
