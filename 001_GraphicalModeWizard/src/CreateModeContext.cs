@@ -127,6 +127,7 @@ namespace GraphicalModeWizard
                 modeArray[i] = "";
             }
 
+            modeStrName = "";
             modeCore = "";
             modeAvddVoltage = "";
             modeExtClkFreq = "";
