@@ -1172,6 +1172,9 @@ namespace GraphicalModeWizard
                 case "Rx Port 6 & 7":
                     muxSel = "SBR6 & SBR7";
                     break;
+                case "Rx Port 7 & 8":
+                    muxSel = "SBR7 & SBR8";
+                    break;
             }
 
             return muxSel;
