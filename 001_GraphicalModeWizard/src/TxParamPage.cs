@@ -765,7 +765,8 @@ namespace GraphicalModeWizard
                     {
                         // The second input counts only while its box is enabled. It is disabled
                         // whenever the first input is already a pair.
-                        _context.txInput2Valid = this.input2SelComboBox.Enabled && (!String.IsNullOrEmpty((string)this.input2SelComboBox.SelectedItem));
+                        _context.txInput2Valid = this.input2SelComboBox.Enabled && (!String.IsNullOrEmpty((string)this.input2SelComboBox.SelectedItem))
+                            && ((string)this.input2SelComboBox.SelectedItem != "N/A");
                     }
                 }
 
