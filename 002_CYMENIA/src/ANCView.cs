@@ -233,7 +233,14 @@ namespace CYMENIA
                         if (bSuccess == true)
                         {
                             bSuccess = m_driver.WriteRegisterValueSerialPort(iAddress, iData);
-                            testLogTextBox.Text = String.Format("0x{0:X2}", iData) + " is written";
+                            if (bSuccess == true)
+                            {
+                                testLogTextBox.Text = String.Format("0x{0:X2}", iData) + " is written";
+                            }
+                            else
+                            {
+                                testLogTextBox.Text = "WriteRegisterValueSerialPort on " + regAddrTextBox.Text + " failed";
+                            }
                         }
                     }
                 }
