@@ -150,7 +150,8 @@ namespace CYMENIA
                 SectionHeader tempHdr = sectionHeaders[i];
 
                 // read all section data
-                if (tempHdr.sh_size > 0 && tempHdr.sh_type != 0)
+                // Type 8 (no-bits) sections occupy no space in the file, so nothing is read for them.
+                if (tempHdr.sh_size > 0 && tempHdr.sh_type != 0 && tempHdr.sh_type != 8)
                 {
                     binReader.BaseStream.Position = tempHdr.sh_offset;
                     tempHdr.data = binReader.ReadBytes(AvailableBytes(tempHdr.sh_offset, tempHdr.sh_size));
