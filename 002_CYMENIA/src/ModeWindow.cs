@@ -259,14 +259,17 @@ namespace CYMENIA
                 }
 
             }
-            catch (FileNotFoundException)
+            catch (FileNotFoundException ex)
             {
+                MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch (IOException)
+            catch (IOException ex)
             {
+                MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

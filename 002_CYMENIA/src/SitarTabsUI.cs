@@ -888,6 +888,7 @@ namespace CYMENIA
                 {
                     wr.Close();
                     fs.Close();
+                    throw;
                 }
             }
             else

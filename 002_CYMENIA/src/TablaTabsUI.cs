@@ -1006,6 +1006,7 @@ namespace CYMENIA
                 {
                     streamWriter.Close();
                     fileStream.Close();
+                    throw;
                 }
             }
             else // write to CSV

@@ -814,6 +814,7 @@ namespace CYMENIA
                 {
                     objFileWriter.Close();
                     objFileStream.Close();
+                    throw;
                 }
             }
             else

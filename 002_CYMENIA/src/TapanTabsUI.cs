@@ -820,6 +820,7 @@ namespace CYMENIA
                 {
                     writer.Close();
                     fs.Close();
+                    throw;
                 }
             }
             else

@@ -1105,6 +1105,7 @@ namespace CYMENIA
                 } catch (Exception) {
                     modefileIO.Close();
                     file.Close();
+                    throw;
                 }
             } else { // save as csv
                 List<string> modeStrArray = new List<string>();
