@@ -154,8 +154,8 @@ namespace CYMENIA
                 {
                     CYMENIAMain main = new CYMENIAMain(true, isLogCPE, isChkSumTest, false);
 
-                    // must get the process id of the parent console to attach to it
-                    int processId = Process.GetProcessesByName("cmd")[0].Id;
+                    // -1 selects the console of the parent process
+                    int processId = -1;
 
                     // attach to the parent console. The OS must return true, as cmd.exe will launch CYMENIA first!
                     AttachConsole(processId);

@@ -1,6 +1,5 @@
-/* Stand-in for the Windows command prompt cmd.exe, which "CYMENIA.exe -console ..." expects as a
- * running process named "cmd" (Program.cs attaches to its console). Mono names a process after its
- * executable file, so this is a native program named cmd rather than a script.
+/* Stand-in for the Windows command prompt cmd.exe, from which "CYMENIA.exe -console ..." is started
+ * (Program.cs attaches to the console of its parent process).
  * Usage: cmd [/c] PROGRAM [ARGS...] runs PROGRAM as its child and returns its exit status;
  * with no program it runs /bin/sh as its child. Built by gcc (Host.targets). */
 #include <errno.h>
