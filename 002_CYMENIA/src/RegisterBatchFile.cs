@@ -598,8 +598,8 @@ namespace CYMENIA
                 return result;
             }
 
-            // Lines are dispatched by token count first. A two-token line is always treated as
-            // "address,value", even if its first token is a keyword such as delay_ms.
+            // Lines are dispatched by token count first. A two-token line is treated as
+            // "address,value" unless its first token is delay_ms or delay_us.
             if (tokens.Length == 1)
             {
                 if (tokens[0].ToLower() == "reset")
@@ -612,7 +612,7 @@ namespace CYMENIA
                     errorMsg = errorMsg + str + " is invalid\r\n";
                 }
             }
-            else if (tokens.Length == 2)
+            else if (tokens.Length == 2 && tokens[0].ToLower() != "delay_ms" && tokens[0].ToLower() != "delay_us")
             {
                 short address = 0;
                 short value = 0;
@@ -711,10 +711,9 @@ namespace CYMENIA
                         {
                             // A fourth token of at most four characters that starts with "0x" is
                             // read as a mask, and the region name then moves to the fifth token. A
-                            // line with only four tokens takes this branch and indexes past the
-                            // end. The exception propagates to OpenCSVFile's catch, which stops
-                            // reading the file.
-                            if (regionStr.StartsWith("0x"))
+                            // line with only four tokens does not take this branch and is
+                            // rejected below as invalid.
+                            if (regionStr.StartsWith("0x") && tokens.Length >= 5)
                             {
                                 short tmp = 0;
 

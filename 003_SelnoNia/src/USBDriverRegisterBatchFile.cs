@@ -330,13 +330,13 @@ namespace SelnoNia
 
             if (strList.Length != 0)
             {
-                // Keyword lines reach the delay and reg_write branches only with three or more
-                // fields, because any two-field line is taken as address and value here.
+                // A two-field line is taken as address and value here unless it starts with
+                // delay_ms or delay_us.
                 if (strList.Length == 1)
                 {
                     errorMsg = errorMsg + line + " is invalid\r\n";
                 }
-                else if (strList.Length == 2)  // reg address + reg value
+                else if (strList.Length == 2 && strList[0].ToLower() != "delay_ms" && strList[0].ToLower() != "delay_us")  // reg address + reg value
                 {
                     short regAddr = 0;
                     short regValue = 0;
