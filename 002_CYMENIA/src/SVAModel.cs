@@ -431,8 +431,9 @@ namespace CYMENIA
                 #region Notify_Startup_Open-Dot-Net_x64_message
                     {
                         // Runs on whatever thread the native library calls back on. It
-                        // dereferences m_AdvancedSettingsController, which is null in API mode.
-                        m_AdvancedSettingsController.ReceivedSVABootFinishedMessage();
+                        // skips m_AdvancedSettingsController, which is null in API mode.
+                        if (m_AdvancedSettingsController != null)
+                            m_AdvancedSettingsController.ReceivedSVABootFinishedMessage();
                     }
                 #endregion
                     break;
@@ -1397,7 +1398,8 @@ namespace CYMENIA
                     Users.Add(tempString);
                 }
 
-                m_AdvancedSettingsController.ShowUserKeywords(Users, Keywords);
+                if (m_AdvancedSettingsController != null)
+                    m_AdvancedSettingsController.ShowUserKeywords(Users, Keywords);
 
                 result = true;
             }
