@@ -282,9 +282,14 @@ namespace CYMENIA
 					slaveaddr = 0xbc;
 					mask = 0x20;
 				}
-				else
+				else if (uicomp == UICOMPONENT.SITAR_ANALOGRXDACCONN4BOX)
 				{
 					slaveaddr = 0xcf;
+					mask = 0x40;
+				}
+				else//SITAR_ANALOGRXDACCONN5BOX:
+				{
+					slaveaddr = 0xd3;
 					mask = 0x40;
 				}
 				value = unchecked((byte)(~mask));
