@@ -618,8 +618,7 @@ namespace CYMENIA
             else if (uicomp == UICOMPONENT.SITAR_SRC1OUTPUTFSRATECOMBO || uicomp == UICOMPONENT.SITAR_SRC2OUTPUTFSRATECOMBO)
             {
                 // Output rate accepts only 1 to 3. Index 0 or anything above 3 is reset to 3 in
-                // the UI, but unlike the input branch this does not return, so the original index
-                // is still written below.
+                // the UI, and index 3 is what is written below.
                 if (index > 3 || index == 0)
                 {
                     UIEBCMDOption tmpOpt = option;
@@ -627,6 +626,7 @@ namespace CYMENIA
                     tmpOpt.action = UIOperType.SetSetting;
                     tmpOpt.selected_index = 3;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref tmpOpt);
+                    index = 3;
                 }
             }
 

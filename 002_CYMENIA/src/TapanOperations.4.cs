@@ -646,6 +646,7 @@ namespace CYMENIA
                     temp_option.action = UIOperType.SetSetting;
                     temp_option.selected_index = 3;
                     this.m_CymeniaMain.UIEB_Callback_Ioctl(ref temp_option);
+                    selected_index = 3;
                 }
             }
 

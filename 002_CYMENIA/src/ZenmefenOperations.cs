@@ -1479,8 +1479,8 @@ namespace CYMENIA
             else if (uicomp == UICOMPONENT.ZENMEFEN_SRC1OUTPUTFSRATECOMBO ||
                      uicomp == UICOMPONENT.ZENMEFEN_SRC2OUTPUTFSRATECOMBO )
             {
-                // An output index of 0 or above 3 also resets the combo to 3, but the code keeps
-                // going. Index 0 is still written as 0 here.
+                // An output index of 0 or above 3 also resets the combo to 3, and index 3 is what
+                // is written below.
                 if (selected_index > 3 || selected_index == 0)
                 {
                     UIEBCMDOption update_option = option;
@@ -1488,6 +1488,7 @@ namespace CYMENIA
                     update_option.action = UIOperType.SetSetting;
                     update_option.selected_index = 3;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref update_option);
+                    selected_index = 3;
                 }
             }
 
