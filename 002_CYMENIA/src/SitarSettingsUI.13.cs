@@ -38,7 +38,7 @@ namespace CYMENIA  {
             }
             else if (cb == mbhcHphCurrSourceHphLpEnBox)
             {
-                ctrlEvent.cmd = UICOMPONENT.SITAR_MBHCHPHCURRSOURCEHPHLPVALCOMBO;
+                ctrlEvent.cmd = UICOMPONENT.SITAR_MBHCHPHCURRSOURCEHPHLPENBOX;
             }
             else if (cb == mbhcHphSchmittTriggerEnBox)
             {

@@ -374,10 +374,7 @@ namespace CYMENIA
 
             else if (tempBox == mbhcHphCurrSourceHphLpEnBox)
             {
-                // This box sends the same command constant as the current source value list. The
-                // receiver tells the two apart only by which fields are set: is_checked here, the
-                // index and text from the list.
-                op.cmd = UICOMPONENT.TABLA_MBHCHPHCURRSOURCEHPHLPVALCOMBO;
+                op.cmd = UICOMPONENT.TABLA_MBHCHPHCURRSOURCEHPHLPENBOX;
             }
 
             else if (tempBox == mbhcHphSchmittTriggerEnBox)
