@@ -126,6 +126,10 @@ namespace CYMENIA
                     // The line under the caret is the one sent. Its index goes in selected_index,
                     // and the caret then moves to the end of the text.
                     options.selected_index = tb.GetLineFromCharIndex(tb.SelectionStart);
+                    if (options.selected_index >= tb.Lines.Length)
+                    {
+                        break;
+                    }
                     options.selected_str = tb.Lines[options.selected_index];
                     tb.Select(tb.Text.Length, 0);
                     tb.ScrollToCaret();

@@ -144,9 +144,11 @@ namespace CYMENIA
                                 UICOMPONENT.ZENMEFEN_IIR2COEFFSLISTTEXTBOX;
 
                         // The line index comes from the caret position. selected_str is that
-                        // line's text, so an index past the end of Lines would throw.
+                        // line's text; an index past the end of Lines (an empty box) sends nothing.
                         oIEBCmdOption.selected_index =
                             textBox.GetLineFromCharIndex(textBox.SelectionStart);
+                        if (oIEBCmdOption.selected_index >= textBox.Lines.Length)
+                            break;
 
                         oIEBCmdOption.selected_str =
                             textBox.Lines[oIEBCmdOption.selected_index];
