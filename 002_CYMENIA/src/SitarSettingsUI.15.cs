@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CYMENIA;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 namespace CYMENIA
 {
@@ -29,7 +30,7 @@ namespace CYMENIA
                     // remains after removing "VMB" is not a number.
                     if (splitMode[i].Contains("VMB")) // extract voltage
                     {
-                        micbvoltage = double.Parse(splitMode[i].Replace("VMB", ""));
+                        micbvoltage = double.Parse(splitMode[i].Replace("VMB", ""), CultureInfo.InvariantCulture);
                         break;
                     }
                 }

@@ -486,7 +486,7 @@ namespace CYMENIA
                         // Double.Parse throws on a token such as "N/AVMB", so a Mic Bias line must
                         // carry a numeric voltage. If no VMB token is present, mb stays -1, the
                         // result clamps to step 4, and the field is written as 0.
-                        mb = Double.Parse(lineArray[i].Replace("VMB", ""));
+                        mb = Double.Parse(lineArray[i].Replace("VMB", ""), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     }
                 }
