@@ -633,11 +633,10 @@ namespace CYMENIA
                     if (modeLine.Contains("CON") == true)   // CP on ON mode (max power for playback)
                     {
                         AddRegisterWrite(0x37F, (byte)digitalRxSampleRate1Combo.SelectedIndex, 0x07);
-                        AddRegisterWrite(0x30E, 0x02, 0x02);
-                        // Under CON the LOM path writes 0x1CD, the LOP register, while under COF
-                        // it uses 0x1D1.
-                        AddRegisterWrite(0x1CD, 0xEF, 0x10);
-                        AddRegisterWrite(0x378, 0x02, 0x02);
+                        AddRegisterWrite(0x30E, 0x04, 0x04);
+                        // Under both CON and COF the LOM path uses 0x1D1.
+                        AddRegisterWrite(0x1D1, 0xEF, 0x10);
+                        AddRegisterWrite(0x378, 0x01, 0x01);
                     }
                     if (modeLine.Contains("CLS_AB") == true)  // class AB
                     {
