@@ -104,8 +104,7 @@ namespace CYMENIA
                 AddRegisterWrite(460, 62, 255);                 //Setting Delays for L_LO PA ON 
                 // HandleMultipleLinePaEn is always given both names here, so its base is 3 before
                 // the OR with the line-out combo index. An index of 2 still gives 3. An empty
-                // selection (-1) gives -1, which the byte cast turns into 255 and mask 31 cuts to
-                // 31.
+                // selection (-1) adds nothing, so the value stays 3.
                 AddRegisterWrite(458, (byte)(HandleMultipleLinePaEn("LOP LOM")), 31);  //Turn ON L_LO PA, turn on dyamic biasing for L_LO PA
                 AddModeDelay(63);
 
@@ -813,9 +812,11 @@ namespace CYMENIA
                 lineValue |= 2;
             }
 
-            // SelectedIndex is ORed straight into the bits. With no selection it is -1, which
-            // makes the result -1 whatever names were found.
-            lineValue |= analogRxLineoutEnCombo.SelectedIndex;
+            // SelectedIndex is ORed into the bits. With no selection it is -1 and is skipped.
+            if (analogRxLineoutEnCombo.SelectedIndex >= 0)
+            {
+                lineValue |= analogRxLineoutEnCombo.SelectedIndex;
+            }
 
             return lineValue;
         }
@@ -827,8 +828,7 @@ namespace CYMENIA
         /// <returns></returns>
         private int HandleMultipleHPHPaEn(string hphStr)
         {
-            // HPHR sets bit 0 and HPHL sets bit 1. As above, a SelectedIndex of -1 makes the
-            // result -1.
+            // HPHR sets bit 0 and HPHL sets bit 1. As above, a SelectedIndex of -1 is skipped.
             int lineValue = 0;
             if (hphStr.Contains("HPHR"))
             {
@@ -839,7 +839,10 @@ namespace CYMENIA
                 lineValue |= 2;
             }
 
-            lineValue |= analogRxHphEnCombo.SelectedIndex;
+            if (analogRxHphEnCombo.SelectedIndex >= 0)
+            {
+                lineValue |= analogRxHphEnCombo.SelectedIndex;
+            }
 
             return lineValue;
         }
