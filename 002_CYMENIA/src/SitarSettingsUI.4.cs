@@ -93,20 +93,19 @@ namespace CYMENIA
 				case UICOMPONENT.SITAR_TXFEINITENCH1BOX:
 					txFEInitEnCh1Box.Checked = option.is_checked;
 					break;
-				// The micbias source cases map each UICOMPONENT value to one checkbox. Two
-				// different UICOMPONENT values can drive the same control, so the last reported
-				// value wins for that box.
+				// The micbias source cases map each UICOMPONENT value to one checkbox. Each
+				// UICOMPONENT value drives its own control, so no two values share a box.
 				case UICOMPONENT.SITAR_INTMICBSRC1RBCH4BOX:
 					intMicbSrc1RBCh4Box.Checked = option.is_checked;
 					break;
 				case UICOMPONENT.SITAR_INTMICBSRC1RBCH3BOX:
-					intMicbSrc1Ch3Box.Checked = option.is_checked;
+					intMicbSrc1RBCh3Box.Checked = option.is_checked;
 					break;
 				case UICOMPONENT.SITAR_INTMICBSRC1RBCH2BOX:
-					intMicbSrc1Ch2Box.Checked = option.is_checked;
+					intMicbSrc1RBCh2Box.Checked = option.is_checked;
 					break;
 				case UICOMPONENT.SITAR_INTMICBSRC1RBCH1BOX:
-					intMicbSrc1Ch1Box.Checked = option.is_checked;
+					intMicbSrc1RBCh1Box.Checked = option.is_checked;
 					break;
 				case UICOMPONENT.SITAR_INTMICBSRC2CH1BOX:
 					intMicbSrc2Ch1Box.Checked = option.is_checked;
