@@ -430,8 +430,9 @@ namespace CYMENIA
         **************************************************************/
         public override bool ValidateModeArray(string[] modeArray)
         {
-            // Accepted shapes are: exactly 27 tokens; 36 or more tokens in a multiple of 27 when
-            // the first token is not a line-start keyword; or a multiple of 36 or 37 where every
+            // Accepted shapes are: exactly 27 tokens; 36 or more tokens in a multiple of 27, or
+            // exactly 37 tokens (a padded 27-token set), when the first token is not a line-start
+            // keyword; or a multiple of 36 or 37 where every
             // set begins with one. Any other length under 36 fails, and any field over 64
             // characters rejects the whole array.
             bool bValid = true;
@@ -457,7 +458,7 @@ namespace CYMENIA
                         && (modeArray[0] != "Mic Bias") && (modeArray[0] != "CTX") && (modeArray[0] != "CRX") && (modeArray[0] != "CPGA"))
                     {
                         //  Extended set or unrecognized format - all lines are concatenated into a single string
-                        if (modeArray.Length % modeLen4 != 0)
+                        if ((modeArray.Length % modeLen4 != 0) && (modeArray.Length != modeLen2))
                         {
                             //  Unrecognized format
                             bValid = false;

@@ -587,7 +587,8 @@ namespace CYMENIA
         /// <summary>
         /// Rules: no field longer than 64 characters. A record with fewer than 36 fields must have
         /// exactly 27. From 36 fields up, a record whose first field is not a path tag must be a
-        /// multiple of 27 long. Only its length is checked, not its block starts.
+        /// multiple of 27 long, or exactly 37 (a padded 27-field record). Only its length is
+        /// checked, not its block starts.
         /// </summary>
         public override bool ValidateModeArray(String[] modeArray)
         {
@@ -622,7 +623,7 @@ namespace CYMENIA
                         (modeArray[0] != "CRX") &&
                         (modeArray[0] != "CPGA"))
                     {
-                        if (modeArray.Length % MODE_ARRAY_SIZE != 0)
+                        if ((modeArray.Length % MODE_ARRAY_SIZE != 0) && (modeArray.Length != NEWMODE_ARRAY_SIZE))
                         {
                             bret = false;
                         }
