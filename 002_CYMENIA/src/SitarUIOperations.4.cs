@@ -397,12 +397,12 @@ namespace CYMENIA
                     break;
                 // This register is decoded with the same nibble layout and clamps as register 1.
                 case (0x81):
-                    opt.cmd = UICOMPONENT.SITAR_CDCANC1SHIFTFFLPFSHIFTCOMBO;
+                    opt.cmd = UICOMPONENT.SITAR_CDCANC2SHIFTFFLPFSHIFTCOMBO;
                     idx = (value & (0xF0)) >>4;
                     idx = (idx >10)? 10: idx;
                     opt.selected_index = idx;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
-                    opt.cmd = UICOMPONENT.SITAR_CDCANC1SHIFTFBLPFSHIFTCOMBO;
+                    opt.cmd = UICOMPONENT.SITAR_CDCANC2SHIFTFBLPFSHIFTCOMBO;
                     idx = (value & (0x0F));
                     idx = (idx >10)? 10: idx;
                     opt.selected_index = idx;
