@@ -687,8 +687,8 @@ namespace CYMENIA
             else if (uicomp == UICOMPONENT.TABLA_SRC1OUTPUTFSRATECOMBO ||
                     uicomp == UICOMPONENT.TABLA_SRC2OUTPUTFSRATECOMBO)
             {
-                // An output rate of index 0 or above 3 also resets the combo to 3, but execution
-                // continues, so the register write below uses the index as received.
+                // An output rate of index 0 or above 3 also resets the combo to 3, and index 3 is
+                // what is written below.
                 if (index > 3 || index == 0)
                 {
                     UIEBCMDOption option2 = option;
@@ -696,6 +696,7 @@ namespace CYMENIA
                     option2.action = UIOperType.SetSetting;
                     option2.selected_index = 3;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref option2);
+                    index = 3;
                 }
             }
 
