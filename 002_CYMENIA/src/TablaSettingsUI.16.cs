@@ -1020,7 +1020,7 @@ namespace CYMENIA
                                 AddRegisterWrite(465, (byte)gainDbInTwoDbStepsInt, 15);
                             }
 
-                            AddRegisterWrite(725, 1, 1);
+                            AddRegisterWrite(725, 254, 1);
                         }
                     }
                 }
