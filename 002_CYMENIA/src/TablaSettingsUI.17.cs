@@ -214,8 +214,8 @@ namespace CYMENIA
                     }
                   
 
-                    // This HPM setting on the first chip revision is overwritten by the 0x1A6 and
-                    // 0x1A7 writes below unless the line contains "HPL & HPR".
+                    // This HPM setting on the first chip revision is written again after the 0x1A6
+                    // and 0x1A7 writes below when the line does not contain "HPL & HPR".
                     if (m_CymeniaMain.IsTablaV1() && modeLine.Contains("HPM"))
                     {
                         AddRegisterWrite(0x1a6, 5, 15);
@@ -229,6 +229,11 @@ namespace CYMENIA
                         AddRegisterWrite(0x1a6, 80, 240);
                         AddRegisterWrite(0x1a6, 7, 15);
                         AddRegisterWrite(0x1a7, 80, 240);
+                        if (m_CymeniaMain.IsTablaV1() && modeLine.Contains("HPM"))
+                        {
+                            AddRegisterWrite(0x1a6, 5, 15);
+                            AddRegisterWrite(0x1a7, 64, 240);
+                        }
                         AddRegisterWrite(0x1ab, 32, 48);
                         // Waits for the amplifier to come up before its gain is set and the input
                         // level is raised.
@@ -353,6 +358,11 @@ namespace CYMENIA
                         AddRegisterWrite(0x1a6, 80, 240);
                         AddRegisterWrite(0x1a6, 7, 15);
                         AddRegisterWrite(0x1a7, 80, 240);
+                        if (m_CymeniaMain.IsTablaV1() && modeLine.Contains("HPM"))
+                        {
+                            AddRegisterWrite(0x1a6, 5, 15);
+                            AddRegisterWrite(0x1a7, 64, 240);
+                        }
                         // 16 under mask 48 selects the HPR setting. The HPL block writes 32 into
                         // the same field.
                         AddRegisterWrite(0x1ab, 16, 48);
@@ -705,41 +715,38 @@ namespace CYMENIA
                     else
                     {
                         AddRegisterWrite(0x1d5, 16, 16);
-                        // On later revisions LO3 input routing is done only when "SE" appears.
-                        // Without it, the direct path below still runs with no input enabled.
-                        if (modeLine.Contains("SE"))
+                        // On later revisions LO3 input routing follows the same ST, DI and
+                        // single-ended choice as LO4.
+                        if (modeLine.Contains(" ST "))
                         {
-                            if (modeLine.Contains(" ST "))
+                            AddRegisterWrite(0x183, 0, 0x3f);
+                            AddRegisterWrite(0x182, 128, 128);
+                            AddRegisterWrite(0x184, 8, 8);
+                        }
+                        else if (modeLine.Contains("DI"))
+                        {
+                            if (modeLine.Contains("IN5"))
+                            {
+                                AddRegisterWrite(0x185, 8, 8);
+                            }
+                            if (modeLine.Contains("IN6"))
+                            {
+                                AddRegisterWrite(0x189, 8, 8);
+                            }
+                        }
+                        else
+                        {
+                            if (modeLine.Contains("IN5"))
                             {
                                 AddRegisterWrite(0x183, 0, 0x3f);
                                 AddRegisterWrite(0x182, 128, 128);
                                 AddRegisterWrite(0x184, 8, 8);
                             }
-                            else if (modeLine.Contains("DI"))
+                            if (modeLine.Contains("IN6"))
                             {
-                                if (modeLine.Contains("IN5"))
-                                {
-                                    AddRegisterWrite(0x185, 8, 8);
-                                }
-                                if (modeLine.Contains("IN6"))
-                                {
-                                    AddRegisterWrite(0x189, 8, 8);
-                                }
-                            }
-                            else
-                            {
-                                if (modeLine.Contains("IN5"))
-                                {
-                                    AddRegisterWrite(0x183, 0, 0x3f);
-                                    AddRegisterWrite(0x182, 128, 128);
-                                    AddRegisterWrite(0x184, 8, 8);
-                                }
-                                if (modeLine.Contains("IN6"))
-                                {
-                                    AddRegisterWrite(0x187, 0, 0x3f);
-                                    AddRegisterWrite(0x186, 128, 128);
-                                    AddRegisterWrite(0x188, 8, 8);
-                                }
+                                AddRegisterWrite(0x187, 0, 0x3f);
+                                AddRegisterWrite(0x186, 128, 128);
+                                AddRegisterWrite(0x188, 8, 8);
                             }
                         }
                         
