@@ -585,6 +585,14 @@ namespace CYMENIA
                         }
                     }
 
+                    if (modeLine.Contains("PA_GAIN_"))//adding -margin
+                    {
+                        AddRegisterWrite(0x1cd, (Byte)IntegerValue, 0x0f);
+                        AddRegisterWrite(0x1d5, (Byte)IntegerValue, 0x0f);
+                        AddRegisterWrite(0x1d1, (Byte)IntegerValue, 0x0f);
+                        AddRegisterWrite(0x1d9, (Byte)IntegerValue, 0x0f);
+                    }
+
                     ///////////////cap counter////////////
                     AddRegisterWrite(0x2c5, 0xfe, 0x01);
                     AddRegisterWrite(0x2cd, 0xfe, 0x01);
