@@ -570,6 +570,7 @@ namespace CYMENIA
                     }
 
                     int index_from_last = pbox.GetLineFromCharIndex(pbox.SelectionStart);
+                    if (index_from_last < 0 || index_from_last >= pbox.Lines.Length) break;
                     option.selected_index = index_from_last;
                     option.selected_str = pbox.Lines[index_from_last];
                     pbox.Select(pbox.Text.Length, 0);
