@@ -174,13 +174,13 @@ namespace CYMENIA {
 					this.intMicbSrc1RBCh4Box.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TABLA_INTMICBSRC1RBCH3BOX:
-					this.intMicbSrc1Ch3Box.Checked=option.is_checked;
+					this.intMicbSrc1RBCh3Box.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TABLA_INTMICBSRC1RBCH2BOX:
-					this.intMicbSrc1Ch2Box.Checked=option.is_checked;
+					this.intMicbSrc1RBCh2Box.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TABLA_INTMICBSRC1RBCH1BOX:
-					this.intMicbSrc1Ch1Box.Checked=option.is_checked;
+					this.intMicbSrc1RBCh1Box.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TABLA_INTMICBSRC2CH4BOX:
 					this.intMicbSrc2Ch4Box.Checked=option.is_checked;
