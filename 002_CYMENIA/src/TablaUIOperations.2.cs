@@ -329,10 +329,9 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref locOption);
                     break;
                 case (0x01B):
-                    // Under this address the ZTRKR list is chosen with the LDOH component and
-                    // enum, the same ones used for register 0x013. Both registers write to the
-                    // same control.
-                    locOption.cmd = UICOMPONENT.TABLA_LDOHCOMP1ZTRKRCOMBO;
+                    // Under this address the ZTRKR field goes to the LDOL list. The clamp reuses
+                    // the LDOH enum limit, the same one used for register 0x013.
+                    locOption.cmd = UICOMPONENT.TABLA_LDOLCOMP1ZTRKRCOMBO;
                     int locIndex58 = (value & (0xF8))>>3;
                     if ( locIndex58 > (int)LDOHCOMP1ZTRKRCOMBOIndex.LDOHCOMP1_ZTRKR_150K )
                         locIndex58 = (int)LDOHCOMP1ZTRKRCOMBOIndex.LDOHCOMP1_ZTRKR_150K;
