@@ -421,7 +421,7 @@ namespace CYMENIA
                 addr = 0x82;
                 mask = 0x08;
             }
-            else if (uicomp == UICOMPONENT.TAIKO_CDCANC1IIRB1CTLFFGAINADAPTIVEBOX)
+            else if (uicomp == UICOMPONENT.TAIKO_CDCANC2IIRB1CTLFFGAINADAPTIVEBOX)
             {
                 addr = 0x82;
                 mask = 0x04;
