@@ -133,9 +133,10 @@ namespace CYMENIA
                     // before this change. The same value is tested again at the re-mute step
                     // below.
                     m_TargetCom.ReadRegisterValueOnly(0x170 ^ 0x200, ref read);
-                    // Bit 0x04 of 0x70 is set only while neither channel 1 nor channel 2 reads as
-                    // enabled. The re-mute step below clears it again in that same case.
-                    if ((read & 0x03) == 0)
+                    // Bit 0x04 of 0x70 is set only while the other channel of the pair (bit 0x01
+                    // for box 1, 0x02 for box 2) reads as disabled; this box's own bit still reads
+                    // set. The re-mute step below clears it again in that same case.
+                    if ((read & (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN1BOX ? 0x01 : 0x02)) == 0)
                     {
                         AddSlaveThreeOp(0X70, 4, 4);
                     }
@@ -146,7 +147,7 @@ namespace CYMENIA
                     // This does the same as the 0x370 read, but for boxes 4 and 5 through 0x378
                     // and register 0x78.
                     m_TargetCom.ReadRegisterValueOnly(0x178 ^ 0x200, ref read);
-                    if ((read & 0x03) == 0)
+                    if ((read & (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN4BOX ? 0x01 : 0x02)) == 0)
                     {
                         AddSlaveThreeOp(0X78, 4, 4);
                     }
@@ -243,7 +244,7 @@ namespace CYMENIA
 
                 if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN1BOX)
                 {
-                    if ((read & 0x0003) == 0)
+                    if ((read & 0x0001) == 0)
                     {
 
                         //Get 4th bit to re-mute
@@ -266,7 +267,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN2BOX)
                 {
-                    if ((read & 0x0003) == 0)
+                    if ((read & 0x0002) == 0)
                     {
                         //Get 4th bit to re-mute
                         mask = (byte)0x01;
@@ -287,7 +288,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN4BOX)
                 {
-                    if ((read & 0x0003) == 0)
+                    if ((read & 0x0001) == 0)
                     {
                         //Get 5th bit to re-mute
                         mask = (byte)0x02;
@@ -306,9 +307,9 @@ namespace CYMENIA
                     data = mask;
                     AddSlaveOneOp(addr, data, mask);
                     // This reloads read from 0x1B1, replacing the 0x378 value. Here the restore of
-                    // 0xD5 tests bit 0x02, while the enable path tests bit 0x04 for this channel.
+                    // 0xD5 tests bit 0x04, the same bit the enable path tests for this channel.
                     m_TargetCom.ReadRegisterValueOnly(0X1B1 ^ 0x200, ref read);
-                    if ((read & 0x02) != 0)
+                    if ((read & 0x04) != 0)
                     {
                         addr = 0xD5;
                         mask = 0x20;
@@ -318,7 +319,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAIKO_ANALOGRXCOMPANDEREN5BOX)
                 {
-                    if ((read & 0x0003) == 0)
+                    if ((read & 0x0002) == 0)
                     {
                         //Get 5th bit to re-mute
                         mask = (byte)0x02;

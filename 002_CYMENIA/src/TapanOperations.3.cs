@@ -242,9 +242,9 @@ namespace CYMENIA
             }
             else
             {
-                // The off path reads the codec first. The bit set in 0x70 or 0x78 depends on both
-                // low bits of the readback being clear, so it happens only when neither channel
-                // sharing that block is flagged.
+                // The off path reads the codec first. The readback still shows this output's own
+                // enable bit, so the bit set in 0x70 or 0x78 depends only on the other channel
+                // sharing that block (bit 0x1 for outputs 1 and 4, 0x2 for 2 and 5) being clear.
                 if (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN6BOX)
                 {
                     AddSlaveThreeOp(0x68, 0x04, 0x04);
@@ -253,7 +253,7 @@ namespace CYMENIA
                             uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN2BOX)
                 {
                     m_TargetCom.ReadRegisterValueOnly(880, ref comppgaaudmaskreg);
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN1BOX ? 0x1 : 0x2)) == 0)
                     {
                         AddSlaveThreeOp(0x70, 0x04, 0x04);
                     }
@@ -262,7 +262,7 @@ namespace CYMENIA
                             uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN5BOX)
                 {
                     m_TargetCom.ReadRegisterValueOnly(888, ref comppgaaudmaskreg);
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN4BOX ? 0x1 : 0x2)) == 0)
                     {
                         AddSlaveThreeOp(0x78, 0x04, 0x04);
                     }
@@ -378,14 +378,14 @@ namespace CYMENIA
 
             if (!option.is_checked)
             {
-                // The shared teardown reuses the readback taken in the off branch above. If either
-                // low bit is still set, register 16, the register 9 pulse and the bit 0x04 clear
-                // are all skipped, and only this output's PA bit is restored.
+                // The shared teardown reuses the readback taken in the off branch above. If the
+                // other channel of the pair is still set, register 16, the register 9 pulse and the
+                // bit 0x04 clear are all skipped, and only this output's PA bit is restored.
                 addr = 16;
 
                 if (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN1BOX)
                 {
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & 0x1) == 0)
                     {
                         mask = 0x2;
                         data = (byte)~mask;
@@ -404,7 +404,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN2BOX)
                 {
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & 0x2) == 0)
                     {
                         mask = 0x2;
                         data = (byte)~mask;
@@ -421,7 +421,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN4BOX)
                 {
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & 0x1) == 0)
                     {
                         mask = 0x4;
                         data = (byte)~mask;
@@ -445,7 +445,7 @@ namespace CYMENIA
                 }
                 else if (uicomp == UICOMPONENT.TAPAN_ANALOGRXCOMPANDEREN5BOX)
                 {
-                    if ((comppgaaudmaskreg & 0x3) == 0)
+                    if ((comppgaaudmaskreg & 0x2) == 0)
                     {
                         mask = 0x4;
                         data = (byte)~mask;
