@@ -545,6 +545,7 @@ namespace CYMENIA
                     local_option.action = UIOperType.SetSetting;
                     local_option.selected_index = 3;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref local_option);
+                    index = 3;
                 }
             }
             if (uicomp == UICOMPONENT.TAIKO_SRC1INPUTFSRATECOMBO)
@@ -777,10 +778,13 @@ namespace CYMENIA
                 reg = 0x4B;
             else
                 reg = 0x5B;
-            // Only the first parsed byte is sent to the coefficient register.
+            // The four parsed bytes are sent in order to the coefficient register.
             data = (byte)value0;
             mask = 0xFF;
             AddSlaveThreeOp(reg, data, mask);
+            AddSlaveThreeOp(reg, (byte)value1, mask);
+            AddSlaveThreeOp(reg, (byte)value2, mask);
+            AddSlaveThreeOp(reg, (byte)value3, mask);
             return;
         }
     }
