@@ -27,7 +27,7 @@ namespace CYMENIA
             {
                 miaRegisterAddress = 0x2b;
                 miaRegMask = 0x0e;
-                comboindex = 0x06;
+                comboindex = (comboindex << 1) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_MICB1MBHCINSDETISRCCTLCOMBO)
             {
@@ -58,7 +58,7 @@ namespace CYMENIA
             {
                 miaRegisterAddress = 0x31;
                 miaRegMask = 0x0e;
-                comboindex = 0x06;
+                comboindex = (comboindex << 1) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_MICB2MBHCINSDETISRCCTLCOMBO)
             {
@@ -80,7 +80,7 @@ namespace CYMENIA
             {
                 miaRegisterAddress = 0x37;
                 miaRegMask = 0x0e;
-                comboindex = 0x06;
+                comboindex = (comboindex << 1) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_MICB3MBHCINSDETISRCCTLCOMBO)
             {
@@ -94,7 +94,7 @@ namespace CYMENIA
             {
                 miaRegisterAddress = 0x3d;
                 miaRegMask = 0x0e;
-                comboindex = 0x06;
+                comboindex = (comboindex << 1) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_MICB4MBHCINSDETISRCCTLCOMBO)
             {
@@ -116,7 +116,7 @@ namespace CYMENIA
                 miaRegisterAddress = 0x4f;
                 miaRegMask = 0xf0;
 
-                comboindex = 0x80;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else
             {
@@ -308,26 +308,26 @@ namespace CYMENIA
                 miaRegisterAddress = 0x56;
                 miaRegMask = 0x0F;
 
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX1_2ADCCH2OPAMP1CURRCOMBO)
             {
                 miaRegisterAddress = 0x56;
                 miaRegMask = 0xF0;
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX1_2ADCCH1OPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x55;
                 miaRegMask = 0x0F;
 
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX1_2ADCCH1OPAMP1CURRCOMBO)
             {
                 miaRegisterAddress = 0x55;
                 miaRegMask = 0xF0;
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
 
 
@@ -621,26 +621,26 @@ namespace CYMENIA
                 miaRegisterAddress = 0x5f;
                 miaRegMask = 0xF0;
 
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX3_4ADCCH3OPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x5f;
                 miaRegMask = 0x0F;
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX3_4ADCCH4OPAMP1CURRCOMBO)
             {
                 miaRegisterAddress = 0x60;
                 miaRegMask = 0xF0;
 
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX3_4ADCCH4OPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x60;
                 miaRegMask = 0x0F;
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX3_4TXFECLKDIVTXFE4CLKDIVRATIO1COMBO)
             {
@@ -794,26 +794,26 @@ namespace CYMENIA
                 miaRegisterAddress = 0x69;
                 miaRegMask = 0xF0;
 
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX5_6ADCCH5OPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x69;
                 miaRegMask = 0x0F;
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX5_6ADCCH6OPAMP1CURRCOMBO)
             {
                 miaRegisterAddress = 0x6A;
                 miaRegMask = 0xF0;
 
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX5_6ADCCH6OPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x6A;
                 miaRegMask = 0x0F;
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX5_6TXFECLKDIVTXFE6CLKDIVRATIO1COMBO)
             {
@@ -924,13 +924,13 @@ namespace CYMENIA
                 miaRegisterAddress = 0x73;
                 miaRegMask = 0xF0;
 
-                comboindex = 0x40;
+                comboindex = (comboindex << 4) & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX7MBHCADCOPAMP2CURRCOMBO)
             {
                 miaRegisterAddress = 0x73;
                 miaRegMask = 0x0F;
-                comboindex = 0x04;
+                comboindex = comboindex & 0xff;
             }
             else if (uicomp == UICOMPONENT.TAIKO_TX7TXFECLKDIVTXFE7CLKDIVRATIO1COMBO)
             {
