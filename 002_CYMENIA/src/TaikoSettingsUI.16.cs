@@ -558,7 +558,7 @@ namespace CYMENIA
                     if (lines[i][0].Contains("CPGA"))
                     {
                         if (lines[i][2].Contains("LO"))
-                            isCPG = false;
+                            isCPG = true;
                         if (lines[i][2].Contains("EAR") || lines[i][2].Contains("HPL") || lines[i][2].Contains("HPR"))
                             isCPAR = true;
                     }
