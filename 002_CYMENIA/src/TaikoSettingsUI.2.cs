@@ -541,7 +541,7 @@ namespace CYMENIA
 			string[] com_gain8_values_1_2_plus =
 			{
 				"POS_12_DB",
-				"POS_1P5_DB",
+				"POS_10P5_DB",
 				"POS_9_DB",
 				"POS_7P5_DB",
 				"POS_6_DB",
