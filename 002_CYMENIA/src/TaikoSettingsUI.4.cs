@@ -165,13 +165,13 @@ namespace CYMENIA
                     intMicbSrc1RBCh4Box.Checked = option.is_checked;
                     break;
                 case UICOMPONENT.TAIKO_INTMICBSRC1RBCH3BOX:
-                    intMicbSrc1Ch3Box.Checked = option.is_checked;
+                    intMicbSrc1RBCh3Box.Checked = option.is_checked;
                     break;
                 case UICOMPONENT.TAIKO_INTMICBSRC1RBCH2BOX:
-                    intMicbSrc1Ch2Box.Checked = option.is_checked;
+                    intMicbSrc1RBCh2Box.Checked = option.is_checked;
                     break;
                 case UICOMPONENT.TAIKO_INTMICBSRC1RBCH1BOX:
-                    intMicbSrc1Ch1Box.Checked = option.is_checked;
+                    intMicbSrc1RBCh1Box.Checked = option.is_checked;
                     break;
                 case UICOMPONENT.TAIKO_INTMICBSRC2CH4BOX:
                     intMicbSrc2Ch4Box.Checked = option.is_checked;
