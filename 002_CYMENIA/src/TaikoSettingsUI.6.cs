@@ -277,6 +277,7 @@ namespace CYMENIA
             switch (cmd)
             {
                 case UICOMPONENT.TAIKO_TX3_4ADCCH3OPAMP1CURRCOMBO:
+                    break;
                 case UICOMPONENT.TAIKO_TX3_4TXFECLKDIVTXFE3CLKDIVRATIO2BOX:
                     tx3_4TxfeClkdivTxfe3ClkdivRatio2Box.Checked = option.is_checked;
                     break;
