@@ -283,27 +283,27 @@ namespace CYMENIA
 
                 if (i == 1 || i == 4 || i == 7 || i == 10) {
                     if (HKInput[i] < 0) {
-                        // C# binds subtraction tighter than shift, so this is 1 << (3 - x), not (1
-                        // << 3) - x. A negative table entry becomes a single power of two: -3
-                        // gives 1 << 6 = 64, -4 gives 128 and -7 gives 1 << 10 = 1024.
+                        // The parentheses make this (1 << 3) - x, so a negative table entry
+                        // becomes 8 plus its magnitude within one nibble: -3 gives 11, -4 gives
+                        // 12 and -7 gives 15.
                         // Non-negative entries pass through unchanged.
-                        HKInput[i] = 1 << 3 - +HKInput[i];
+                        HKInput[i] = (1 << 3) - HKInput[i];
                     }
                 }
 
                 if (i == 2 || i == 5 || i == 8 || i == 11) {
                     if (HKInput[i] < 0) {
                         // Same conversion as the step above, applied to the third entry of each
-                        // triple. For example, -6 gives 1 << 9 = 512.
-                        HKInput[i] = 1 << 3 - +HKInput[i];
+                        // triple. For example, -6 gives 14.
+                        HKInput[i] = (1 << 3) - HKInput[i];
                     }
                 }
 
                 if (i == 1 || i == 4 || i == 7 || i == 10) {
                     // The middle entry of each triple moves up four bits before it is summed with
                     // the third entry. For the first band, entry 1 = 1 becomes 16, and 16 + 4
-                    // gives a first speaker value of 20. A converted negative entry grows further:
-                    // -3 becomes 64, then 1024 after this shift.
+                    // gives a first speaker value of 20. A converted negative entry stays in its
+                    // nibble: -3 becomes 11, then 176 after this shift.
                     HKInput[i] = HKInput[i] << 4;
                 }
 
