@@ -103,13 +103,13 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
                     break;
                 case 0x81:
-                    opt.cmd = UICOMPONENT.TAIKO_CDCANC1SHIFTFFLPFSHIFTCOMBO;
+                    opt.cmd = UICOMPONENT.TAIKO_CDCANC2SHIFTFFLPFSHIFTCOMBO;
                     index = (value & 0xF0) >> 4;
                     mapAncShiftToIndex(ref index);
                     opt.selected_index = index;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref opt);
 
-                    opt.cmd = UICOMPONENT.TAIKO_CDCANC1SHIFTFBLPFSHIFTCOMBO;
+                    opt.cmd = UICOMPONENT.TAIKO_CDCANC2SHIFTFBLPFSHIFTCOMBO;
                     index = (value & 0x0F);
                     mapAncShiftToIndex(ref index);
                     opt.selected_index = index;
