@@ -317,9 +317,9 @@ namespace CYMENIA
                 case 0xC0://CDC_I2S_TX_CFG
                     option.cmd = UICOMPONENT.TAIKO_CDCTXI2SSCKMODESELCOMBO;
                     int selectedValue;
-                    // Unlike the other I2S cases this one compares the whole byte without masking
-                    // to five bits, so a value with upper bits set, e.g. 0x28, is shown as index 2
-                    // rather than 1.
+                    // Like the other I2S cases only the low five bits are compared, so a value
+                    // with upper bits set, e.g. 0x28, is shown as index 1.
+                    value &= 0x1F; //ignore other bitfields
                     if (value == 0x08)
                     {
                         // Index rule for the three-entry mode lists: exactly 0x08 gives 1, any
@@ -398,8 +398,7 @@ namespace CYMENIA
                     option.cmd = UICOMPONENT.TAIKO_CDCRXI2SSCKMODESELCOMBO;
                     
                     // Bits above the low five are cleared before the compare, so this RX register
-                    // follows the same 0x08 rule as 0xC1 even though the TX register at 0xC0 does
-                    // not mask.
+                    // follows the same 0x08 rule as 0xC0 and 0xC1.
                     value &= 0x1F; //ignore other bitfields
                     if (value == 0x08)
                     {
