@@ -814,7 +814,7 @@ namespace CYMENIA
                 offset = 0x82;
                 mask = 0x08;
             }
-            else if (uicomp == UICOMPONENT.TAPAN_CDCANC1IIRB1CTLFFGAINADAPTIVEBOX)
+            else if (uicomp == UICOMPONENT.TAPAN_CDCANC2IIRB1CTLFFGAINADAPTIVEBOX)
             {
                 offset = 0x82;
                 mask = 0x04;
