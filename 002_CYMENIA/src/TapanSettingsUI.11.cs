@@ -487,7 +487,7 @@ namespace CYMENIA
 		}
 		/// <summary>
 		/// Same checkbox pattern. The command is chosen by the branch, not derived from the
-		/// control's name, so a box and its command can differ in name.
+		/// control's name.
 		/// </summary>
 		private void regPage7Part2Box_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
@@ -504,7 +504,7 @@ namespace CYMENIA
             } else if (cb == tx4EnTxfeIbBoostBox) {
 				cmd_opt.cmd = UICOMPONENT.TAPAN_TX4ENTXFEIBBOOSTBOX;
             } else if (cb == tx5EnTxfeIbBoostBox) {
-				cmd_opt.cmd = UICOMPONENT.TAPAN_TX5ENSCSIZECTLBOX;
+				cmd_opt.cmd = UICOMPONENT.TAPAN_TX5ENTXFEIBBOOSTBOX;
 			}else {
 				return;
 			}

@@ -296,7 +296,7 @@ namespace CYMENIA
 				case UICOMPONENT.TAPAN_TX4_5TESTENTXFE5BYPASSENBOX: 
 					tx4_5TestEnTxfe5BypassEnBox.Checked=option.is_checked;
 					break;
-				case UICOMPONENT.TAPAN_TX5ENSCSIZECTLBOX: 
+				case UICOMPONENT.TAPAN_TX5ENTXFEIBBOOSTBOX: 
 					tx5EnTxfeIbBoostBox.Checked=option.is_checked;
 					break;
 				case UICOMPONENT.TAPAN_TX4_5TESTCTLTXFE4INITENBOX: 
