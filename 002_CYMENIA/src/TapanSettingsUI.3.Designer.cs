@@ -100,7 +100,7 @@ namespace CYMENIA
                     AddRegisterWrite(695, (byte)digGain, 0xFF);
                     AddRegisterWrite(693, coarseGain, 0x02);
 
-                    AddRegisterWrite(783, 0x01, 0x01);
+                    AddRegisterWrite(783, 0x00, 0x01);
                     AddRegisterWrite(769, 0x01, 0x01);
 
                     AddRegisterWrite(769, 0x00, 0x01);
