@@ -389,15 +389,27 @@ namespace CYMENIA
             }
         }
         /// <summary>
-        /// This only maps 314-316 up by 3, so on Tabla V1 a target address of 314 is shown as 317,
-        /// undoing the target conversion; on other Tabla versions a display address of 317 comes
-        /// back as 317.
+        /// Undoes the target conversion: on Tabla V1 target addresses 314-316 are shown as 317-319;
+        /// on other Tabla versions 317-319 are shown as 314-316.
         /// </summary>
         void ConvertTablaToDisplayAddress(ref short regAddr)
         {
-            if (m_qcetmain.IsTabla() && (regAddr >= 314 && regAddr <= 316))
+            if (m_qcetmain.IsTabla())
             {
-                regAddr += 3;
+                if (m_qcetmain.IsTablaV1())
+                {
+                    if (regAddr >= 314 && regAddr <= 316)
+                    {
+                        regAddr += 3;
+                    }
+                }
+                else
+                {
+                    if (regAddr >= 317 && regAddr <= 319)
+                    {
+                        regAddr -= 3;
+                    }
+                }
             }
         }
         public bool ReadRegisterValueOnly(short regAddr, ref short regValue)
