@@ -871,12 +871,15 @@ namespace CYMENIA {
                 case 0x3E: {
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHD_AUXPGAL;
                         option.is_checked = ((value & (0x20)) == 0 ? false : true);
+                        m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
             
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHD_IDACL;
                         option.is_checked = ((value & (0x40)) == 0 ? false : true);
+                        m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
             
                         option.cmd = UICOMPONENT.TIMP_PACONFIG_HPHD_CDACL;
                         option.is_checked = ((value & (0x80)) == 0 ? false : true);
+                        m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
             
                         // STEREO and MONO_DIFF are driven by the same bit 0x10 with opposite
                         // sense, so exactly one of the pair is checked.
@@ -1136,7 +1139,7 @@ namespace CYMENIA {
                     }
                 case 0x81:
                 case 0xA1: {
-                        if (addr == 0x81) option.cmd = UICOMPONENT.TIMP_RX2CLKCNTR_OSR;
+                        if (addr == 0x81) option.cmd = UICOMPONENT.TIMP_RX1CLKCNTR_OSR;
                         else option.cmd = UICOMPONENT.TIMP_RX2CLKCNTR_OSR;
                         // Bits 2-3, with raw 3 shown as 2.
                         option.selected_index = ((value >> 2) & 0x3);
