@@ -80,6 +80,9 @@ namespace CYMENIA
 				// FailTask or CancelAck.
 				if (m_bRunning) throw (new RunningException());
 
+				m_bComplete = false;
+				m_bCancelAck = false;
+				m_bFailed = false;
 				m_bRunning = true;
 			}
 			
