@@ -108,13 +108,13 @@ namespace CYMENIA
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
                     break;
                 case 0x81:
-                    EBOption.cmd = UICOMPONENT.TABLA_CDCANC1SHIFTFFLPFSHIFTCOMBO;
+                    EBOption.cmd = UICOMPONENT.TABLA_CDCANC2SHIFTFFLPFSHIFTCOMBO;
                     indx = (value >> 4) & 0x0f;
                     indx = (indx > 10 ? 10 : indx);
                     EBOption.selected_index = indx;
                     m_CymeniaMain.UIEB_Callback_Ioctl(ref EBOption);
 
-                    EBOption.cmd = UICOMPONENT.TABLA_CDCANC1SHIFTFBLPFSHIFTCOMBO;
+                    EBOption.cmd = UICOMPONENT.TABLA_CDCANC2SHIFTFBLPFSHIFTCOMBO;
                     indx = value & 0x0f;
                     indx = (indx > 10 ? 10 : indx);
                     EBOption.selected_index = indx;
