@@ -58,7 +58,7 @@ namespace CYMENIA
                 {
                     tmpval = xnode.Attributes["region_id"].Value;
                     Int16 iRegiID = Int16.Parse(tmpval);
-                    // Sized by all child nodes. Only REGISTER children advance iIndex.
+                    // Sized by all child nodes, then trimmed to the REGISTER children counted by iIndex.
                     m_RegAddrs[iRegiID] = new Int16[xnode.ChildNodes.Count];
                     m_RegValues[iRegiID] = new Byte[xnode.ChildNodes.Count];
                     m_DefValues[iRegiID] = new Byte[xnode.ChildNodes.Count];
@@ -105,6 +105,11 @@ namespace CYMENIA
                             iIndex++;
                         }
                     }
+                    Array.Resize(ref m_RegAddrs[iRegiID], iIndex);
+                    Array.Resize(ref m_RegValues[iRegiID], iIndex);
+                    Array.Resize(ref m_DefValues[iRegiID], iIndex);
+                    Array.Resize(ref m_RegSetFlag[iRegiID], iIndex);
+                    Array.Resize(ref m_RegProperties[iRegiID], iIndex);
                 }
             }
         }
