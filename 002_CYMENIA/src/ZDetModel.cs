@@ -486,7 +486,7 @@ namespace CYMENIA
             command = "r " + string.Format("0x{0:X2}", ZenmefenSlaveZeroRegs.QFUSE_DATA_OUT1) + " id0";
             m_TargetCom.ExecuteCommand(command, true);
 
-            temp = (uint)((m_TargetCom.RegValue & 0x03) << 4);
+            temp = (uint)((m_TargetCom.RegValue & 0x07) << 4);
             command = "r " + string.Format("0x{0:X2}", ZenmefenSlaveZeroRegs.QFUSE_DATA_OUT2) + " id0";
             m_TargetCom.ExecuteCommand(command, true);
 
@@ -504,7 +504,7 @@ namespace CYMENIA
             command = "r " + string.Format("0x{0:X2}", ZenmefenSlaveZeroRegs.QFUSE_DATA_OUT2) + " id0";
             m_TargetCom.ExecuteCommand(command, true);
 
-            temp = (uint)((m_TargetCom.RegValue & 0x03) << 2);
+            temp = (uint)((m_TargetCom.RegValue & 0x0F) << 2);
             command = "r " + string.Format("0x{0:X2}", ZenmefenSlaveZeroRegs.QFUSE_DATA_OUT3) + " id0";
             m_TargetCom.ExecuteCommand(command, true);
 
