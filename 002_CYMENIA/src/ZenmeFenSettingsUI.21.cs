@@ -1157,7 +1157,7 @@ namespace CYMENIA
                     else if (modeArray[2].Contains("EAR"))
                     {
                         //if EAR mode (need 128 ext clk)
-                        if (rxHphCnpEnHphPaEnCombo.SelectedIndex != 0)
+                        if (rxHphCnpEnHphPaEnCombo.SelectedIndex == 0)
                         {
                             AddRegisterWrite(0x181, 0x00, 0x08);
                             AddRegisterWrite(0x183, 0x00, 0x08);
