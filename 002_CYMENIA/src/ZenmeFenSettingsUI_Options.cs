@@ -127,7 +127,7 @@ namespace CYMENIA
                         int dmclk = TxDmicDivSet(modeArray);
                         TxDecInputSet(modeArray);
                         AddRegisterWrite(0x223, 0x01, 0x01); // TX Digital gain = 0dB
-                        AddRegisterWrite(0x04a, (byte)(dmclk << 5), 0xe0);
+                        AddRegisterWrite(0x04b, (byte)(dmclk << 5), 0xe0);
                         AddRegisterWrite(0x225, (byte)dmclk, 0x07);
                         AddRegisterWrite(0x04a, 0x01, 0x01);
                     }
