@@ -904,6 +904,9 @@ namespace CYMENIA
                 value = (byte)b0;
                 bitmask = 255;
                 this.AddSlaveThreeOp(reg_addr, value, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)b1, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)b2, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)a1, bitmask);
             }
             else
             {
@@ -911,6 +914,9 @@ namespace CYMENIA
                 value = (byte)b0;
                 bitmask = 255;
                 this.AddSlaveThreeOp(reg_addr, value, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)b1, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)b2, bitmask);
+                this.AddSlaveThreeOp(reg_addr, (byte)a1, bitmask);
             }
         }
     }

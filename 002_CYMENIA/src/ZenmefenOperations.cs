@@ -1618,10 +1618,13 @@ namespace CYMENIA
             AddSlaveThreeOp(reg_addr, reg_value, mask);
             if (uicomp == UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX) { reg_addr = 0x4B; }
             else { reg_addr = 0x5B; }
-            // Of the four parsed bytes, only the first is queued to the data register.
+            // The four parsed bytes are queued in order to the data register.
             reg_value = (byte)val_1;
             mask = 0xff;
             AddSlaveThreeOp(reg_addr, reg_value, mask);
+            AddSlaveThreeOp(reg_addr, (byte)val_2, mask);
+            AddSlaveThreeOp(reg_addr, (byte)val_3, mask);
+            AddSlaveThreeOp(reg_addr, (byte)val_4, mask);
         }
 
         /// <summary>
