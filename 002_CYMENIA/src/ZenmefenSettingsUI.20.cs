@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace CYMENIA
@@ -339,13 +340,20 @@ namespace CYMENIA
         }
 
         /// <summary>
-        /// Updates the settings UI through the stored mapping rather than writing a raw register.
+        /// Updates the settings UI through the stored mapping rather than writing a raw register;
+        /// in save-to-local mode the write is added to the saved operations list instead.
         /// regionAndAddr packs a region in bits 8 to 11 and an address in the low byte; for
         /// example, 0x109 gives region 1 and address 0x09.
         /// </summary>
         private void ExecuteSettingsUIUpdateLogic(
             short regionAndAddr, byte value, byte mask)
         {
+            if (m_bSaveToLocal == true)
+            {
+                AddRegisterWrite(regionAndAddr, value, mask);
+                return;
+            }
+
             int region = (regionAndAddr & 0xF00) >> 8;
             byte addr = (byte)(regionAndAddr & 0xFF);
 
@@ -587,9 +595,9 @@ namespace CYMENIA
                 {
                     double tmpCurrMicBias;
                     // The "p" stands for a decimal point, so "MBV1p8" becomes "1.8".
-                    // Double.TryParse uses the current culture, so in a culture whose decimal
-                    // separator is a comma the parse fails.
-                    if (Double.TryParse(modeArray[20].Replace("MBV", "").Replace("p", "."), out tmpCurrMicBias))
+                    // Double.TryParse uses the invariant culture, so the system's decimal
+                    // separator does not affect the result.
+                    if (Double.TryParse(modeArray[20].Replace("MBV", "").Replace("p", "."), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out tmpCurrMicBias))
                     {
                         currMicBias = tmpCurrMicBias;
                     }
