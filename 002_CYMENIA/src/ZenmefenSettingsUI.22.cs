@@ -1266,7 +1266,7 @@ namespace CYMENIA
             }
             else if (sbInput.Contains("PR8"))
             {
-                RmixInput = 10;
+                RmixInput = 12;
                 AddRegisterWrite(943, (byte)(SBBitSet(bitWidth) << 6), 0xC0);
             }
             else if (sbInput.Contains("IIR1"))
