@@ -1381,10 +1381,12 @@ namespace CYMENIA
                 //RMIX ZERO
                 if (modeArray[1].Contains("RMIX"))//RX_MIX3_INP_SEL
                 {
-                    // Unlike the decimator blocks, this passes modeArray unchanged. Slot 24 has
-                    // been restored by this point, so TxSBInputSet sees the original decimator
-                    // list.
+                    // As in the decimator blocks, slot 24 is swapped to "ZERO" for the mixer call
+                    // and then restored to the original decimator list.
+                    string tempInput = modeArray[24];
+                    modeArray[24] = "ZERO";
                     TxSBInputSet(modeArray);
+                    modeArray[24] = tempInput;
                 }
 
                
