@@ -217,10 +217,10 @@ namespace CYMENIA
             // 
             this.digitalRxHpfFc1Combo.FormattingEnabled = true;
             this.digitalRxHpfFc1Combo.Items.AddRange(new object[] {
-            "CDC_RX1_B4_CTL CUT_OFF_FREQ",
             "CF_MIN_3DB_4HZ",
             "CF_MIN_3DB_75HZ",
-            "CF_MIN_3DB_150HZ"});
+            "CF_MIN_3DB_150HZ",
+            "CF_MIN_3DB_0P48HZ"});
             this.digitalRxHpfFc1Combo.Location = new System.Drawing.Point(439, 32);
             this.digitalRxHpfFc1Combo.Name = "digitalRxHpfFc1Combo";
             this.digitalRxHpfFc1Combo.Size = new System.Drawing.Size(99, 21);
