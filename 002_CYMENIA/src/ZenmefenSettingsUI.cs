@@ -1614,6 +1614,8 @@ namespace CYMENIA
             string sImg;
 
             bool bRes = TargetImageHandler.ZenmefenBase.RegImage.SerializeToString(out sImg, new UnserializePredicate(((ZenmefenBaseRegImage)TargetImageHandler.ZenmefenBase.RegImage).PreSerializeHook));
+            if (false == bRes || null == sImg)
+                return false;
             {
 #if DEBUG
 
