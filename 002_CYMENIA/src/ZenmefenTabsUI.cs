@@ -684,7 +684,10 @@ namespace CYMENIA
         public override void OpenModeWizard(Object sender, EventArgs e)
         {
             // The wizard context takes the controller ID and whether the settings UI is in
-            // internal mode.
+            // internal mode. Leaving the Registers tab rebuilds the settings UI.
+            if (m_ZenmefenSettingsWindow == null) {
+                allTabs.SelectedTab = modeTab;
+            }
             CreateModeContext modeCtxt = new CreateModeContext((int)m_TargetCom.ControllerID, m_ZenmefenSettingsWindow.IsInternal);
             using (CreateModeWizard modeWizard = new CreateModeWizard(modeCtxt)) {
                 modeWizard.ShowDialog();
