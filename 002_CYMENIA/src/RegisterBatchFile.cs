@@ -390,7 +390,7 @@ namespace CYMENIA
 
                                 // ID and value are required. If either attribute is missing, the
                                 // ToString call throws, and the inner catch ends parsing of the
-                                // whole file, keeping the entries read so far.
+                                // whole file, keeping the entries read so far and reporting the error.
                                 addressStr = textReader.GetAttribute("ID").ToString();
                                 valueStr = textReader.GetAttribute("value").ToString();
 
@@ -469,8 +469,9 @@ namespace CYMENIA
 
                     textReader.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    errorMsg = errorMsg + ex.Message + "\r\n";
                     textReader.Close();
                 }
             }

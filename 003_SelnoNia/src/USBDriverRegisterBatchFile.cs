@@ -215,13 +215,15 @@ namespace SelnoNia
                             }
                         }
                     }
-                    // Messages reach the caller only when the file is read to the end; after an
-                    // exception they are lost, while steps already added stay in the list.
+                    // Messages reach the caller here when the file is read to the end; after an
+                    // exception the catch below passes them on, while steps already added stay in the list.
                     errorMsg = errMsg.ToString();
                     fp.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    errMsg.Append(ex.Message + "\r\n");
+                    errorMsg = errMsg.ToString();
                     fp.Close();
                 }
             }
@@ -256,15 +258,16 @@ namespace SelnoNia
                     sr.Close();
                     fs.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    errorMsg = errorMsg + ex.Message + "\r\n";
                     sr.Close();
                     fs.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                errorMsg = errorMsg + ex.Message + "\r\n";
             }
         }
 
