@@ -211,6 +211,51 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void ZenmefenSpeakerPairTakesRxPort7And8AsPortCodes()
+        {
+            OnUiThread(() =>
+            {
+                Driver d = new Driver(24);
+                d.Next("ModeSelectPage");
+                d.Pick("modeComboBox", "Speaker Protection");
+                d.Next("DigGlobalParamPage");
+                d.Next("AnaRxParamPage");
+                d.Pick("output1SelComboBox", "SPKDRV1 & SPKDRV2");
+                d.Next("DigRxParamPage");
+                d.Pick("input1_1ComboBox", "Rx Port 7 & 8");
+                d.Next("OtherConnPage");
+
+                // Slots 22 and 23 hold the first Rx input for these chips, in PR port names.
+                Assert.Equal("PR7 & PR8", d.Context.modeArray[22]);
+                Assert.Equal("PR7 & PR8", d.Context.modeArray[23]);
+                d.Wizard.Close();
+            });
+        }
+
+        [Fact]
+        public void ZenmefenTxWithoutSecondInputOffersItsDecimatorToTheIirs()
+        {
+            OnUiThread(() =>
+            {
+                Driver d = new Driver(24);
+                d.Next("ModeSelectPage");
+                d.Pick("modeComboBox", "Codec Tx");
+                d.Next("DigGlobalParamPage");
+                d.Next("TxParamPage");
+                d.Pick("inputSelComboBox", "Input 1");
+                d.Pick("input2SelComboBox", "N/A");
+                d.PickFirst("decimatorComboBox");
+                d.PickFirst("outputPortComboBox");
+                d.Next("OtherConnPage");
+
+                Assert.False(d.Context.txInput2Valid);
+                ComboBox iir1 = (ComboBox)d.Wizard.Controls.Find("iir1InputComboBox", true).Single();
+                Assert.Equal(new object[] { d.Context.txDecimator, "N/A" }, iir1.Items.Cast<object>().ToArray());
+                d.Wizard.Close();
+            });
+        }
+
+        [Fact]
         public void BackFromSummaryOnMicBiasPathReturnsToMicBiasPage()
         {
             OnUiThread(() =>
