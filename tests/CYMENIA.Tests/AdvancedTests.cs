@@ -301,6 +301,17 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void SvaApiMode_LoadsSoundModelAndTakesBootFinishedWithoutView()
+        {
+            CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
+            AdvancedSettingsController controller = new AdvancedSettingsController(null, main.TargetCom, null, main, main.AddLogMessage, false);
+
+            Assert.True(controller.StartLoadSoundModel(new byte[] { 1, 2, 3, 4 }));
+            // As the native library reports a finished boot (CPE_SVC_ONLINE, 4) after an API load.
+            SVAModel.CpeNotificationCallBack(4, 0);
+        }
+
+        [Fact]
         public void SvaLoadImage_RejectsEmptyImage()
         {
             CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
