@@ -79,6 +79,18 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void HeadphoneLeftTeardownClearsItsPathClock()
+        {
+            string row = EarRow("FS048", "teardown").Replace("\tEAR\t", "\tHPL\t");
+
+            // Bit 0 of 0x30F enables the RX1 path clock; teardown clears it, as for EAR.
+            List<string> ops = RunLocal(row);
+
+            Assert.Contains("w 0x0F 0x00 0x01 id3", ops);
+            Assert.DoesNotContain("w 0x0F 0x01 0x01 id3", ops);
+        }
+
+        [Fact]
         public void IirInputTakesTheRxPortCodeOfTheIirCombo()
         {
             string row = Row(0, "CRX", 2, "EAR", 7, "AB", 8, "", 10, "AL", 11, "HP4", 12, "COF", 13, "FS048",
@@ -166,6 +178,23 @@ namespace CYMENIA.Tests
             Send(UICOMPONENT.TAPAN_APPLYBTN);
 
             Assert.Equal(0x00, Read(main, "0x01 id1"));
+        }
+
+        [Fact]
+        public void Anc2AdaptiveAndTx5BoostBoxesWriteTheirOwnBitsOnApply()
+        {
+            CYMENIAMain main = Offline();
+            main.TargetCom.ExecuteCommand("w 0x82 0x00 id2", false);
+            main.TargetCom.ExecuteCommand("w 0x68 0x00 id1", false);
+            TapanSettingsUI settings = Settings(main);
+
+            // ANC2 FF gain adaptive is bit 2 of 0x282; TX5 TXFE IB boost is bit 1 of 0x168.
+            Find<CheckBox>(settings, "cdcAnc2IirB1CtlFfgainAdaptiveBox").Checked = true;
+            Find<CheckBox>(settings, "tx5EnTxfeIbBoostBox").Checked = true;
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            Assert.Equal(0x04, Read(main, "0x82 id2"));
+            Assert.Equal(0x02, Read(main, "0x68 id1"));
         }
 
         [Fact]
