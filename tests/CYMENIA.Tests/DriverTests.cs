@@ -78,6 +78,23 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void XmlScriptStoppedByAStepWithoutRegionKeepsItsMessages()
+        {
+            SelnoNia.SelnoNia driver = FindDriver(new SelnoNia.SelnoNia(), "24");
+            string path = WriteScript("s.xml",
+                "<SCRIPT>\n" +
+                "  <REGISTER ID=\"0x20\" value=\"0x3C\" region=\"1\"/>\n" +
+                "  <REGISTER ID=\"0x22\" value=\"high\" region=\"1\"/>\n" +
+                "  <REGISTER ID=\"0x21\" value=\"0x5A\"/>\n" +
+                "</SCRIPT>\n");
+            string log = "";
+
+            Assert.True(driver.ExecuteScriptFile(path, ref log));
+            Assert.Contains("Invalid register address/value", log);
+            Assert.Contains("w 0x20 0x3C id1 passed", log);
+        }
+
+        [Fact]
         public void CsvScriptMergesMaskedWriteWithRegister()
         {
             SelnoNia.SelnoNia driver = FindDriver(new SelnoNia.SelnoNia(), "24");
