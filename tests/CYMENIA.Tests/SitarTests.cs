@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -133,6 +134,51 @@ namespace CYMENIA.Tests
             Assert.Equal(count, settings.LocalOpsList.Count);
         }
 
+        [Fact]
+        public void MicBiasVoltageIsReadTheSameInACommaCulture()
+        {
+            SitarSettingsUI settings = NewSettings();
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                // Mode files write voltages with a dot, whatever the user's locale.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                settings.BatchProcess(new List<string> { MicBias1("2.35") });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
+
+            // 1.80 V of 2.2 V is step 36, field (36 - 4) << 2
+            Assert.Contains("w 0x29 0x80 0xFC id1", settings.LocalOpsList);
+        }
+
+        [Fact]
+        public void SingleOutputModesEnableOnlyTheirOwnPa()
+        {
+            // The panel's output lists have no selection in a batch run.
+            List<string> hpl = RunLocal(Mode(0, "Codec Rx", 1, "Headphone Left"));
+            List<string> lop = RunLocal(Mode(0, "Codec Rx", 1, "Line Output P"));
+
+            // HPHL PA is bit 5 of 0x1AB, LOP PA bit 0 of 0x1CA.
+            Assert.Contains("w 0xAB 0x20 0x30 id1", hpl);
+            Assert.Contains("w 0xCA 0x01 0x1F id1", lop);
+        }
+
+        [Fact]
+        public void LineOutMinusWithCompanderOnSetsUpItsOwnPath()
+        {
+            List<string> ops = RunLocal(Mode(0, "Codec Rx", 1, "Line Output M", 17, "On"));
+
+            // The reverse of the compander-off writes for LOM: 0x378 bit 0, 0x30E bit 2, and
+            // 0x1D1 bit 4 cleared; the LOP register 0x1CD is left alone.
+            Assert.Contains("w 0x78 0x01 0x01 id3", ops);
+            Assert.Contains("w 0x0E 0x04 0x04 id3", ops);
+            Assert.Contains("w 0xD1 0xEF 0x10 id1", ops);
+            Assert.DoesNotContain("w 0xCD 0xEF 0x10 id1", ops);
+        }
+
         // The settings panel as SitarTabsUI builds it: its changes go through the program's
         // UI operations to SitarOperations, which queues them until Apply.
         private static SitarSettingsUI NewPanel(out CYMENIAMain main)
@@ -197,6 +243,51 @@ namespace CYMENIA.Tests
             Send(UICOMPONENT.SITAR_APPLYBTN, false);
 
             Assert.Equal(0x01, Read(main, "0x0C id3"));
+        }
+
+        [Fact]
+        public void UntickedDac5ClearsItsOwnBitsOnly()
+        {
+            CYMENIAMain main;
+            NewPanel(out main);
+            main.TargetCom.ExecuteCommand("w 0xCF 0xC0 id1", false);
+            main.TargetCom.ExecuteCommand("w 0xD3 0xC0 id1", false);
+
+            // DAC 5 is bits 7 and 6 of 0x1D3; DAC 4 the same bits of 0x1CF.
+            Send(UICOMPONENT.SITAR_ANALOGRXDACCONN5BOX, false);
+            Send(UICOMPONENT.SITAR_APPLYBTN, false);
+
+            Assert.Equal(0x00, Read(main, "0xD3 id1"));
+            Assert.Equal(0xC0, Read(main, "0xCF id1"));
+        }
+
+        [Fact]
+        public void HphCurrentSourceEnableBoxSetsItsBit()
+        {
+            CYMENIAMain main;
+            SitarSettingsUI settings = NewPanel(out main);
+            main.TargetCom.ExecuteCommand("w 0xED 0x0C id1", false);
+
+            // The enable is bit 4 of 0x1ED; bits 3:2 hold the current source value.
+            ((CheckBox)settings.Controls.Find("mbhcHphCurrSourceHphLpEnBox", true)[0]).Checked = true;
+            Send(UICOMPONENT.SITAR_APPLYBTN, false);
+
+            Assert.Equal(0x1C, Read(main, "0xED id1"));
+        }
+
+        [Fact]
+        public void EnterInAnEmptyCoefficientListSendsNothing()
+        {
+            CYMENIAMain main;
+            SitarSettingsUI settings = NewPanel(out main);
+            TextBox list = (TextBox)settings.Controls.Find("iir1CoeffsListTextBox", true)[0];
+            list.Text = "";
+
+            Exception ex = Record.Exception(() => typeof(TextBox)
+                .GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list, new object[] { new KeyEventArgs(Keys.Enter) }));
+
+            Assert.Null(ex);
         }
 
         [Fact]
