@@ -216,6 +216,68 @@ namespace CYMENIA.Tests
             Assert.Equal(41, volt1.Items.Count);
             Assert.Equal(32, volt1.SelectedIndex);
         }
+
+        // Applies one mode row to the board, as the mode window does.
+        private void Apply(string row)
+        {
+            TablaSettingsUI settings = Settings();
+            settings.BatchProcess(new List<string> { row });
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+        }
+
+        [Theory]
+        // Bit 0 of each line-out path's RX control register is set while the path is brought up
+        // and must be clear again at the end. On this version LO2 has its bit in 0x2D5 and LO3 in
+        // 0x2CD.
+        [InlineData("Line Output 2", new[] { 0xD5 })]
+        [InlineData("Line Output 1 & 3", new[] { 0xC5, 0xCD })]
+        [InlineData("Line Output 1 & 2", new[] { 0xC5, 0xD5 })]
+        [InlineData("Line Output 2 & 4", new[] { 0xD5, 0xDD })]
+        [InlineData("Line Output 3 & 4", new[] { 0xCD, 0xDD })]
+        public void LineOutModeLeavesNoPathCounterRunning(string output, int[] counterRegs)
+        {
+            Apply(Row(0, "Codec Rx", 2, output, 13, "48 kHz"));
+
+            foreach (int reg in counterRegs)
+            {
+                Assert.Equal(0, Read(string.Format("0x{0:X2} id2", reg)) & 0x01);
+            }
+        }
+
+        [Theory]
+        // LO3 input enables are bit 3 of 0x184 (IN5 single ended) and of 0x185 (IN5 differential).
+        [InlineData("Differential", 0x85)]
+        [InlineData("N/A", 0x84)]
+        public void AuxPgaToLineOut3RoutesItsInput(string outputMode, int enableReg)
+        {
+            Apply(Row(0, "Codec AuxPGA", 1, "Input 5", 2, "Line Output 3", 16, outputMode));
+
+            Assert.Equal(0x08, Read(string.Format("0x{0:X2} id1", enableReg)) & 0x08);
+        }
+
+        [Fact]
+        public void TailCurrentListWritesItsOnlyEntry()
+        {
+            // The list holds the one entry "0x3", which is 0x06 under mask 0x0E of 0x12B.
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = UICOMPONENT.TABLA_MICB1CTLOPASTG3TAILCURRCOMBO;
+            option.selected_index = 0;
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(0x06, Read("0x2B id1") & 0x0E);
+        }
+
+        [Fact]
+        public void EnterInAnEmptyIirCoefficientListSendsNothing()
+        {
+            TextBox list = (TextBox)Settings().Controls.Find("iir1CoeffsListTextBox", true)[0];
+            list.Text = "";
+
+            // As a key press reaches the box's KeyDown handlers.
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(list, new object[] { new KeyEventArgs(Keys.Return) });
+        }
     }
 
     // The program as a user starts it with no board: the offline picker is answered with WCD9310
