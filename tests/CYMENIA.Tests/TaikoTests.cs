@@ -94,6 +94,42 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void CoefficientLineSendsAllFourBytesOnApply()
+        {
+            CYMENIAMain main = Offline();
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+
+            // What Enter in the IIR1 coefficient list sends: the line under the caret and its index.
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = UICOMPONENT.TAIKO_IIR1COEFFSLISTTEXTBOX;
+            option.selected_index = 7;
+            option.selected_str = "STG1 B2: 0x1A2B3C4D";
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+            Send(UICOMPONENT.TAIKO_APPLYBTN);
+
+            // Coefficient 7 is selected in 0x34A (7 << 2), then its four bytes go in order to 0x34B,
+            // which holds the last one.
+            Assert.Equal(0x1C, Read(main, "0x4A id3"));
+            Assert.Equal(0x4D, Read(main, "0x4B id3"));
+        }
+
+        [Fact]
+        public void OutputRateOutsideTheListIsWrittenAs48kHz()
+        {
+            CYMENIAMain main = Offline();
+            TaikoSettingsUI settings = new TaikoSettingsUI(main, main.TargetCom);
+            settings.DeviceAction = AbstractUIOperations.Instance;
+
+            // 8 kHz is refused as SRC1 output rate: the combo is put back to 48 kHz (index 3), and
+            // the register gets that rate too, in bits 5:3 of 0x2A1.
+            Find<ComboBox>(settings, "src1OutputFsRateCombo").SelectedIndex = 0;
+            Send(UICOMPONENT.TAIKO_APPLYBTN);
+
+            Assert.Equal(0x18, Read(main, "0xA1 id2") & 0x38);
+        }
+
+        [Fact]
         public void RevertDropsTheQueuedWrite()
         {
             CYMENIAMain main = Offline();
@@ -202,6 +238,16 @@ namespace CYMENIA.Tests
             Assert.Contains("w 0x0C 0x00 0x04 id3", ops);
             Assert.DoesNotContain("w 0x80 0x01 0x01 id0", ops);
             Assert.DoesNotContain("delay 10", ops);
+        }
+
+        [Fact]
+        public void HplTeardownClearsItsPathEnable()
+        {
+            List<string> ops = RunLocal(RxRow("HPL", "FS048", "teardown"));
+
+            // HPL's enable is bit 0 of 0x30F, as for EAR; teardown clears it like every other path.
+            Assert.Contains("w 0x0F 0x00 0x01 id3", ops);
+            Assert.DoesNotContain("w 0x0F 0x01 0x01 id3", ops);
         }
 
         [Fact]
