@@ -132,6 +132,26 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void Dmic1DividerAndRxPort8GoToTheirOwnFields()
+        {
+            // DMIC1 takes its clock divider in the 0xE0 field of 0x04B, as DMIC2 does.
+            Assert.Contains("w 0x4B 0x20 0xE0 id0", RunLocal(TxRow("DM1", "DEC01")));
+            // Rx port 8 as the first earpiece mixer input takes code 12, after port 7's 11; without
+            // SlimBus field 22 stands in for field 23.
+            Assert.Contains("w 0x80 0x0C 0x0F id3", RunLocal(Row(0, "CRX", 2, "EAR", 22, "PR8", 13, "FS48", 14, "B16", 15, "CK9p6", 16, "V1p8", 38, "startup")));
+        }
+
+        [Fact]
+        public void SavedPlaybackRowKeepsTheWritesMadeThroughTheSettings()
+        {
+            List<string> ops = RunLocal(RxRow("FS48", "startup"));
+
+            // RX1 path enable, and the headphone-left PA enable in bits 4-5 of 0x1AB.
+            Assert.Contains("w 0xA2 0x80 0x80 id1", ops);
+            Assert.Contains("w 0xAB 0x20 0x30 id1", ops);
+        }
+
+        [Fact]
         public void ShortRowIsRejected()
         {
             Assert.Throws<IndexOutOfRangeException>(() => RunLocal("CRX\tHPL"));
@@ -202,6 +222,25 @@ namespace CYMENIA.Tests
 
             Assert.Equal("Handset Mono.xml", tabs.FileName);
             Assert.Equal(0x03, Read(main, "0x34 id0"));
+        }
+
+        [Fact]
+        public void IirCoefficientLineSendsAllFourBytes()
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.settingsWindowMenu_Click(null, EventArgs.Empty);
+            ZenmefenSettingsUI settings = All(tabs).OfType<ZenmefenSettingsUI>().Single();
+
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = UICOMPONENT.ZENMEFEN_IIR1COEFFSLISTTEXTBOX;
+            option.selected_index = 0;
+            option.selected_str = "STG0 B0: 0x12345678";
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+            Named<Button>(settings, "applyBtn").PerformClick();
+
+            // The bytes go in order to the IIR1 coefficient register, so the last one stays.
+            Assert.Equal(0x78, Read(main, "0x4B id3"));
         }
 
         [Fact]
