@@ -4,7 +4,7 @@
 // e.g. 24). It keeps a register image per region (address = region << 8 | register, unwritten
 // registers read 0), answers and keeps the controller ID, and keeps the other board values
 // (vbat adjustment, temperature, port one, EEPROM, debug buffer, FW version 0; an LED reset succeeds).
-// Compiled into SelnoNia by 003_SelnoNia/SelnoNia.csproj.
+// Compiled into SelnoNia by SelnoNia/SelnoNia.csproj.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,5 +1,5 @@
 // Stand-in for the outside wizard and diagram-control library "WizardUI", which can't be had.
-// Written from its callers in 001_GraphicalModeWizard, with only the members they use:
+// Written from its callers in GraphicalModeWizard, with only the members they use:
 // a wizard sheet (pages, Back/Next/Finish/Cancel navigation by page Name), the page base classes
 // with their events, the diagram blocks the parameter pages draw, and the connector helpers.
 using System;

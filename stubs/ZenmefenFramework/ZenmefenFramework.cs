@@ -5,7 +5,7 @@
 // by the program's own rules (tab by UICOMPONENT range, slave table by region and address); the
 // target image keeps the user values it is given; the reader finds no mapping file of its own.
 // Compiled into CYMENIA by the <Compile Include="..\stubs\ZenmefenFramework\*.cs" /> line of
-// 002_CYMENIA/CYMENIA.csproj.
+// CYMENIA/CYMENIA.csproj.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
