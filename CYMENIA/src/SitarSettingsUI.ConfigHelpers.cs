@@ -248,9 +248,9 @@ namespace CYMENIA
         private void TxDecInputSet(string modeLine)      //Get available information from signal Line content which has DEC,SBT
         {
             StringBuilder firstDECStringBuilder = new StringBuilder();     
-            StringBuilder seconedDECStringBuilder = new StringBuilder();    
+            StringBuilder secondDECStringBuilder = new StringBuilder();    
             StringBuilder firstINStringBuilder = new StringBuilder();
-            StringBuilder seconedINStringBuilder = new StringBuilder();
+            StringBuilder secondINStringBuilder = new StringBuilder();
             string[] sourceArray = modeLine.Split(' ');
 
             //Get the content line that has DEC
@@ -267,8 +267,8 @@ namespace CYMENIA
                     // token follows it. Length - 2 > i keeps index i + 2 in range.
                     if ((sourceArray.Length - 2 > i) && (sourceArray[i + 1] == "&"))
                     {
-                        seconedDECStringBuilder = new StringBuilder(sourceArray[i + 2]);
-                        seconedDECStringBuilder.Append(" ");
+                        secondDECStringBuilder = new StringBuilder(sourceArray[i + 2]);
+                        secondDECStringBuilder.Append(" ");
                     }
 
                     break;
@@ -287,8 +287,8 @@ namespace CYMENIA
 
                     if ((sourceArray.Length - 2 > i) && (sourceArray[i + 1] == "&"))
                     {
-                        seconedINStringBuilder = new StringBuilder(sourceArray[i + 2]);
-                        seconedINStringBuilder.Append(" ");
+                        secondINStringBuilder = new StringBuilder(sourceArray[i + 2]);
+                        secondINStringBuilder.Append(" ");
                     }
                     break;
                 }
@@ -311,7 +311,7 @@ namespace CYMENIA
                 {
                     // If no "&" followed the matched tokens, these strings are empty and match no
                     // case in TxDecInputSet2, so nothing is written.
-                    TxDecInputSet2(seconedINStringBuilder.ToString(), seconedDECStringBuilder.ToString());
+                    TxDecInputSet2(secondINStringBuilder.ToString(), secondDECStringBuilder.ToString());
                     m_bStereoLR = false;
                 }
             }
