@@ -161,11 +161,11 @@ namespace GraphicalModeWizard
             string[] digGainComboBox_items = new string[249];
             // Makes 249 entries from 40 down to -84 in 0.5 dB steps. Index 80 is "0" and index 77
             // is "1.5".
-            double digialGainValue = 40;
+            double digitalGainValue = 40;
             for (int i=0;i<249; i++)
             {
-                digGainComboBox_items[i] = digialGainValue.ToString();
-                digialGainValue = digialGainValue - 0.5;
+                digGainComboBox_items[i] = digitalGainValue.ToString();
+                digitalGainValue = digitalGainValue - 0.5;
             }
 
             digGainComboBox.Items.Clear();
