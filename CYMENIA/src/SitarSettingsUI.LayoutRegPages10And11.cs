@@ -28,7 +28,7 @@ namespace CYMENIA
 			cdcTx1VolCtlCfgHalfDbBox.TabIndex = 464;
 			cdcTx1VolCtlCfgHalfDbBox.Text = "CDC_TX1_VOL_CTL_CFG HalfDb";
 			cdcTx1VolCtlCfgHalfDbBox.UseVisualStyleBackColor = true;
-			cdcTx1VolCtlCfgHalfDbBox.CheckedChanged += regPag9Part4Box_CheckedChanged;
+			cdcTx1VolCtlCfgHalfDbBox.CheckedChanged += regPage9Part4Box_CheckedChanged;
 
 			cdcTx1VolCtlCfgModeBox.AutoSize = true;
 			cdcTx1VolCtlCfgModeBox.Location = new System.Drawing.Point(229, 28);
@@ -37,7 +37,7 @@ namespace CYMENIA
 			cdcTx1VolCtlCfgModeBox.TabIndex = 463;
 			cdcTx1VolCtlCfgModeBox.Text = "CDC_TX1_VOL_CTL_CFG Mode";
 			cdcTx1VolCtlCfgModeBox.UseVisualStyleBackColor = true;
-			cdcTx1VolCtlCfgModeBox.CheckedChanged += regPag9Part4Box_CheckedChanged;
+			cdcTx1VolCtlCfgModeBox.CheckedChanged += regPage9Part4Box_CheckedChanged;
 
 			cdcTx1VolCtlCfgGainUpdStatusBox.AutoSize = true;
 			cdcTx1VolCtlCfgGainUpdStatusBox.Enabled = false;
@@ -47,7 +47,7 @@ namespace CYMENIA
 			cdcTx1VolCtlCfgGainUpdStatusBox.TabIndex = 462;
 			cdcTx1VolCtlCfgGainUpdStatusBox.Text = "CDC_TX1_VOL_CTL_CFG GUStatus";
 			cdcTx1VolCtlCfgGainUpdStatusBox.UseVisualStyleBackColor = true;
-			cdcTx1VolCtlCfgGainUpdStatusBox.CheckedChanged += regPag9Part4Box_CheckedChanged;
+			cdcTx1VolCtlCfgGainUpdStatusBox.CheckedChanged += regPage9Part4Box_CheckedChanged;
 
 			reg10Page.AutoScroll = true;
 			reg10Page.Controls.Add(cdcClkRdacClkEnCtlRdac1ClkEnBox);

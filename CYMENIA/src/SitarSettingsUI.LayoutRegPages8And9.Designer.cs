@@ -641,7 +641,7 @@ namespace CYMENIA
             cdcTx2VolCtlCfgGainUpdStatusBox.TabIndex = 617;
             cdcTx2VolCtlCfgGainUpdStatusBox.Text = "CDC_TX2_VOL_CTL_CFG GUStatus";
             cdcTx2VolCtlCfgGainUpdStatusBox.UseVisualStyleBackColor = true;
-            cdcTx2VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(regPag9Part4Box_CheckedChanged);
+            cdcTx2VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(regPage9Part4Box_CheckedChanged);
             
             rcOscFreqFreqCtlSelBox.AutoSize = true;
             rcOscFreqFreqCtlSelBox.Location = new System.Drawing.Point(5,261);

@@ -88,7 +88,7 @@ namespace CYMENIA  {
         /// fields. It works like the other check box handlers: ignore the event during refresh,
         /// match the sender, then send one command.
         /// </summary>
-        private void regPag9Part4Box_CheckedChanged(object sender, EventArgs e)
+        private void regPage9Part4Box_CheckedChanged(object sender, EventArgs e)
         {
             if (m_bIgnoreEvent)
             {

@@ -530,7 +530,7 @@ namespace CYMENIA {
             this.cdcTx2VolCtlCfgGainUpdStatusBox.TabIndex = 617;
             this.cdcTx2VolCtlCfgGainUpdStatusBox.Text = "CDC_TX2_VOL_CTL_CFG GUStatus";
             this.cdcTx2VolCtlCfgGainUpdStatusBox.UseVisualStyleBackColor = true;
-            this.cdcTx2VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(this.regPag9Part4Box_CheckedChanged);
+            this.cdcTx2VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(this.regPage9Part4Box_CheckedChanged);
             // 
             // rcOscFreqFreqCtlSelBox
             // 
@@ -780,7 +780,7 @@ namespace CYMENIA {
             this.cdcTx1VolCtlCfgHalfDbBox.TabIndex = 464;
             this.cdcTx1VolCtlCfgHalfDbBox.Text = "CDC_TX1_VOL_CTL_CFG HalfdB";
             this.cdcTx1VolCtlCfgHalfDbBox.UseVisualStyleBackColor = true;
-            this.cdcTx1VolCtlCfgHalfDbBox.CheckedChanged += new System.EventHandler(this.regPag9Part4Box_CheckedChanged);
+            this.cdcTx1VolCtlCfgHalfDbBox.CheckedChanged += new System.EventHandler(this.regPage9Part4Box_CheckedChanged);
             // 
             // cdcTx1VolCtlCfgModeBox
             // 
@@ -791,7 +791,7 @@ namespace CYMENIA {
             this.cdcTx1VolCtlCfgModeBox.TabIndex = 463;
             this.cdcTx1VolCtlCfgModeBox.Text = "CDC_TX1_VOL_CTL_CFG Mode";
             this.cdcTx1VolCtlCfgModeBox.UseVisualStyleBackColor = true;
-            this.cdcTx1VolCtlCfgModeBox.CheckedChanged += new System.EventHandler(this.regPag9Part4Box_CheckedChanged);
+            this.cdcTx1VolCtlCfgModeBox.CheckedChanged += new System.EventHandler(this.regPage9Part4Box_CheckedChanged);
             // 
             // cdcTx1VolCtlCfgGainUpdStatusBox
             // 
@@ -803,7 +803,7 @@ namespace CYMENIA {
             this.cdcTx1VolCtlCfgGainUpdStatusBox.TabIndex = 462;
             this.cdcTx1VolCtlCfgGainUpdStatusBox.Text = "CDC_TX1_VOL_CTL_CFG GUStatus";
             this.cdcTx1VolCtlCfgGainUpdStatusBox.UseVisualStyleBackColor = true;
-            this.cdcTx1VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(this.regPag9Part4Box_CheckedChanged);
+            this.cdcTx1VolCtlCfgGainUpdStatusBox.CheckedChanged += new System.EventHandler(this.regPage9Part4Box_CheckedChanged);
 
 
             #endregion

@@ -418,13 +418,13 @@ namespace CYMENIA
 
         #endregion
 
-        #region regPag9Part4Box_CheckedChanged
+        #region regPage9Part4Box_CheckedChanged
 
         /// <summary>
         /// Handles page 9, part 4: the TX1 volume control configuration boxes and the first TX2
         /// box.
         /// </summary>
-        private void regPag9Part4Box_CheckedChanged(object sender, EventArgs e)
+        private void regPage9Part4Box_CheckedChanged(object sender, EventArgs e)
         {
             if (m_bIgnoreEvent)
                 return;
