@@ -51,7 +51,7 @@ namespace CYMENIA
         /// Fixed marshalling size for the values array in WriteRegisters. Native code may hand over
         /// up to this many bytes per call, and numValues says how many are valid.
         /// </summary>
-        public const int MAX_SEGEMENT_BYTES = 1024;
+        public const int MAX_SEGMENT_BYTES = 1024;
 
         // Callback function so it doesn't go out of scope
         public static IRQCallBack cpe_irq_control_callbackfn = new IRQCallBack(CPE_IRQ_Control);
@@ -406,7 +406,7 @@ namespace CYMENIA
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         public delegate bool WriteRegistersCallBack
             (UInt32 addr,
-            [MarshalAs(UnmanagedType.LPArray, SizeConst = MAX_SEGEMENT_BYTES)]
+            [MarshalAs(UnmanagedType.LPArray, SizeConst = MAX_SEGMENT_BYTES)]
             byte[] values,
             UInt32 numValues);
 
@@ -917,7 +917,7 @@ namespace CYMENIA
         /// <returns>Success or Failure</returns>
         public static bool WriteRegisters
             (UInt32 addr,
-            [MarshalAs(UnmanagedType.LPArray, SizeConst = MAX_SEGEMENT_BYTES)]
+            [MarshalAs(UnmanagedType.LPArray, SizeConst = MAX_SEGMENT_BYTES)]
             byte[] values,
             UInt32 numValues)
         {
