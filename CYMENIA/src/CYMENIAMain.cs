@@ -1305,9 +1305,9 @@ namespace CYMENIA
                 // some registers have been updated.
                 for (int i = 0; i < regAddrList.Count; i++)
                 {
-                    short regAddr = (short)regAddrList[i];
-                    short regValue = (short)regValueList[i];
-                    bool isWrite = (bool)writeUpdateList[i];
+                    short regAddr = regAddrList[i];
+                    short regValue = regValueList[i];
+                    bool isWrite = writeUpdateList[i];
 
                     /** when read for the non-sequential register */
                     short registerValue = regValue;

@@ -1181,7 +1181,7 @@ namespace CYMENIA
                 syntax = "r 0x09 id1";
                 m_TargetCom.ExecuteCommand(syntax, true);
                 // Masking with 255 keeps only the low byte of RegValue.
-                ret = m_TargetCom.RegValue & (int)ERROR_INDEX_OUT_OF_RANGE;
+                ret = m_TargetCom.RegValue & ERROR_INDEX_OUT_OF_RANGE;
                 if ((ret & 4) != 0)
                 {
                     ShowError("Initialize_CDSP error");
@@ -1227,7 +1227,7 @@ namespace CYMENIA
             {
                 syntax = "r 0x7C id1";
                 m_TargetCom.ExecuteCommand(syntax, true);
-                ret = m_TargetCom.RegValue & (int)ERROR_INDEX_OUT_OF_RANGE;
+                ret = m_TargetCom.RegValue & ERROR_INDEX_OUT_OF_RANGE;
                 if ((ret & 0x10) != 0)
                 {
                     ShowError("Initialize_CDSP error");

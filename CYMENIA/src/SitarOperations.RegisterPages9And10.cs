@@ -267,7 +267,7 @@ namespace CYMENIA
             }
  
             byte value;
-            value = (byte)(selidx);
+            value = selidx;
             AddSlaveOneOp(addr, value, mask);
         }
         /// <summary>

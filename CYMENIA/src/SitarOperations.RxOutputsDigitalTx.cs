@@ -382,7 +382,7 @@ namespace CYMENIA
 			}
 			else
 			{
-				value = (byte)mask;
+				value = mask;
 			}
 			AddSlaveTwoOp(slaveaddr, value, mask);
 		}
@@ -414,7 +414,7 @@ namespace CYMENIA
 			}
 			else
 			{
-				value = (byte)mask;
+				value = mask;
 			}
 			AddSlaveTwoOp(slaveaddr, value, mask);
 
@@ -447,7 +447,7 @@ namespace CYMENIA
 			}
 			else
 			{
-				value = (byte)mask;
+				value = mask;
 			}
 			AddSlaveTwoOp(slaveaddr, value, mask);
 		}
@@ -512,7 +512,7 @@ namespace CYMENIA
 			}
 			else
 			{
-				value = (byte)mask;
+				value = mask;
 			}
 
 			AddSlaveThreeOp(slaveaddr, value, mask);

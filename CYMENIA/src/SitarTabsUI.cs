@@ -744,7 +744,7 @@ namespace CYMENIA
 
                 this.m_SitarSettingWindow.SaveToLocal = false;
                 this.m_SitarSettingWindow.BatchProcess(modeStrs);
-                this.sitarLogs.Text += "\r\nApplying following mode to the target:\r\n" + (string)m_modeNames[index]+ "\r\n";
+                this.sitarLogs.Text += "\r\nApplying following mode to the target:\r\n" + m_modeNames[index]+ "\r\n";
 
                 //  Apply the current mode
                 UIEBCMDOption uieb = new UIEBCMDOption();

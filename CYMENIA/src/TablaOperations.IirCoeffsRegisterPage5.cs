@@ -156,7 +156,7 @@ namespace CYMENIA
             // Only the low five bits of the index pass the 0x1F mask, e.g. index 33 (0x21) lands
             // as 0x01.
             data = (byte)index;
-            AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+            AddSlaveThreeOp(IIR_Reg, data, UserData);
 
             if (uicomp == UICOMPONENT.TABLA_IIR1COEFFSLISTTEXTBOX)
             {
@@ -165,34 +165,34 @@ namespace CYMENIA
                 // B0 goes out under mask 0x3F, so only its low six bits take effect, e.g. 0xFF is
                 // written as 0x3F. B1, B2 and A1 use the full 0xFF mask.
                 UserData = 0x3F;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x4C;
                 data = (byte)B1;
                 UserData = 0xFF;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x4D;
                 data = (byte)B2;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x4E;
                 data = (byte)A1;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
             }
             else
             {
                 IIR_Reg = 0x5B;
                 data = (byte)B0;
                 UserData = 0x3F;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x5C;
                 data = (byte)B1;
                 UserData = 0xFF;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x5D;
                 data = (byte)B2;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
                 IIR_Reg = 0x5E;
                 data = (byte)A1;
-                AddSlaveThreeOp(IIR_Reg, data, (byte)UserData);
+                AddSlaveThreeOp(IIR_Reg, data, UserData);
             }
         }
 
