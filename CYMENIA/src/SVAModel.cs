@@ -1352,7 +1352,7 @@ namespace CYMENIA
         /// </summary>
         public ushort ConvertDBToQ8(double dB)
         {
-            return (ushort)Math.Round(Math.Pow(10.0, dB / 20.0) * 256.0); // linear value*2^8
+            return (ushort)Math.Round(Math.Pow(10.0, dB / 20.0) * Q8Scalar); // linear value*2^8
         }
 
         /// <summary>
@@ -1361,7 +1361,7 @@ namespace CYMENIA
         /// </summary>
         public int ConvertToQ20(double value)
         {
-            return (int)Math.Floor(value * 1048576.0);
+            return (int)Math.Floor(value * Q20Scalar);
         }
 
         /// <summary>
