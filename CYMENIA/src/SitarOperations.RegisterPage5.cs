@@ -569,8 +569,7 @@ namespace CYMENIA
                 mask = 0x0C;
                 val = 0x04;
             }
-            byte val2 = (byte)val;
-            AddSlaveOneOp(addr, val2, mask);
+            AddSlaveOneOp(addr, (byte)val, mask);
         }
         /// <summary>
         /// covers:SITAR_CLKBUFFEN1CLKPOLARITYSELBOX | SITAR_CLKBUFFEN1CLKBUFFREFSELBOX | SITAR_CLKBUFFEN1POWMODESELBOX |SITAR_CLKBUFFEN1CLKBUFFENBOX| SITAR_CLKBUFFEN2ASYNCRESETBLANKCKTBOX | SITAR_CLKBUFFEN2CLKBUFFRESETBOX

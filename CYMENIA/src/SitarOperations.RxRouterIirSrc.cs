@@ -7,8 +7,7 @@ namespace CYMENIA
     {
         private void ProcessRxComponents(UICOMPONENT cmd, UIEBCMDOption option)
         {
-            UICOMPONENT uicomp = cmd;
-            switch (uicomp)
+            switch (cmd)
             {
                 case UICOMPONENT.SITAR_ANALOGRXHPHENCOMBO:
                     analogRxHphEnCombo_SelectedIndexChanged(cmd, option);
