@@ -274,7 +274,7 @@ namespace CYMENIA
         /// </summary>
         private void BatchMicBias(string[] modeArray)
         {
-            double modicroundMBiasV = -1;
+            double mBiasVoltage = -1;
             double modMBiasV = -1;
 
             if (modeArray[0].Contains("MBIAS"))//Confirm if micbias is used
@@ -288,15 +288,15 @@ namespace CYMENIA
                     // Column 20 gives the bias voltage as "MBV" followed by a value with "p" as
                     // the decimal point, so MBV1p8 becomes 1.8. A cell that is not a number after
                     // this rewrite makes double.Parse throw.
-                    modicroundMBiasV = double.Parse(modeArray[20].Replace("MBV", "").Replace("p", "."), CultureInfo.InvariantCulture);
+                    mBiasVoltage = double.Parse(modeArray[20].Replace("MBV", "").Replace("p", "."), CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    modicroundMBiasV = 1.8;
+                    mBiasVoltage = 1.8;
                 }
                 // modMBiasV keeps the requested voltage before any scaling, and the below-1.6 V
                 // compensation check later uses this value.
-                modMBiasV = modicroundMBiasV;
+                modMBiasV = mBiasVoltage;
 
                 //HVLDO Level
                 if (modeArray[19].Contains("V3p00"))
@@ -305,9 +305,9 @@ namespace CYMENIA
                     // The voltage is scaled to a step count, rounded and clamped to 4..44. Then
                     // (steps - 4) << 2 is written under mask 0xFC. For example, 1.8 V gives 1.8 *
                     // 44 / 2.85 = 27.79, which rounds to 28, and (28 - 4) << 2 = 96 (0x60).
-                    modicroundMBiasV = modicroundMBiasV * 44 / 2.85;
-                    modicroundMBiasV = Math.Round(modicroundMBiasV);
-                    int tempMicBiasV = (int)modicroundMBiasV;
+                    mBiasVoltage = mBiasVoltage * 44 / 2.85;
+                    mBiasVoltage = Math.Round(mBiasVoltage);
+                    int tempMicBiasV = (int)mBiasVoltage;
                     // The clamp keeps (steps - 4) << 2 within 0..160, so the result fits in bits
                     // 7:2 of the byte.
                     if (tempMicBiasV < 4) tempMicBiasV = 4;
@@ -324,9 +324,9 @@ namespace CYMENIA
                     AddRegisterWrite(272, 0x08, 12);
                     // This uses the same scaling with a 2.6 divisor. For example, 1.8 V gives
                     // 30.46, which rounds to 30, and (30 - 4) << 2 = 104.
-                    modicroundMBiasV = modicroundMBiasV * 44 / 2.6;
-                    modicroundMBiasV = Math.Round(modicroundMBiasV);
-                    int tempMicBiasV = (int)modicroundMBiasV;
+                    mBiasVoltage = mBiasVoltage * 44 / 2.6;
+                    mBiasVoltage = Math.Round(mBiasVoltage);
+                    int tempMicBiasV = (int)mBiasVoltage;
                     if (tempMicBiasV < 4) tempMicBiasV = 4;
                     else if (tempMicBiasV > 44) tempMicBiasV = 44;
                     if (modeArray[17].Contains("MB1"))
@@ -341,9 +341,9 @@ namespace CYMENIA
                     AddRegisterWrite(272, 0x04, 12);
                     // This uses the same scaling with a 2.2 divisor. For example, 1.8 V gives 36,
                     // and (36 - 4) << 2 = 128.
-                    modicroundMBiasV = modicroundMBiasV * 44 / 2.2;
-                    modicroundMBiasV = Math.Round(modicroundMBiasV);
-                    int tempMicBiasV = (int)modicroundMBiasV;
+                    mBiasVoltage = mBiasVoltage * 44 / 2.2;
+                    mBiasVoltage = Math.Round(mBiasVoltage);
+                    int tempMicBiasV = (int)mBiasVoltage;
                     if (tempMicBiasV < 4) tempMicBiasV = 4;
                     else if (tempMicBiasV > 44) tempMicBiasV = 44;
                     if (modeArray[17].Contains("MB1"))
@@ -358,9 +358,9 @@ namespace CYMENIA
                     AddRegisterWrite(272, 0x00, 12);
                     // With a 1.8 divisor, a 1.8 V request gives exactly 44, which is the top of
                     // the clamp. (44 - 4) << 2 = 160.
-                    modicroundMBiasV = modicroundMBiasV * 44 / 1.8;
-                    modicroundMBiasV = Math.Round(modicroundMBiasV);
-                    int tempMicBiasV = (int)modicroundMBiasV;
+                    mBiasVoltage = mBiasVoltage * 44 / 1.8;
+                    mBiasVoltage = Math.Round(mBiasVoltage);
+                    int tempMicBiasV = (int)mBiasVoltage;
                     if (tempMicBiasV < 4) tempMicBiasV = 4;
                     else if (tempMicBiasV > 44) tempMicBiasV = 44;
                     if (modeArray[17].Contains("MB1"))
