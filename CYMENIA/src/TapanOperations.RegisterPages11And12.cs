@@ -333,7 +333,7 @@ namespace CYMENIA
             // Address 0x4A is queued on slave three for the IIR1 bypass bit, but on slave one for
             // the MBHC bits. This flag selects which slave receives the write, so the same address
             // refers to two different registers.
-            bool use_slve_one = false;
+            bool use_slave_one = false;
             if (uicomp == UICOMPONENT.TAPAN_CDCIIR2GAINB8CTLMODE4BOX)
             {
                 bit_mask = (byte)(1 << 0x02);       
@@ -353,23 +353,23 @@ namespace CYMENIA
             {
                 reg_addr = 0x4A;
                 bit_mask = (byte)(1 << 0x02);       
-                use_slve_one = true;
+                use_slave_one = true;
             }
             else if (uicomp == UICOMPONENT.TAPAN_MBHCINSERTDETECTDETECTIONTYPEBOX)
             {
                 reg_addr = 0x4A;
                 bit_mask = (byte)(1 << 0x01);       
-                use_slve_one = true;
+                use_slave_one = true;
             }
             else if (uicomp == UICOMPONENT.TAPAN_MBHCINSERTDETECTINTRENABLEBOX)
             {
                 reg_addr = 0x4A;
                 bit_mask = (byte)(1 << 0x00);       
-                use_slve_one = true;
+                use_slave_one = true;
             }
             else
             {
-                // Unlisted components return here, so nothing is queued and use_slve_one is never
+                // Unlisted components return here, so nothing is queued and use_slave_one is never
                 // consulted.
                 return;
             }
@@ -386,7 +386,7 @@ namespace CYMENIA
 
             // This must be decided after the mask is built because the slave choice depends on the
             // component, not on the value.
-            if (use_slve_one)
+            if (use_slave_one)
             {
                 AddSlaveOneOp(reg_addr, value_to_write, bit_mask);
             }
