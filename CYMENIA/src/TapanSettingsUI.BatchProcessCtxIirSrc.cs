@@ -135,13 +135,13 @@ namespace CYMENIA
         {
             if (m_bSaveToLocal)
             {
-                int pgd = regAddr >> 8;
+                int page = regAddr >> 8;
                 byte regAddrByte = (byte)(regAddr & 255);
                 // In the local script, writes to pages above 3 are dropped without notice. On the
                 // device path, the full 16-bit address goes through unchanged.
-                if (pgd <= 3)
+                if (page <= 3)
                 {
-                    string lineStr = "w " + String.Format("0x{0:X2}", regAddrByte) + " " + String.Format("0x{0:X2}", regValue) + " " + String.Format("0x{0:X2}", regMask) + " id" + pgd.ToString();
+                    string lineStr = "w " + String.Format("0x{0:X2}", regAddrByte) + " " + String.Format("0x{0:X2}", regValue) + " " + String.Format("0x{0:X2}", regMask) + " id" + page.ToString();
                     m_localOpsList.Add(lineStr);
                 }
             }
