@@ -750,7 +750,6 @@ namespace CYMENIA
             Byte mask = (Byte)0x40;
             Byte cmd;
 
-            string aaa = option.selected_str;
             {
                 addr = (Byte)0xCA;
                 // This replaces the 0x40 mask set above. The index is written as-is into bits 0
