@@ -589,7 +589,7 @@ namespace CYMENIA
                 Logs.BeginInvoke(new InvokerWriteLog(WriteLogFile), filename);
                 return;
             }
-            m_CymeniaMain.Logger.WriteFile(filename, Logs.Text.ToString());
+            m_CymeniaMain.Logger.WriteFile(filename, Logs.Text);
         }
 
         public override void AddBatchLogMessages(List<string> msgList)
