@@ -519,7 +519,7 @@ namespace CYMENIA
         /// <param name="cymeniaMain"></param>
         public void UpdateDefaultUIControlValue(TargetCommunicator targetCom, CYMENIAMain cymeniaMain)
         {
-            if ((int)CustomMappingType == (int)CUSTOM_MAPPING_TYPE.none)
+            if (CustomMappingType == CUSTOM_MAPPING_TYPE.none)
             {
                 if (UiControlType == UI_CONTROL_TYPE.checkbox)
                     this.SetUICheckState(targetCom);
