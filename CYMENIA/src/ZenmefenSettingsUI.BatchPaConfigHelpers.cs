@@ -13,11 +13,11 @@ namespace CYMENIA
             // column 12 checks.
             if (!string.Equals(modeArray[5], "C") && modeArray[5] != string.Empty && modeArray[5] != "N/A")
             {
-                double cost;
+                double parsedTC;
                 // A non-numeric entry leaves TC at 0, so every ratio below becomes infinite and
                 // none qualifies, leaving out_tdel and out_tc at 0.
-                if (double.TryParse(modeArray[5], out cost))
-                    TC = cost;
+                if (double.TryParse(modeArray[5], out parsedTC))
+                    TC = parsedTC;
             }
             else if ((string.Equals(modeArray[5], "C") || modeArray[5] == string.Empty || modeArray[5] == "N/A") &&
                      string.Equals(modeArray[12], "COF"))
