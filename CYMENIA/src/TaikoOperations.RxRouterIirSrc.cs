@@ -212,7 +212,7 @@ namespace CYMENIA
             // ~enableMask has the masked bit at 0, so clearing the box sends 0 in that bit. The
             // other bits of data are outside the mask.
             if (option.is_checked == true)
-                data = (byte)enableMask;
+                data = enableMask;
             else
                 data = (byte)~(enableMask);
             AddSlaveThreeOp(reg, data, enableMask);

@@ -429,7 +429,7 @@ namespace CYMENIA
             }
             else
             {
-                value = (byte)bit;
+                value = bit;
             }
             AddSlaveThreeOp(address, value, bit);
             
@@ -697,7 +697,7 @@ namespace CYMENIA
             }
             else
             {
-                value = (byte)bit;
+                value = bit;
             }
             AddSlaveOneOp(address, value, bit);
 
@@ -879,7 +879,7 @@ namespace CYMENIA
             }
             else
             {
-                val = (byte)mask;
+                val = mask;
             }
             AddSlaveOneOp(address, val, mask);
         }
