@@ -72,7 +72,7 @@ namespace CYMENIA
                 // it marks which bits the write is meant for.
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         private void regPage6Micb4AllBox_CheckedChanged(UICOMPONENT uicomp, UIEBCMDOption option)
@@ -319,7 +319,7 @@ namespace CYMENIA
             // After the & 0xFF, index is 0 to 255, so the cast keeps every bit. A negative index
             // such as -1 would still give a byte, with all field bits set.
             value = (byte)(index);
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -526,7 +526,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -619,7 +619,7 @@ namespace CYMENIA
                 return;
             }
             value = (byte)(index);
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -709,7 +709,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
@@ -802,7 +802,7 @@ namespace CYMENIA
             {
                 value = (byte)(~msk);
             }
-            AddSlaveOneOp(regAddr, (byte)value, msk);
+            AddSlaveOneOp(regAddr, value, msk);
         }
 
         /// <summary>
