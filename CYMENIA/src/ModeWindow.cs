@@ -259,14 +259,6 @@ namespace CYMENIA
                 }
 
             }
-            catch (FileNotFoundException ex)
-            {
-                MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            catch (IOException ex)
-            {
-                MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message, "Save Mode File", MessageBoxButtons.OK, MessageBoxIcon.Error);
