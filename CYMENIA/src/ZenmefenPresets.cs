@@ -770,7 +770,6 @@ namespace CYMENIA
             {
                 setting = CYMENIA.Properties.Resources.Zenmefen2_DM34_to_Headset.ToString();
             }
-            if (m_Parent.IsZenmefenV1_0) setting = CYMENIA.Properties.Resources.Zenmefen1_DM34_to_Headset.ToString();
 
             m_Parent.LoadXMLString(setting);
             m_Parent.FileName = "Digital Mic 3 4 to Headset.xml";
