@@ -432,9 +432,8 @@ namespace CYMENIA
         {
             // Accepted shapes are: exactly 27 tokens; 36 or more tokens in a multiple of 27, or
             // exactly 37 tokens (a padded 27-token set), when the first token is not a line-start
-            // keyword; or a multiple of 36 or 37 where every
-            // set begins with one. Any other length under 36 fails, and any field over 64
-            // characters rejects the whole array.
+            // keyword; or a multiple of 36 or 37 where every set begins with one. Any other length
+            // under 36 fails, and any field over 64 characters rejects the whole array.
             bool bValid = true;
             int modeLen = 36;   //  Total length of each mode string
             int modeLen2 = 37;  // For SID, 37.

@@ -43,7 +43,7 @@ namespace CYMENIA.Tests
             return Process.Start(info);
         }
 
-        // "-console ..." runs under the cmd stand-in, the console it looks for; returns its output.
+        // "-console ..." runs under the cmd stand-in, whose console it attaches to; returns its output.
         private static string RunConsole(string command)
         {
             using (Process p = Start(Path.Combine(ExeDir, "cmd"), "mono CYMENIA.exe -console " + command, false))

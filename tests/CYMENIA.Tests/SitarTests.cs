@@ -34,7 +34,7 @@ namespace CYMENIA.Tests
 
         private static SitarSettingsUI NewSettings()
         {
-            // The voltages are parsed with the current culture.
+            // The PA gain values are still parsed with the current culture.
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             // Headless and offline, as Sitar v2.0 (controller ID 14) over its register definitions.
             CYMENIAMain main = new CYMENIAMain((short)1, (short)14, "Definitions_Sitar", false, false);
