@@ -296,15 +296,16 @@ namespace SelnoNia
                     sr.Close();
                     fs.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    errorMsg = errorMsg + ex.Message + "\r\n";
                     sr.Close();
                     fs.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                errorMsg = errorMsg + ex.Message + "\r\n";
             }
         }
 

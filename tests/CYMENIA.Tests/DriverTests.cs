@@ -124,14 +124,18 @@ namespace CYMENIA.Tests
             Assert.Equal(0x0F, Read(driver, 0x041));
         }
 
-        [Fact]
-        public void UnreadableScriptReturnsFalseWithMessage()
+        [Theory]
+        [InlineData("missing.xml")]
+        [InlineData("missing.csv")]
+        [InlineData("missing.txt")]
+        public void UnreadableScriptReturnsFalseWithMessage(string name)
         {
             SelnoNia.SelnoNia driver = FindDriver(new SelnoNia.SelnoNia(), "24");
             string log = "";
 
-            Assert.False(driver.ExecuteScriptFile(Path.Combine(m_dir, "missing.xml"), ref log));
-            Assert.Contains("missing.xml", log);
+            Assert.False(driver.ExecuteScriptFile(Path.Combine(m_dir, name), ref log));
+            Assert.Contains(name, log);
+            Assert.Contains("Could not find file", log);
         }
 
         [Fact]
