@@ -227,9 +227,8 @@ namespace CYMENIA
                 return (NO_MORE_SEGMENTS);
             }
 
-            // This returns sh_flags, not sh_type, and callers use it as the section's kind;
             // NO_MORE_SEGMENTS marks the end of the list.
-            return sectionHeaders[index].sh_flags;
+            return sectionHeaders[index].sh_type;
         }
 
         public uint GetSectionDataSize(int index)

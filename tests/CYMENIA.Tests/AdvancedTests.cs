@@ -149,6 +149,19 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void ElfParser_GivesEachSectionItsType()
+        {
+            ElfParser parser = new ElfParser();
+
+            Parse(parser, Elf32(false, 2, 0x1001, new byte[] { 1, 2 }));
+
+            // .text is PROGBITS (1) with flags 6, .shstrtab is STRTAB (3) with flags 0.
+            Assert.Equal(1u, parser.GetSectionType(1));
+            Assert.Equal(3u, parser.GetSectionType(2));
+            Assert.Equal(parser.NO_MORE_SEGMENTS, parser.GetSectionType(3));
+        }
+
+        [Fact]
         public void MadStart_WritesInputSelectAndDetectorEnables()
         {
             CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
