@@ -950,7 +950,7 @@ namespace CYMENIA
                     for (var i = 0; i < numValues; ++i)
                     {
                         var val = (Int16)values[i];
-                        if (!m_TargetCom.FastRegisterAccess(WRITE_REGISTER, (Int16)addr, ref val))
+                        if (!m_TargetCom.FastRegisterAccess(WRITE_REGISTER, (Int16)(addr + i), ref val))
                         {
                             result = false;
                         }

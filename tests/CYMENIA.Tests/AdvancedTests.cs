@@ -371,5 +371,20 @@ namespace CYMENIA.Tests
             Assert.True(controller.StartLoadImage(image));
             Assert.Equal(2, log.Count(m => m == "Initialize_CDSP error"));
         }
+
+        [Fact]
+        public void SvaWriteRegisters_WithoutBlockWritesWritesEachByteToItsOwnRegister()
+        {
+            CYMENIAMain main = Offline(25, "Definitions_Zenmefen2");
+            TargetCommunicator board = Connected(main);
+            new AdvancedSettingsController(null, board, null, main, main.AddLogMessage, false);
+
+            // As the native side writes a segment; the stand-in's firmware version 0 has no block writes.
+            Assert.True(SVAModel.WriteRegisters(0x1A0, new byte[] { 0x11, 0x22, 0x33 }, 3));
+
+            Assert.Equal(0x11, Read(board, "0xA0 id1"));
+            Assert.Equal(0x22, Read(board, "0xA1 id1"));
+            Assert.Equal(0x33, Read(board, "0xA2 id1"));
+        }
     }
 }
