@@ -98,14 +98,14 @@ namespace SelnoNia
         }
 
         /// <summary>
-        /// Writes the values in turn to the one address, as the register-by-register path does.
+        /// Writes the values in turn from the address on, one register each, as the register-by-register path does.
         /// </summary>
         public bool BlockRegisterWrite(uint addr, byte[] values, uint numValues)
         {
             for (uint i = 0; i < numValues; i++)
             {
                 int value = values[i];
-                AccessRegister(true, (int)addr, ref value);
+                AccessRegister(true, (int)(addr + i), ref value);
             }
             return true;
         }
