@@ -575,10 +575,30 @@ namespace CYMENIA
                 reg_addr = 0x00;
                 mask = 0x04;
             }
+            else if (uicomp == UICOMPONENT.TABLA_BIASCENTRALBGCTLREGISTERPRECHARGEBOX)
+            {
+                reg_addr = 0x01;
+                mask = 0x80;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_BIASCENTRALBGCTLBYPASSCOUNTERLOGICBOX)
+            {
+                reg_addr = 0x01;
+                mask = 0x40;
+            }
             else if (uicomp == UICOMPONENT.TABLA_BIASCENTRALBGCTLOTABIASCTLBOX)
             {
                 reg_addr = 0x01;
                 mask = 0x10;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_BIASCENTRALBGCTLTRANSSTARTUPENBOX)
+            {
+                reg_addr = 0x01;
+                mask = 0x08;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_BIASCENTRALBGCTLDCSTARTUPENBOX)
+            {
+                reg_addr = 0x01;
+                mask = 0x04;
             }
             else if (uicomp == UICOMPONENT.TABLA_BIASOSCBGCTLOTABIASCURRBOX)
             {

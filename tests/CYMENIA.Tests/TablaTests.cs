@@ -182,6 +182,25 @@ namespace CYMENIA.Tests
             Assert.Equal(0x00, Read("0xF7 id1"));
         }
 
+        [Theory]
+        // Central band-gap boxes are bits of 0x101, as the register decode reads them back; the
+        // catch-all target 0x105 stays put.
+        [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLREGISTERPRECHARGEBOX, 0x01, 0x80, 0x05)]
+        [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLBYPASSCOUNTERLOGICBOX, 0x01, 0x40, 0x05)]
+        [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLTRANSSTARTUPENBOX, 0x01, 0x08, 0x05)]
+        [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLDCSTARTUPENBOX, 0x01, 0x04, 0x05)]
+        public void RegisterPage5BoxSetsItsOwnBit(UICOMPONENT box, int reg, int bit, int otherReg)
+        {
+            m_main.TargetCom.ExecuteCommand(string.Format("w 0x{0:X2} 0x00 id1", reg), false);
+            m_main.TargetCom.ExecuteCommand(string.Format("w 0x{0:X2} 0x00 id1", otherReg), false);
+
+            Send(box, true);
+            Send(UICOMPONENT.TABLA_APPLYBTN, false);
+
+            Assert.Equal(bit, Read(string.Format("0x{0:X2} id1", reg)));
+            Assert.Equal(0x00, Read(string.Format("0x{0:X2} id1", otherReg)));
+        }
+
         [Fact]
         public void TickingAnAuxPgaEarBoxQueuesItsBit()
         {
