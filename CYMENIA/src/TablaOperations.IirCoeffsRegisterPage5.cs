@@ -729,8 +729,8 @@ namespace CYMENIA
         }
 
         /// <summary>
-        /// Sets or clears one bit in bits 4 to 6 of register 0x10. Components not matched above
-        /// fall to bit 4.
+        /// Sets or clears one high LDO bit in register 0x10, 0x11, 0x14 or 0x16. Components not
+        /// matched above (the power-down state box) fall to bit 4 of 0x10.
         /// </summary>
         private void regPage5LdoHAllBox_CheckedChanged(UICOMPONENT uicomp, UIEBCMDOption option)
         {
@@ -747,6 +747,21 @@ namespace CYMENIA
             {
                 reg_addr = 0x10;
                 mask = 0x20;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_LDOHMODE2SLOWRAMPENBOX)
+            {
+                reg_addr = 0x11;
+                mask = 0x80;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_LDOHCOMP2ZTRKC2BOX)
+            {
+                reg_addr = 0x14;
+                mask = 0x10;
+            }
+            else if (uicomp == UICOMPONENT.TABLA_LDOHBIAS2IBIASCASBOX)
+            {
+                reg_addr = 0x16;
+                mask = 0x10;
             }
             else
             {

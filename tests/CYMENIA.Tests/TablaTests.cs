@@ -183,12 +183,15 @@ namespace CYMENIA.Tests
         }
 
         [Theory]
-        // Central band-gap boxes are bits of 0x101, as the register decode reads them back; the
-        // catch-all target 0x105 stays put.
+        // Central band-gap boxes are bits of 0x101, high LDO boxes bits of 0x111, 0x114 and 0x116,
+        // as the register decode reads them back; the catch-all targets 0x105 and 0x110 stay put.
         [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLREGISTERPRECHARGEBOX, 0x01, 0x80, 0x05)]
         [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLBYPASSCOUNTERLOGICBOX, 0x01, 0x40, 0x05)]
         [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLTRANSSTARTUPENBOX, 0x01, 0x08, 0x05)]
         [InlineData(UICOMPONENT.TABLA_BIASCENTRALBGCTLDCSTARTUPENBOX, 0x01, 0x04, 0x05)]
+        [InlineData(UICOMPONENT.TABLA_LDOHMODE2SLOWRAMPENBOX, 0x11, 0x80, 0x10)]
+        [InlineData(UICOMPONENT.TABLA_LDOHCOMP2ZTRKC2BOX, 0x14, 0x10, 0x10)]
+        [InlineData(UICOMPONENT.TABLA_LDOHBIAS2IBIASCASBOX, 0x16, 0x10, 0x10)]
         public void RegisterPage5BoxSetsItsOwnBit(UICOMPONENT box, int reg, int bit, int otherReg)
         {
             m_main.TargetCom.ExecuteCommand(string.Format("w 0x{0:X2} 0x00 id1", reg), false);
