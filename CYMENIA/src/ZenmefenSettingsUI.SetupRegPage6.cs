@@ -92,7 +92,7 @@ public partial class ZenmefenSettingsUI:UserControl
 		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasLdoBgBufBiasCurrCombo,"spkrDrv2BiasLdoBgBufBiasCurrCombo",1,0x45,0xF0,4,0,0,1);
 		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasLdoInt1LdoBiasCurrCombo,"spkrDrv2BiasLdoInt1LdoBiasCurrCombo",1,0x45,0x0F,0,0,0,1);
 		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasIntInt1BiasCurrCombo,"spkrDrv2BiasIntInt1BiasCurrCombo",1,0x46,0xF0,4,0,0,1);
-		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasIntInt2BiasCurrCombo,"spkrDrv2BiasIntInt2BiasCurrCombo",1,0x46,0xF0,4,0,0,1);
+		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasIntInt2BiasCurrCombo,"spkrDrv2BiasIntInt2BiasCurrCombo",1,0x46,0x0F,0,0,0,1);
 		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasPaCompBiasCurrCombo,"spkrDrv2BiasPaCompBiasCurrCombo",1,0x47,0xF0,4,0,0,1);
 		AddToMapping(SettingsUITabName.RegPage6,spkrDrv2BiasPaCascBiasCurrCombo,"spkrDrv2BiasPaCascBiasCurrCombo",1,0x47,0x0F,0,0,0,1);
 		// On register 0x4C, bits 7 down to 4 default to 1 and bit 3 to 0. These fields together

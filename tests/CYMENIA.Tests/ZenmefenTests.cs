@@ -196,6 +196,22 @@ namespace CYMENIA.Tests
             Assert.Equal(0x04, Read(main, "0x09 id1"));
         }
 
+        // A register-page combo writes its entry's code into its own field only.
+        [Theory]
+        [InlineData("spkrDrv2BiasIntInt2BiasCurrCombo", 1, "0x46 id1", 0x01)]   // low nibble, beside INT1's
+        public void RegisterPageComboWritesItsOwnField(string combo, int index, string reg, int expected)
+        {
+            CYMENIAMain main;
+            ZenmefenTabsUI tabs = Open(out main);
+            tabs.settingsWindowMenu_Click(null, EventArgs.Empty);
+            ZenmefenSettingsUI settings = All(tabs).OfType<ZenmefenSettingsUI>().Single();
+
+            Named<ComboBox>(settings, combo).SelectedIndex = index;
+            Named<Button>(settings, "applyBtn").PerformClick();
+
+            Assert.Equal(expected, Read(main, reg));
+        }
+
         [Fact]
         public void RevertDropsTheQueuedChanges()
         {
