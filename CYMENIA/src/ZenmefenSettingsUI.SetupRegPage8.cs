@@ -50,7 +50,7 @@ namespace CYMENIA
             AddToMapping(SettingsUITabName.RegPage8, rxComBiasTestBiasCurrtCombo,    "rxComBiasTestBiasCurrtCombo",    1, 0xA2, 0x0F, 0,  0x00, 0, 0x0F);
 
             // The mask 0x7C with shift 2 gives a 5-bit field, which allows values up to 0x1F.
-            AddToMapping(SettingsUITabName.RegPage8, rxHphAutoChopGainThresholdtCombo, "rxHphAutoChopGainThresholdtCombo"    , 1, 0xA4, 0x7C, 2,  0x0E,   new int [] {0x00,0x04,0x08,0x54});
+            AddToMapping(SettingsUITabName.RegPage8, rxHphAutoChopGainThresholdtCombo, "rxHphAutoChopGainThresholdtCombo"    , 1, 0xA4, 0x7C, 2,  0x0E,   new int [] {0x00,0x01,0x02,0x15});
 
             // Register 0xA5 holds two 2-bit divider fields, in bits 4..3 and bits 1..0. The range
             // 0..3 spans each field exactly.
