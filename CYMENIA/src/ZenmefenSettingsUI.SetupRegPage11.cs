@@ -159,8 +159,8 @@ namespace CYMENIA
             AddToMapping(SettingsUITabName.RegPage11, cdcPaRampB2CtlPhase1Chain0Box, "cdcPaRampB2CtlPhase1Chain0Box", 3, 0x62, 1, 0, 0, null);
 
             // A four-bit field: mask 15 is bits 0 to 3, shift 0. The list offers a fixed set of
-            // codes rather than every value, so 5 and 10 to 15 are absent from the drop-down.
-            AddToMapping(SettingsUITabName.RegPage11, cdcPaRampB3CtlShiftValueCombo, "cdcPaRampB3CtlShiftValueCombo", 3, 0x63, 15, 0, 0, new int[] { 0, 1, 2, 3, 4, 6, 7, 8, 9, 16 });
+            // codes rather than every value, so 5 and 11 to 15 are absent from the drop-down.
+            AddToMapping(SettingsUITabName.RegPage11, cdcPaRampB3CtlShiftValueCombo, "cdcPaRampB3CtlShiftValueCombo", 3, 0x63, 15, 0, 0, new int[] { 0, 1, 2, 3, 4, 6, 7, 8, 9, 10 });
 
         }
 

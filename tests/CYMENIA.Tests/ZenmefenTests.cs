@@ -201,6 +201,7 @@ namespace CYMENIA.Tests
         [InlineData("spkrDrv2BiasIntInt2BiasCurrCombo", 1, "0x46 id1", 0x01)]   // low nibble, beside INT1's
         [InlineData("rxHphAutoChopGainThresholdtCombo", 2, "0xA4 id1", 0x04)]   // G_NEG1P5DB, code 1 in bits 6-2
         [InlineData("rxHphAutoChopGainThresholdtCombo", 4, "0xA4 id1", 0x54)]   // G_NEG30DB, code 0x15
+        [InlineData("cdcPaRampB3CtlShiftValueCombo", 9, "0x63 id3", 0x0A)]      // LEFT_SHIFT_5, after 6-9
         public void RegisterPageComboWritesItsOwnField(string combo, int index, string reg, int expected)
         {
             CYMENIAMain main;
