@@ -198,6 +198,52 @@ namespace CYMENIA.Tests
         }
 
         [Fact]
+        public void Src2FourthInputIsWrittenUnderItsMaskOnApply()
+        {
+            CYMENIAMain main = Offline();
+            main.TargetCom.ExecuteCommand("w 0xA2 0x05 id3", false);
+
+            // SRC2 input 4 is bits 7:4 of 0x3A2; IIR1 (index 6) is code 8.
+            Find<ComboBox>(Settings(main), "src2InputSel4Combo").SelectedIndex = 6;
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            Assert.Equal(0x85, Read(main, "0xA2 id3"));
+        }
+
+        [Fact]
+        public void OutputRateOutsideTheListIsWrittenAs48kHz()
+        {
+            CYMENIAMain main = Offline();
+
+            // 8 kHz (index 0) is refused as SRC1 output rate: the register gets 48 kHz (index 3) in
+            // bits 5:3 of 0x2A1.
+            Find<ComboBox>(Settings(main), "src1OutputFsRateCombo").SelectedIndex = 0;
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            Assert.Equal(0x18, Read(main, "0xA1 id2") & 0x38);
+        }
+
+        [Fact]
+        public void CoefficientLineSendsAllFourBytesOnApply()
+        {
+            CYMENIAMain main = Offline();
+            Settings(main);
+
+            // What Enter in the IIR1 coefficient list sends: the line under the caret and its index.
+            UIEBCMDOption option = new UIEBCMDOption();
+            option.cmd = UICOMPONENT.TAPAN_IIR1COEFFSLISTTEXTBOX;
+            option.selected_index = 7;
+            option.selected_str = "STG1 B2: 0x1A2B3C4D";
+            AbstractUIOperations.Instance.UIEB_Ioctl(option);
+            Send(UICOMPONENT.TAPAN_APPLYBTN);
+
+            // Coefficient 7 is selected in 0x34A (7 << 2), then its four bytes go in order to 0x34B,
+            // which holds the last one.
+            Assert.Equal(0x1C, Read(main, "0x4A id3"));
+            Assert.Equal(0x4D, Read(main, "0x4B id3"));
+        }
+
+        [Fact]
         public void NewSettingsPanelListsTheFilterVoltages()
         {
             ComboBox volt1 = Find<ComboBox>(Settings(Offline()), "micBiasCfiltVolt1Combo");
@@ -293,7 +339,7 @@ namespace CYMENIA.Tests
     public class TapanBoardTests
     {
         [Fact]
-        public void CommandWriteShowsInTheSrc1RbBox()
+        public void CommandWritesShowInTheirOwnControls()
         {
             string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
             CYMENIAMain main = null;
@@ -314,11 +360,26 @@ namespace CYMENIA.Tests
                 }
                 board.ExecuteCommand("write_cid " + cid, false);
 
-                // Bit 6 of 0x12C is the Src1 RB box of channel 1, bit 7 its MicB source 1 box.
-                main.TargetCom.ExecuteCommand("w 0x2C 0x40 id1", false);
+                // Bits 6 and 3 of 0x12C are the Src1 RB boxes of channels 1 and 3, bits 7 and 4 their
+                // MicB source 1 boxes; bit 6 of 0x132 is the Src1 RB box of channel 2, bit 7 its source box.
+                main.TargetCom.ExecuteCommand("w 0x2C 0x48 id1", false);
+                main.TargetCom.ExecuteCommand("w 0x32 0x40 id1", false);
+                // Bit 7 of 0x16C is the TX4 init enable, bit 6 TX5's; bit 3 of 0x000 the low-power
+                // mode; 0x281 holds the ANC2 FF (7:4) and FB (3:0) LPF shifts, codes 2 and 1.
+                main.TargetCom.ExecuteCommand("w 0x6C 0x80 id1", false);
+                main.TargetCom.ExecuteCommand("w 0x00 0x08 id0", false);
+                main.TargetCom.ExecuteCommand("w 0x81 0x21 id2", false);
 
-                Assert.True(((CheckBox)main.Controls.Find("intMicbSrc1RBCh1Box", true)[0]).Checked);
-                Assert.False(((CheckBox)main.Controls.Find("intMicbSrc1Ch1Box", true)[0]).Checked);
+                foreach (int ch in new int[] { 1, 2, 3 })
+                {
+                    Assert.True(((CheckBox)main.Controls.Find("intMicbSrc1RBCh" + ch + "Box", true)[0]).Checked);
+                    Assert.False(((CheckBox)main.Controls.Find("intMicbSrc1Ch" + ch + "Box", true)[0]).Checked);
+                }
+                Assert.True(((CheckBox)main.Controls.Find("tx4_5TestCtlTxfe4InitEnBox", true)[0]).Checked);
+                Assert.False(((CheckBox)main.Controls.Find("tx4_5TestCtlTxfe5InitEnBox", true)[0]).Checked);
+                Assert.True(((CheckBox)main.Controls.Find("chipCtlLpModeBox", true)[0]).Checked);
+                Assert.Equal(5, ((ComboBox)main.Controls.Find("cdcAnc2ShiftFfLpfShiftCombo", true)[0]).SelectedIndex);
+                Assert.Equal(4, ((ComboBox)main.Controls.Find("cdcAnc2ShiftFbLpfShiftCombo", true)[0]).SelectedIndex);
             }
             finally
             {
