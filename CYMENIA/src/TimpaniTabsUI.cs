@@ -1121,11 +1121,11 @@ namespace CYMENIA {
                         option.is_checked = ((value & (0x20)) == 0 ? false : true);
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
             
-                        option.cmd = UICOMPONENT.TIMP_I2S_I2SRX2_MASTER;
+                        option.cmd = UICOMPONENT.TIMP_I2S_I2STX_MASTER;
                         option.is_checked = ((value & (0x01)) == 0 ? false : true);
                         m_CymeniaMain.UIEB_Callback_Ioctl(ref option);
             
-                        option.cmd = UICOMPONENT.TIMP_I2S_I2SRX2_SLAVE;
+                        option.cmd = UICOMPONENT.TIMP_I2S_I2STX_SLAVE;
                         // SLAVE is the inverse of MASTER on bit 0, so exactly one of the two is
                         // checked.
                         option.is_checked = ((value & (0x01)) == 0 ? true : false);
