@@ -330,22 +330,23 @@ namespace CYMENIA.Tests
     [Collection("EvalBoard")]
     public class SitarWindowTests
     {
-        private static void OnBoard(Action<CYMENIAMain> job)
+        // Runs job on the program started for controllerID on the board stand-in, once readyControl shows.
+        internal static void OnBoard(short controllerID, string readyControl, Action<CYMENIAMain> job)
         {
             string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
             SelnoNia.SelnoNia board = new SelnoNia.SelnoNia();
-            short oldID = 0, sitarID = 14;
+            short oldID = 0;
             CYMENIAMain main = null;
             try
             {
-                Environment.SetEnvironmentVariable("SELNONIA_BOARD", "14");
+                Environment.SetEnvironmentVariable("SELNONIA_BOARD", controllerID.ToString());
                 board.FindTheHid();
                 board.AccessControllerID(false, ref oldID);
-                board.AccessControllerID(true, ref sitarID);
+                board.AccessControllerID(true, ref controllerID);
                 main = new CYMENIAMain(true, false, false, false);
                 main.Show();
                 // The device worker reports back through the window's message queue.
-                for (int i = 0; i < 300 && main.Controls.Find("sitarLogs", true).Length == 0; i++)
+                for (int i = 0; i < 300 && main.Controls.Find(readyControl, true).Length == 0; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(100);
@@ -369,7 +370,7 @@ namespace CYMENIA.Tests
         [Fact]
         public void RegisterWrittenFromTheCommandLineShowsInTheSettings()
         {
-            OnBoard(main =>
+            OnBoard(14, "sitarLogs", main =>
             {
                 // 0x12D holds MICB1 headset select in bits 1:0; its list has two entries.
                 Assert.True(main.TargetCom.ExecuteCommand("w 0x2D 0x03 id1", false));
@@ -383,7 +384,7 @@ namespace CYMENIA.Tests
         [Fact]
         public void PresetButtonResetsAppliesAndNamesTheWindow()
         {
-            OnBoard(main =>
+            OnBoard(14, "sitarLogs", main =>
             {
                 Find<Button>(main, "micBias2Btn").PerformClick();
 

@@ -552,24 +552,8 @@ namespace CYMENIA.Tests
         [Fact]
         public void I2sRegistersShowInTheirOwnMasterSlaveButtons()
         {
-            string old = Environment.GetEnvironmentVariable("SELNONIA_BOARD");
-            SelnoNia.SelnoNia board = new SelnoNia.SelnoNia();
-            short oldID = 0, timpaniID = 4;
-            CYMENIAMain main = null;
-            try
+            SitarWindowTests.OnBoard(4, "i2sTxMasterBtn", main =>
             {
-                Environment.SetEnvironmentVariable("SELNONIA_BOARD", "4");
-                board.FindTheHid();
-                board.AccessControllerID(false, ref oldID);
-                board.AccessControllerID(true, ref timpaniID);
-                main = new CYMENIAMain(true, false, false, false);
-                main.Show();
-                for (int i = 0; i < 300 && main.Controls.Find("i2sTxMasterBtn", true).Length == 0; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(100);
-                }
-
                 // Bit 0 of 0x182 (TX I2S) and of 0x1A1 (RX2) is master; clear is slave.
                 Assert.True(main.TargetCom.ExecuteCommand("w 0xA1 0x00 id1", false));
                 Assert.True(main.TargetCom.ExecuteCommand("w 0x82 0x01 id1", false));
@@ -579,14 +563,7 @@ namespace CYMENIA.Tests
                 Assert.False(isChecked("i2sTxSlaveBtn"));
                 Assert.False(isChecked("i2sRx2MasterBtn"));
                 Assert.True(isChecked("i2sRx2SlaveBtn"));
-            }
-            finally
-            {
-                board.AccessControllerID(true, ref oldID);
-                Environment.SetEnvironmentVariable("SELNONIA_BOARD", old);
-                if (main != null)
-                    main.Dispose();
-            }
+            });
         }
     }
 }
